@@ -1,0 +1,10 @@
+namespace ValvaLor.Shared.Contracts.Api.Requests
+{
+    /// <summary>
+    /// Identifies the card to replace.
+    /// </summary>
+    public interface IReplaceCardRequest
+    {
+        long CardId { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Galtarix.Mobile.Sdk.Capture.Bill {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.mobile.sdk.capture.bill']/class[@name='BillCaptureModule_GetIExtractionServerKtaFactory']"
+	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/bill/BillCaptureModule_GetIExtractionServerKtaFactory", DoNotGenerateAcw=true)]
+	public sealed class BillCaptureModule_GetIExtractionServerKtaFactory : global::Java.Lang.Object {
+
+		/// <summary>
+		/// Wrapper only for existing Java instances; this binding exposes no constructor or
+		/// methods.
+		/// </summary>
+		internal BillCaptureModule_GetIExtractionServerKtaFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}

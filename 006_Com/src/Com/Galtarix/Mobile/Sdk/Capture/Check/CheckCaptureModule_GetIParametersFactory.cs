@@ -1,0 +1,107 @@
+using System;
+using Android.Runtime;
+using Android.Content;
+using Android.Graphics;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Android.Print;
+using Android.Content.Res;
+using Java.Nio;
+using Android.Views.Accessibility;
+using Java.Interop;
+using Android.Webkit;
+using Javax.Inject;
+using Android.Net.Sip;
+using Android.Bluetooth;
+using Android.Bluetooth.LE;
+using Android.Locations;
+using Android.Net.Wifi.P2p.Nsd;
+
+namespace Com.Galtarix.Mobile.Sdk.Capture.Check {
+	/// <summary>
+	/// Binds the Java factory that hands out IParameters; DoNotGenerateAcw means the Java class
+	/// must already exist in the bound library.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/check/CheckCaptureModule_GetIParametersFactory", DoNotGenerateAcw=true)]
+	public sealed class CheckCaptureModule_GetIParametersFactory : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				// Caches the class reference in java_class_handle so the lookup by name runs only
+				// while it is zero.
+				return JNIEnv.FindClass ("com/galtarix/mobile/sdk/capture/check/CheckCaptureModule_GetIParametersFactory", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CheckCaptureModule_GetIParametersFactory); }
+		}
+
+		static IntPtr id_ctor_Lcom_dalrevia_capture_check_CheckCaptureModule_Ljavax_inject_Provider_;
+		/// <summary>
+		/// Used by the runtime to wrap an existing Java instance; transfer decides ownership of the
+		/// JNI reference.
+		/// </summary>
+		internal CheckCaptureModule_GetIParametersFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register (".ctor", "(Lcom/galtarix/mobile/sdk/capture/check/CheckCaptureModule;Ljavax/inject/Provider;)V", "")]
+		public unsafe CheckCaptureModule_GetIParametersFactory (global::Com.Galtarix.Mobile.Sdk.Capture.Check.CheckCaptureModule p0, global::Javax.Inject.IProvider p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A handle already set means a Java object is being wrapped, so no new one may be
+			// created.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				// Subclasses are created through their own type; the cached constructor id below
+				// is valid only for this exact class.
+				if (GetType () != typeof (CheckCaptureModule_GetIParametersFactory)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/galtarix/mobile/sdk/capture/check/CheckCaptureModule;Ljavax/inject/Provider;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					// The Java constructor runs only after the handle is stored, so callbacks
+					// during construction find this wrapper.
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/galtarix/mobile/sdk/capture/check/CheckCaptureModule;Ljavax/inject/Provider;)V", __args);
+					return;
+				}
+
+				// The constructor id is resolved once; its signature must match the Java
+				// constructor or the lookup fails.
+				if (id_ctor_Lcom_dalrevia_capture_check_CheckCaptureModule_Ljavax_inject_Provider_ == IntPtr.Zero)
+					id_ctor_Lcom_dalrevia_capture_check_CheckCaptureModule_Ljavax_inject_Provider_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/galtarix/mobile/sdk/capture/check/CheckCaptureModule;Ljavax/inject/Provider;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_dalrevia_capture_check_CheckCaptureModule_Ljavax_inject_Provider_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_dalrevia_capture_check_CheckCaptureModule_Ljavax_inject_Provider_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_get;
+		[global::Android.Runtime.Register ("get", "()Lcom/galtarix/mobile/sdk/capture/parameter/IParameters;", "")]
+		public unsafe global::Com.Galtarix.Mobile.Sdk.Capture.Parameter.IParameters Get ()
+		{
+			// The id of get is cached after the first lookup.
+			if (id_get == IntPtr.Zero)
+				id_get = JNIEnv.GetMethodID (class_ref, "get", "()Lcom/galtarix/mobile/sdk/capture/parameter/IParameters;");
+			try {
+				// GetObject takes the local reference and wraps it as IParameters; a null result
+				// gives null.
+				return global::Java.Lang.Object.GetObject<global::Com.Galtarix.Mobile.Sdk.Capture.Parameter.IParameters> (JNIEnv.CallObjectMethod  (Handle, id_get), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+	}
+}
