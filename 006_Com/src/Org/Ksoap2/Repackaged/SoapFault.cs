@@ -166,7 +166,7 @@ namespace Org.Ksoap2.Repackaged {
 		{
 			// If a handle already exists, a Java-side object is being wrapped and no new Java
 			// instance may be created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
@@ -177,7 +177,7 @@ namespace Org.Ksoap2.Repackaged {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id);
 					return;
 				}
 
@@ -189,7 +189,7 @@ namespace Org.Ksoap2.Repackaged {
 				// Creation is split into a start step and a finish step, so the managed handle is
 				// set before the Java constructor runs. Any callback into managed code during
 				// construction then finds this object.
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
@@ -199,7 +199,7 @@ namespace Org.Ksoap2.Repackaged {
 		[Register (".ctor", "(I)V", "")]
 		public unsafe SoapFault (int p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "(I)V";
@@ -213,7 +213,7 @@ namespace Org.Ksoap2.Repackaged {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id, __args);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
 					return;
 				}
 
@@ -222,7 +222,7 @@ namespace Org.Ksoap2.Repackaged {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_I, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
 			} finally {
 			}
 		}
@@ -269,9 +269,9 @@ namespace Org.Ksoap2.Repackaged {
 				// Java implementation, so that base.Parse from an override doesn't send the call
 				// back into that override and recurse forever.
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_parse_Lorg_xmlpull_repackaged_v1_XmlPullParser_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_parse_Lorg_xmlpull_repackaged_v1_XmlPullParser_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parse", "(Lorg/xmlpull/repackaged/v1/XmlPullParser;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parse", "(Lorg/xmlpull/repackaged/v1/XmlPullParser;)V"), __args);
 			} finally {
 			}
 		}
@@ -311,9 +311,9 @@ namespace Org.Ksoap2.Repackaged {
 				// The same dispatch rule as in Parse applies, so base.Write inside an override
 				// reaches the Java implementation and doesn't loop back.
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_Lorg_xmlpull_repackaged_v1_XmlSerializer_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_write_Lorg_xmlpull_repackaged_v1_XmlSerializer_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "write", "(Lorg/xmlpull/repackaged/v1/XmlSerializer;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "write", "(Lorg/xmlpull/repackaged/v1/XmlSerializer;)V"), __args);
 			} finally {
 			}
 		}

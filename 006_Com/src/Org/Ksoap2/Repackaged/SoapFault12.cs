@@ -155,7 +155,7 @@ namespace Org.Ksoap2.Repackaged {
 		{
 			// When an existing Java object is being wrapped, the base constructor has already set
 			// the handle, so no new Java instance is made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
@@ -166,7 +166,7 @@ namespace Org.Ksoap2.Repackaged {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id);
 					return;
 				}
 
@@ -177,7 +177,7 @@ namespace Org.Ksoap2.Repackaged {
 						JniHandleOwnership.TransferLocalRef);
 				// The finish step runs the Java constructor after the managed handle is set, so
 				// callbacks made during construction can find this wrapper.
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
@@ -187,7 +187,7 @@ namespace Org.Ksoap2.Repackaged {
 		[Register (".ctor", "(I)V", "")]
 		public unsafe SoapFault12 (int p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "(I)V";
@@ -201,7 +201,7 @@ namespace Org.Ksoap2.Repackaged {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id, __args);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
 					return;
 				}
 
@@ -210,7 +210,7 @@ namespace Org.Ksoap2.Repackaged {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_I, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
 			} finally {
 			}
 		}

@@ -32,7 +32,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 		/// Meets the IDocDetector signature; settings of any other type turn into null through the
 		/// as cast, not into an exception.
 		/// </summary>
-		public Java.Lang.Object Detect(Java.Lang.Object p0, Android.Graphics.Bitmap p1) {
+		public Java.Lang.Object Detect(Java.Lang.Object p0, global::Android.Graphics.Bitmap p1) {
 			return Detect(p0 as Com.Galtarix.Tordavex.Ken.Engines.Data.CheckDetectionSettings, p1);
 		}
 

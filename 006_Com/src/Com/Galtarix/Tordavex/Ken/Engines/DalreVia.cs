@@ -11,7 +11,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
     /// no Java wrapper is generated for this type itself. Calls are forwarded to the existing Java
     /// class through JNI.
     /// </summary>
-    [Android.Runtime.Register("com/galtarix/tordavex/ken/engines/IsgPassportDetector", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/galtarix/tordavex/ken/engines/IsgPassportDetector", DoNotGenerateAcw = true)]
     public class IsgPassportDetector : Java.Lang.Object, IPassportDetector, IDocDetector
     {
         /// <summary>
@@ -44,7 +44,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
         }
         static IntPtr id_ctor;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='IsgPassportDetector']/constructor[@name='IsgPassportDetector' and count(parameter)=0]"
-        [Android.Runtime.Register(".ctor", "()V", "")]
+        [global::Android.Runtime.Register(".ctor", "()V", "")]
         public IsgPassportDetector() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle here means the Java object already exists, for example when Java
@@ -112,7 +112,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_destroy;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='IsgPassportDetector']/method[@name='destroy' and count(parameter)=0]"
-        [Android.Runtime.Register("destroy", "()V", "GetDestroyHandler")]
+        [global::Android.Runtime.Register("destroy", "()V", "GetDestroyHandler")]
         public virtual void Destroy()
         {
             if (id_destroy == IntPtr.Zero)
@@ -151,7 +151,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
         {
             IsgPassportDetector __this = GetObject<IsgPassportDetector>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0 = GetObject<Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings>(native_p0, JniHandleOwnership.DoNotTransfer);
-            Android.Graphics.Bitmap p1 = GetObject<Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
+            global::Android.Graphics.Bitmap p1 = GetObject<global::Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
             // ToLocalJniHandle returns a new local reference, which Java receives as the return
             // value. A null result goes back to Java as null.
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.Detect(p0, p1));
@@ -161,8 +161,8 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='IsgPassportDetector']/method[@name='detect' and count(parameter)=2 and parameter[1][@type='com.galtarix.tordavex.ken.engines.data.PassportDetectionSettings'] and parameter[2][@type='android.graphics.Bitmap']]"
-        [Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_Handler")]
-        public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, Android.Graphics.Bitmap p1)
+        [global::Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_Handler")]
+        public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, global::Android.Graphics.Bitmap p1)
         {
             if (id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_ == IntPtr.Zero)
                 id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID(class_ref, "detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;");
@@ -214,7 +214,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBII;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='IsgPassportDetector']/method[@name='detect' and count(parameter)=4 and parameter[1][@type='com.galtarix.tordavex.ken.engines.data.PassportDetectionSettings'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-        [Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;[BII)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBIIHandler")]
+        [global::Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;[BII)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBIIHandler")]
         public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, byte[] p1, int p2, int p3)
         {
             if (id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBII == IntPtr.Zero)
@@ -270,7 +270,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
             public const string IsgDocument = "ISG_DOCUMENT";
         }
         
-        public Java.Lang.Object Detect (Java.Lang.Object p0, Android.Graphics.Bitmap p1) {
+        public Java.Lang.Object Detect (Java.Lang.Object p0, global::Android.Graphics.Bitmap p1) {
             return null;
         }
         
@@ -285,7 +285,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
     /// IsgPassportDetector, but each class has its own class reference, method IDs and delegate
     /// caches.
     /// </summary>
-    [Android.Runtime.Register("com/galtarix/tordavex/ken/engines/PassportDetector", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/galtarix/tordavex/ken/engines/PassportDetector", DoNotGenerateAcw = true)]
     public class PassportDetector : Java.Lang.Object, IPassportDetector, IDocDetector
     {
         internal static new IntPtr java_class_handle;
@@ -313,7 +313,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
         }
         static IntPtr id_ctor;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='PassportDetector']/constructor[@name='PassportDetector' and count(parameter)=0]"
-        [Android.Runtime.Register(".ctor", "()V", "")]
+        [global::Android.Runtime.Register(".ctor", "()V", "")]
         public PassportDetector() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The peer is already bound to a Java object, for example one created from Java.
@@ -371,7 +371,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_destroy;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='PassportDetector']/method[@name='destroy' and count(parameter)=0]"
-        [Android.Runtime.Register("destroy", "()V", "GetDestroyHandler")]
+        [global::Android.Runtime.Register("destroy", "()V", "GetDestroyHandler")]
         public virtual void Destroy()
         {
             if (id_destroy == IntPtr.Zero)
@@ -405,7 +405,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
         {
             PassportDetector __this = GetObject<PassportDetector>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0 = GetObject<Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings>(native_p0, JniHandleOwnership.DoNotTransfer);
-            Android.Graphics.Bitmap p1 = GetObject<Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
+            global::Android.Graphics.Bitmap p1 = GetObject<global::Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.Detect(p0, p1));
             return __ret;
         }
@@ -413,8 +413,8 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='PassportDetector']/method[@name='detect' and count(parameter)=2 and parameter[1][@type='com.galtarix.tordavex.ken.engines.data.PassportDetectionSettings'] and parameter[2][@type='android.graphics.Bitmap']]"
-        [Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_Handler")]
-        public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, Android.Graphics.Bitmap p1)
+        [global::Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_Handler")]
+        public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, global::Android.Graphics.Bitmap p1)
         {
             if (id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_ == IntPtr.Zero)
                 id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID(class_ref, "detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;Landroid/graphics/Bitmap;)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;");
@@ -462,7 +462,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
 
         static IntPtr id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBII;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines']/class[@name='PassportDetector']/method[@name='detect' and count(parameter)=4 and parameter[1][@type='com.galtarix.tordavex.ken.engines.data.PassportDetectionSettings'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-        [Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;[BII)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBIIHandler")]
+        [global::Android.Runtime.Register("detect", "(Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionSettings;[BII)Lcom/galtarix/tordavex/ken/engines/data/PassportDetectionResult;", "GetDetect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBIIHandler")]
         public virtual unsafe Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionResult Detect(Com.Galtarix.Tordavex.Ken.Engines.Data.PassportDetectionSettings p0, byte[] p1, int p2, int p3)
         {
             if (id_detect_Lcom_galtarix_tordavex_ken_engines_data_PassportDetectionSettings_arrayBII == IntPtr.Zero)
@@ -516,7 +516,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines
             public const string IsgDocument = "ISG_DOCUMENT";
         }
         
-        public Java.Lang.Object Detect (Java.Lang.Object p0, Android.Graphics.Bitmap p1) {
+        public Java.Lang.Object Detect (Java.Lang.Object p0, global::Android.Graphics.Bitmap p1) {
             return null;
         }
         

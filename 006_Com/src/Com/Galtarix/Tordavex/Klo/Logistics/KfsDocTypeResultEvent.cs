@@ -167,9 +167,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics
 						// declaring type's JNI name, because the outer instance is the first
 						// parameter.
 						SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (global::System.Reflection.IntrospectionExtensions.GetTypeInfo ( ((global::System.Reflection.MemberInfo) GetType ()) ).DeclaringType) + ";Ljava/lang/String;)V", __args),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (global::System.Reflection.IntrospectionExtensions.GetTypeInfo (GetType ()).DeclaringType) + ";Ljava/lang/String;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(L" + global::Android.Runtime.JNIEnv.GetJniName (global::System.Reflection.IntrospectionExtensions.GetTypeInfo ( ((global::System.Reflection.MemberInfo) GetType ()) ).DeclaringType) + ";Ljava/lang/String;)V", __args);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(L" + global::Android.Runtime.JNIEnv.GetJniName (global::System.Reflection.IntrospectionExtensions.GetTypeInfo (GetType ()).DeclaringType) + ";Ljava/lang/String;)V", __args);
 						return;
 					}
 

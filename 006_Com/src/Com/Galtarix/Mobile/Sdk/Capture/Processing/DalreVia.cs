@@ -476,9 +476,9 @@ namespace Com.Galtarix.Mobile.Sdk.Capture.Parameter {
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}

@@ -99,7 +99,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines.Ocr
                 // Exact-type instances call the cached method ID virtually; subclasses skip the
                 // cache and look the ID up on the base class each time.
                 if (GetType() == ThresholdType)
-                    return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getText), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getText), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 // A managed subclass goes through the nonvirtual call so the Java base
                 // implementation runs; a virtual call could dispatch back into the managed
                 // override and recurse.

@@ -23,7 +23,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Version
 				try {
 					// The returned Java string is copied into a managed string and its local
 					// reference is released through TransferLocalRef.
-					return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getPackageVersion), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getPackageVersion), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -20,7 +20,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Appstats {
 		public IAppStatsExportListenerImplementor (object sender)
 			: base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/galtarix/tordavex/kut/utilities/appstats/AppStatsExportListenerImplementor", "()V"), 
-				Android.Runtime.JniHandleOwnership.TransferLocalRef)
+				global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 		{
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			// This object is passed as the sender to every handler call.

@@ -19,7 +19,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Appstats {
 		public IAppStatsWriteFileListenerImplementor (object sender)
 			: base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/galtarix/tordavex/kut/utilities/appstats/AppStatsWriteFileListenerImplementor", "()V"), 
-				Android.Runtime.JniHandleOwnership.TransferLocalRef)
+				global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 		{
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			// This object is reported as the sender of every raised event.

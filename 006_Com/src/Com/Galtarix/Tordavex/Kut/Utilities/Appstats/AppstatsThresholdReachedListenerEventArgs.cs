@@ -19,7 +19,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Appstats {
 		public IAppstatsThresholdReachedListenerImplementor (object sender)
 			: base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/galtarix/tordavex/kut/utilities/appstats/AppstatsThresholdReachedListenerImplementor", "()V"), 
-				Android.Runtime.JniHandleOwnership.TransferLocalRef)
+				global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 		{
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			// Every raised event reports this object as its sender.

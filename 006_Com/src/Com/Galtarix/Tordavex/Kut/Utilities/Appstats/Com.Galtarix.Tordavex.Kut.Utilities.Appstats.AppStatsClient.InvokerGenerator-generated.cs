@@ -12,7 +12,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Appstats {
 		public AppStatsClientInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{}
 		
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			// Returning the invoker type routes virtual calls through the JNI bridge to the
 			// unknown concrete Java class.
 			get { return typeof (AppStatsClientInvoker); }

@@ -51,7 +51,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Error
 					SetHandle (
 							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/String;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Ljava/lang/String;)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
 					return;
 				}
 
@@ -61,7 +61,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Error
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
 			} finally {
 				// The Java string is only needed during construction, so its local reference is
 				// freed even when creation throws.

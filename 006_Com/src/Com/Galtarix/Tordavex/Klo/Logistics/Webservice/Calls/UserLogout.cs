@@ -29,9 +29,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 					// implementation, so the Java side does not dispatch back into the managed
 					// override and recurse.
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getMethodName), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getMethodName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMethodName", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMethodName", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -47,9 +47,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getNamespace), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getNamespace), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getNamespace", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getNamespace", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -66,9 +66,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getRequestPassword), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getRequestPassword), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getRequestPassword", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getRequestPassword", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -108,9 +108,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getRequestUserName), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getRequestUserName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getRequestUserName", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getRequestUserName", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -145,9 +145,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getServiceName), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getServiceName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getServiceName", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getServiceName", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -163,9 +163,9 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSoapAction), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSoapAction), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getSoapAction", "()Ljava/lang/String;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getSoapAction", "()Ljava/lang/String;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -290,7 +290,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 		{
 			// DoNotTransfer: the this-reference belongs to the calling Java frame and must not be
 			// freed by the managed wrapper.
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The returned string becomes a new local reference that the Java caller receives.
 			return JNIEnv.NewString (__this.MethodName);
 		}
@@ -307,7 +307,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_GetNamespace (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.Namespace);
 		}
 #pragma warning restore 0169
@@ -324,7 +324,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_GetRequestPassword (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.RequestPassword);
 		}
 
@@ -341,8 +341,8 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 		/// </summary>
 		static void n_SetRequestPassword_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.RequestPassword = p0;
 		}
 #pragma warning restore 0169
@@ -359,7 +359,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_GetRequestUserName (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.RequestUserName);
 		}
 
@@ -372,8 +372,8 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static void n_SetRequestUserName_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.RequestUserName = p0;
 		}
 #pragma warning restore 0169
@@ -389,7 +389,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_GetServiceName (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.ServiceName);
 		}
 #pragma warning restore 0169
@@ -405,7 +405,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_GetSoapAction (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.SoapAction);
 		}
 #pragma warning restore 0169
@@ -421,7 +421,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_PackageRequest (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle hands Java a fresh local reference, so the managed SoapObject can
 			// be collected independently.
 			return JNIEnv.ToLocalJniHandle (__this.PackageRequest ());
@@ -439,10 +439,10 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static IntPtr n_PopulateFromResponse_Lorg_ksoap2_repackaged_serialization_SoapObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The response argument is wrapped without taking ownership; Java still owns
 			// native_p0.
-			global::Org.Ksoap2.Repackaged.Serialization.SoapObject p0 = global::Java.Lang.Object.GetObject<global::Org.Ksoap2.Repackaged.Serialization.SoapObject> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Org.Ksoap2.Repackaged.Serialization.SoapObject p0 = global::Java.Lang.Object.GetObject<global::Org.Ksoap2.Repackaged.Serialization.SoapObject> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PopulateFromResponse (p0));
 			return __ret;
 		}
@@ -459,8 +459,8 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls
 
 		static void n_SetRequestDomain_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout __this = global::Java.Lang.Object.GetObject<Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.UserLogout> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetRequestDomain (p0);
 		}
 #pragma warning restore 0169
