@@ -5,7 +5,7 @@ namespace Org.Ksoap2.Repackaged.Serialization
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.ksoap2.repackaged.serialization']/class[@name='SoapSerializationEnvelope']"
 	[global::Android.Runtime.Register ("org/ksoap2/repackaged/serialization/SoapSerializationEnvelope", DoNotGenerateAcw=true)]
-	public class SoapSerializationEnvelope : global::Org.Ksoap2.Repackaged.Serialization.SoapEnvelope
+	public class SoapSerializationEnvelope : global::Org.Ksoap2.Repackaged.SoapEnvelope
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.ksoap2.repackaged.serialization']/class[@name='SoapSerializationEnvelope']/field[@name='QNAME_MARSHAL']"
 		[Register ("QNAME_MARSHAL")]

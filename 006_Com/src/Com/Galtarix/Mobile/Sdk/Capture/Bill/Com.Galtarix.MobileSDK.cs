@@ -611,7 +611,7 @@ namespace Com.Galtarix.Mobile.Sdk.Capture.Bill {
 	/// The activity wrapper derives from ExtractActivity and is tied to the Java class named here.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/bill/BillExtractActivity", DoNotGenerateAcw=true)]
-	public class BillExtractActivity : global::Com.Galtarix.Mobile.Sdk.Capture.ExtractActivity {
+	public class BillExtractActivity : global::Com.Galtarix.Mobile.Sdk.Capture.Extraction.ExtractActivity {
 
 		/// <summary>
 		/// Hides ExtractActivity's cache so this type looks up its own Java class rather than the

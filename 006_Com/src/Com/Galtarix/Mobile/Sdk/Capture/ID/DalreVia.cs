@@ -939,7 +939,7 @@ namespace Com.Galtarix.Mobile.Sdk.Capture.ID {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.mobile.sdk.capture.id']/class[@name='IdExtractActivity']"
 	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/id/IdExtractActivity", DoNotGenerateAcw=true)]
-	public class IdExtractActivity : global::Com.Galtarix.Mobile.Sdk.Capture.Core.ExtractActivity {
+	public class IdExtractActivity : global::Com.Galtarix.Mobile.Sdk.Capture.Extraction.ExtractActivity {
 		internal static new nint java_class_handle;
 		internal static new nint class_ref {
 			get {

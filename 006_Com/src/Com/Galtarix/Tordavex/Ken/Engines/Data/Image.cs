@@ -3,8 +3,156 @@ using Android.Runtime;
 
 namespace Com.Galtarix.Tordavex.Ken.Engines.Data
 {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines.data']/class[@name='Image']"
+	[global::Android.Runtime.Register ("com/galtarix/tordavex/ken/engines/data/Image", DoNotGenerateAcw=true)]
 	public partial class Image : global::Java.Lang.Object, global::Java.IO.ISerializable
 	{
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/galtarix/tordavex/ken/engines/data/Image", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Image); }
+		}
+
+		protected Image (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Landroid_graphics_Bitmap_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines.data']/class[@name='Image']/constructor[@name='Image' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+		[Register (".ctor", "(Landroid/graphics/Bitmap;)V", "")]
+		public unsafe Image (global::Android.Graphics.Bitmap p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (Image)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/graphics/Bitmap;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/graphics/Bitmap;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+					id_ctor_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/graphics/Bitmap;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_graphics_Bitmap_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_graphics_Bitmap_, __args);
+			} finally {
+			}
+		}
+
+		static Delegate cb_createScaledBitmap_F;
+		static Delegate cb_getImageClassifyResults;
+		static Delegate cb_getImageCreateDateTime;
+		static Delegate cb_getImageDPI;
+		static Delegate cb_getImageFileBuffer;
+		static Delegate cb_getImageFileHeight;
+		static Delegate cb_getImageFilePath;
+		static Delegate cb_getImageFileRep;
+		static Delegate cb_getImageFileWidth;
+		static Delegate cb_getImageID;
+		static Delegate cb_getImageJpegQuality;
+		static Delegate cb_getImageLatitude;
+		static Delegate cb_getImageLongitude;
+		static Delegate cb_getImageMetaData;
+		static Delegate cb_getImageMimeType;
+		static Delegate cb_getImageOutputColor;
+		static Delegate cb_getImagePerfectProfileUsed;
+		static Delegate cb_getImagePitch;
+		static Delegate cb_getImageQuickAnalysisFeedBack;
+		static Delegate cb_getImageRepresentation;
+		static Delegate cb_getImageRoll;
+		static Delegate cb_getImageSize;
+		static Delegate cb_getImageSrcID;
+		static Delegate cb_getImageTag;
+		static Delegate cb_getMicrData;
+		static Delegate cb_getTargetFrame;
+		static Delegate cb_imageClearBitmap;
+		static Delegate cb_imageClearFileBuffer;
+		static Delegate cb_imageDeleteFile;
+		static Delegate cb_imageReadFromFile;
+		static Delegate cb_imageReadFromFileBuffer;
+		static Delegate cb_imageReadFromFileBuffer_F;
+		static Delegate cb_imageReadFromFile_F;
+		static Delegate cb_imageWriteToFile;
+		static Delegate cb_imageWriteToFileBuffer;
+		static Delegate cb_imageWriteToFileBuffer_Lcom_galtarix_tordavex_ken_engines_data_Image_FileIOEngine_;
+		static Delegate cb_imageWriteToFileBuffer_Lcom_galtarix_tordavex_ken_engines_data_Image_FileRestriction_;
+		static Delegate cb_imageWriteToFile_Lcom_galtarix_tordavex_ken_engines_data_Image_FileIOEngine_;
+		static Delegate cb_imageWriteToFile_Lcom_galtarix_tordavex_ken_engines_data_Image_FileRestriction_;
+		static Delegate cb_setImageClassifyResults_Ljava_util_List_;
+		static Delegate cb_setImageCreateDateTime_Ljava_lang_String_;
+		static Delegate cb_setImageDPI_I;
+		static Delegate cb_setImageFilePath_Ljava_lang_String_;
+		static Delegate cb_setImageJpegQuality_I;
+		static Delegate cb_setImageMimeType_Lcom_galtarix_tordavex_ken_engines_data_Image_ImageMimeType_;
+		static Delegate cb_setImageOutputColor_Lcom_galtarix_tordavex_ken_engines_data_Image_OutputColor_;
+		static Delegate cb_setImageTag_Ljava_lang_String_;
+		static Delegate cb_setMicrData_Ljava_lang_String_;
+		static Delegate cb_setTargetFrame_Landroid_graphics_Rect_;
+
+		static IntPtr id_createScaledBitmap_F;
+		static IntPtr id_getImageBitmapWidth;
+		static IntPtr id_getImageClassifyResults;
+		static IntPtr id_getImageCreateDateTime;
+		static IntPtr id_getImageDPI;
+		static IntPtr id_getImageFileBuffer;
+		static IntPtr id_getImageFileHeight;
+		static IntPtr id_getImageFilePath;
+		static IntPtr id_getImageFileRep;
+		static IntPtr id_getImageFileWidth;
+		static IntPtr id_getImageID;
+		static IntPtr id_getImageJpegQuality;
+		static IntPtr id_getImageLatitude;
+		static IntPtr id_getImageLongitude;
+		static IntPtr id_getImageMetaData;
+		static IntPtr id_getImageMimeType;
+		static IntPtr id_getImageOutputColor;
+		static IntPtr id_getImagePerfectProfileUsed;
+		static IntPtr id_getImagePitch;
+		static IntPtr id_getImageQuickAnalysisFeedBack;
+		static IntPtr id_getImageRepresentation;
+		static IntPtr id_getImageRoll;
+		static IntPtr id_getImageSize;
+		static IntPtr id_getImageSrcID;
+		static IntPtr id_getImageTag;
+		static IntPtr id_getMicrData;
+		static IntPtr id_getTargetFrame;
+		static IntPtr id_imageClearBitmap;
+		static IntPtr id_imageClearFileBuffer;
+		static IntPtr id_imageDeleteFile;
+		static IntPtr id_imageReadFromFile;
+		static IntPtr id_imageReadFromFileBuffer;
+		static IntPtr id_imageReadFromFileBuffer_F;
+		static IntPtr id_imageReadFromFile_F;
+		static IntPtr id_imageWriteToFile;
+		static IntPtr id_imageWriteToFileBuffer;
+		static IntPtr id_imageWriteToFileBuffer_Lcom_galtarix_tordavex_ken_engines_data_Image_FileIOEngine_;
+		static IntPtr id_imageWriteToFileBuffer_Lcom_galtarix_tordavex_ken_engines_data_Image_FileRestriction_;
+		static IntPtr id_imageWriteToFile_Lcom_galtarix_tordavex_ken_engines_data_Image_FileIOEngine_;
+		static IntPtr id_imageWriteToFile_Lcom_galtarix_tordavex_ken_engines_data_Image_FileRestriction_;
+		static IntPtr id_setImageClassifyResults_Ljava_util_List_;
+		static IntPtr id_setImageCreateDateTime_Ljava_lang_String_;
+		static IntPtr id_setImageDPI_I;
+		static IntPtr id_setImageFilePath_Ljava_lang_String_;
+		static IntPtr id_setImageJpegQuality_I;
+		static IntPtr id_setImageMimeType_Lcom_galtarix_tordavex_ken_engines_data_Image_ImageMimeType_;
+		static IntPtr id_setImageOutputColor_Lcom_galtarix_tordavex_ken_engines_data_Image_OutputColor_;
+		static IntPtr id_setImageTag_Ljava_lang_String_;
+		static IntPtr id_setMicrData_Ljava_lang_String_;
+		static IntPtr id_setTargetFrame_Landroid_graphics_Rect_;
 		/// <summary>
 		/// The Java getter returns a boxed Integer, not an int, so callers must allow for null.
 		/// This property has no setter, so .NET code can only read the width.

@@ -9,7 +9,7 @@ namespace Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls {
 	/// fails at run time.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/galtarix/tordavex/klo/logistics/webservice/calls/SendImage", DoNotGenerateAcw=true)]
-	public class SendImage : global::Com.Galtarix.Tordavex.Klo.Logistics.Webservice.GaltarixWebServiceCallBase {
+	public class SendImage : global::Com.Galtarix.Tordavex.Klo.Logistics.Webservice.Calls.GaltarixWebServiceCallBase {
 
 		private static  IntPtr id_ctor;
 		internal static  IntPtr java_class_handle;

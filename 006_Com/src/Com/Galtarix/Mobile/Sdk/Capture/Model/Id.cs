@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Galtarix.Mobile.Sdk.Capture.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.mobile.sdk.capture.model']/class[@name='Id']"
+	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/model/Id", DoNotGenerateAcw=true)]
+	public partial class Id : global::Com.Galtarix.Mobile.Sdk.Capture.Model.CaptureData {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/galtarix/mobile/sdk/capture/model/Id", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Id); }
+		}
+
+		protected Id (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Galtarix.Tordavex.Ken.Engines.Data {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines.data']/class[@name='BasicSettingsProfile']"
+	[global::Android.Runtime.Register ("com/galtarix/tordavex/ken/engines/data/BasicSettingsProfile", DoNotGenerateAcw=true)]
+	public partial class BasicSettingsProfile : global::Java.Lang.Object {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/galtarix/tordavex/ken/engines/data/BasicSettingsProfile", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BasicSettingsProfile); }
+		}
+
+		protected BasicSettingsProfile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Galtarix.Tordavex.Ken.Engines.Gpu {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.tordavex.ken.engines.gpu']/class[@name='Rotation']"
+	[global::Android.Runtime.Register ("com/galtarix/tordavex/ken/engines/gpu/Rotation", DoNotGenerateAcw=true)]
+	public sealed partial class Rotation : global::Java.Lang.Enum {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/galtarix/tordavex/ken/engines/gpu/Rotation", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Rotation); }
+		}
+
+		internal Rotation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

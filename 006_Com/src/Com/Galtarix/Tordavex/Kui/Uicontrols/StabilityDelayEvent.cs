@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Galtarix.Tordavex.Kui.Uicontrols {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.tordavex.kui.uicontrols']/class[@name='StabilityDelayEvent']"
+	[global::Android.Runtime.Register ("com/galtarix/tordavex/kui/uicontrols/StabilityDelayEvent", DoNotGenerateAcw=true)]
+	public partial class StabilityDelayEvent : global::Java.Util.EventObject {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/galtarix/tordavex/kui/uicontrols/StabilityDelayEvent", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (StabilityDelayEvent); }
+		}
+
+		protected StabilityDelayEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for the Xamarin binding of Retrofit2's retrofit2.Response (an opaque Java object here): only what 006_Com names.
+using System;
+using Android.Runtime;
+
+namespace Retrofit2 {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='retrofit2']/class[@name='Response']"
+	[global::Android.Runtime.Register ("retrofit2/Response", DoNotGenerateAcw=true)]
+	public sealed partial class Response : global::Java.Lang.Object {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("retrofit2/Response", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Response); }
+		}
+
+		internal Response (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
