@@ -1,0 +1,109 @@
+// Stand-in for Xamarin.Android's Android.App.Activity; the host (a hook) plays the activities it starts.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App {
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : ContextWrapper {
+
+		static readonly Dictionary<string, ActivityResultAnswer> answers = new Dictionary<string, ActivityResultAnswer> ();
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public Activity ()
+		{
+		}
+
+		// Host hook: answers requests for an activity, by its Java class name (com/x/Y or com.x.Y) or by the
+		// intent's action; null removes the answer. An activity that nothing answers is not here: Canceled.
+		public static void SetResultAnswer (string activityClassOrAction, ActivityResultAnswer answer)
+		{
+			var key = activityClassOrAction.Replace ('.', '/');
+			lock (answers) {
+				if (answer == null)
+					answers.Remove (key);
+				else
+					answers [key] = answer;
+			}
+		}
+
+		internal static Result Host (Activity caller, Intent intent, int requestCode)
+		{
+			ActivityResultAnswer answer = null;
+			var key = intent.Component != null ? intent.Component.ClassName : intent.Action;
+			lock (answers) {
+				if (key != null)
+					answers.TryGetValue (key.Replace ('.', '/'), out answer);
+			}
+			Intent data = null;
+			var result = answer == null ? Result.Canceled : answer (intent, out data);
+			if (caller != null && requestCode >= 0)
+				caller.OnActivityResult (requestCode, result, data);
+			return result;
+		}
+
+		public Intent Intent { get; set; }
+
+		public bool IsFinishing { get; private set; }
+
+		public override Context ApplicationContext {
+			get { return Application.Context ?? this; }
+		}
+
+		public virtual void StartActivityForResult (Intent intent, int requestCode)
+		{
+			Host (this, intent, requestCode);
+		}
+
+		public override void StartActivity (Intent intent)
+		{
+			Host (this, intent, -1);
+		}
+
+		public virtual void Finish ()
+		{
+			IsFinishing = true;
+		}
+
+		public bool MovedToBack { get; private set; }
+
+		public virtual bool MoveTaskToBack (bool nonRoot)
+		{
+			MovedToBack = true;
+			return true;
+		}
+
+		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+		}
+
+		[Register ("onResume", "()V", "GetOnResumeHandler")]
+		protected virtual void OnResume ()
+		{
+		}
+
+		[Register ("onPause", "()V", "GetOnPauseHandler")]
+		protected virtual void OnPause ()
+		{
+		}
+
+		[Register ("onActivityResult", "(IILandroid/content/Intent;)V", "GetOnActivityResult_IILandroid_content_Intent_Handler")]
+		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent data)
+		{
+		}
+
+		[Register ("onBackPressed", "()V", "GetOnBackPressedHandler")]
+		public virtual void OnBackPressed ()
+		{
+			Finish ();
+		}
+	}
+}

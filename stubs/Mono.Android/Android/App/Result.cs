@@ -1,0 +1,9 @@
+// Stand-in for Xamarin.Android's Android.App.Result (Android's values).
+namespace Android.App {
+
+	public enum Result {
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1,
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for Xamarin.Android's Android.Content.BroadcastReceiver.
+using System;
+using Android.Runtime;
+
+namespace Android.Content {
+
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract class BroadcastReceiver : global::Java.Lang.Object {
+
+		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public BroadcastReceiver ()
+		{
+		}
+
+		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public abstract void OnReceive (Context context, Intent intent);
+	}
+}

@@ -1,0 +1,21 @@
+// Stand-in for Xamarin.Android's Android.Runtime.AndroidEnvironment.
+using System;
+
+namespace Android.Runtime {
+
+	public static class AndroidEnvironment {
+
+		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
+
+		// The host raises an unhandled managed exception here first, as Xamarin.Android does.
+		public static bool RaiseUnhandledException (Exception e)
+		{
+			var h = UnhandledExceptionRaiser;
+			if (h == null)
+				return false;
+			var args = new RaiseThrowableEventArgs (e);
+			h (null, args);
+			return args.Handled;
+		}
+	}
+}

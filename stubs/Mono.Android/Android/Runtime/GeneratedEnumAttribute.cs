@@ -1,0 +1,9 @@
+// Stand-in for Xamarin.Android's Android.Runtime.GeneratedEnumAttribute.
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute {
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for an Android.Runtime attribute that 007 names on a returned list (element type of the list).
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Property)]
+	public sealed class GenericEnumerableAttribute : Attribute {
+
+		public GenericEnumerableAttribute (Type elementType)
+		{
+			ElementType = elementType;
+		}
+
+		public Type ElementType { get; private set; }
+	}
+}

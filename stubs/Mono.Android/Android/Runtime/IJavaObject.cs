@@ -1,0 +1,9 @@
+// Stand-in for Xamarin.Android's Android.Runtime.IJavaObject.
+using System;
+
+namespace Android.Runtime {
+
+	public interface IJavaObject : IDisposable {
+		IntPtr Handle { get; }
+	}
+}

@@ -1,0 +1,27 @@
+// Stand-in for Xamarin.Android's Android.Runtime.RegisterAttribute (a managed member's Java name and signature).
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute {
+
+		public RegisterAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public RegisterAttribute (string name, string signature, string connector)
+			: this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+
+		public string Name { get; private set; }
+		public string Signature { get; set; }
+		public string Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+}

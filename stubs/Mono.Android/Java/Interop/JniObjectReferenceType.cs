@@ -1,0 +1,10 @@
+// Stand-in for Java.Interop's JniObjectReferenceType.
+namespace Java.Interop {
+
+	public enum JniObjectReferenceType {
+		Invalid = 0,
+		Local = 1,
+		Global = 2,
+		WeakGlobal = 3,
+	}
+}

@@ -1,0 +1,29 @@
+// Stand-in for Xamarin.Android's Java.Lang.Class (a class object of the object table).
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed class Class : Object {
+
+		internal Class (IntPtr handle, JniHandleOwnership transfer)
+			: base (handle, transfer)
+		{
+		}
+
+		public string Name {
+			get { return ObjectTable.ClassNameOf (Handle).Replace ('/', '.'); }
+		}
+
+		public static Class FromType (Type type)
+		{
+			return GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
+		}
+
+		public static Class ForName (string className)
+		{
+			return GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.DoNotTransfer);
+		}
+	}
+}

@@ -1,0 +1,34 @@
+// Stand-in for Xamarin.Android's Java.Lang.Exception.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public class Exception : Throwable {
+
+		public Exception ()
+		{
+		}
+
+		public Exception (string message)
+			: base (message)
+		{
+		}
+
+		public Exception (string message, Throwable cause)
+			: base (message, cause)
+		{
+		}
+
+		public Exception (Throwable cause)
+			: base (cause)
+		{
+		}
+
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for Xamarin.Android's Java.Lang.IIterable.
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
+	public interface IIterable : IJavaObject {
+
+		[Register ("iterator", "()Ljava/util/Iterator;", "GetIteratorHandler:Java.Lang.IIterableInvoker, Mono.Android")]
+		Java.Util.IIterator Iterator ();
+	}
+}

@@ -1,0 +1,34 @@
+// Stand-in for Xamarin.Android's Java.Lang.IllegalArgumentException.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException {
+
+		public IllegalArgumentException ()
+		{
+		}
+
+		public IllegalArgumentException (string message)
+			: base (message)
+		{
+		}
+
+		public IllegalArgumentException (string message, Throwable cause)
+			: base (message, cause)
+		{
+		}
+
+		public IllegalArgumentException (Throwable cause)
+			: base (cause)
+		{
+		}
+
+		protected IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,34 @@
+// Stand-in for Xamarin.Android's Java.Lang.IllegalStateException.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException {
+
+		public IllegalStateException ()
+		{
+		}
+
+		public IllegalStateException (string message)
+			: base (message)
+		{
+		}
+
+		public IllegalStateException (string message, Throwable cause)
+			: base (message, cause)
+		{
+		}
+
+		public IllegalStateException (Throwable cause)
+			: base (cause)
+		{
+		}
+
+		protected IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

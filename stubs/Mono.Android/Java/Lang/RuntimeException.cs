@@ -1,0 +1,34 @@
+// Stand-in for Xamarin.Android's Java.Lang.RuntimeException.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public class RuntimeException : Exception {
+
+		public RuntimeException ()
+		{
+		}
+
+		public RuntimeException (string message)
+			: base (message)
+		{
+		}
+
+		public RuntimeException (string message, Throwable cause)
+			: base (message, cause)
+		{
+		}
+
+		public RuntimeException (Throwable cause)
+			: base (cause)
+		{
+		}
+
+		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for Xamarin.Android's Java.Util.Date.
+using System;
+using Android.Runtime;
+
+namespace Java.Util {
+
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public Date ()
+		{
+		}
+	}
+}

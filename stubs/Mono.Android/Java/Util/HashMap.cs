@@ -1,0 +1,19 @@
+// Stand-in for Xamarin.Android's Java.Util.HashMap.
+using System;
+using Android.Runtime;
+
+namespace Java.Util {
+
+	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
+	public class HashMap : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+
+		protected HashMap (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public HashMap ()
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for Xamarin.Android's Java.Util.Hashtable.
+using System;
+using Android.Runtime;
+
+namespace Java.Util {
+
+	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
+	public class Hashtable : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+
+		protected Hashtable (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public Hashtable ()
+		{
+		}
+	}
+}
