@@ -1,0 +1,24 @@
+// Stand-in for Xamarin.Android's Android.Net.Network.
+using System;
+using Android.Runtime;
+
+namespace Android.Net {
+
+	[Register ("android/net/Network", DoNotGenerateAcw = true)]
+	public class Network : global::Java.Lang.Object, Android.OS.IParcelable {
+
+		protected Network (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public int DescribeContents ()
+		{
+			return 0;
+		}
+
+		public void WriteToParcel (Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags)
+		{
+		}
+	}
+}
