@@ -1,11 +1,13 @@
 using System;
 using Android.Runtime;
+using Com.Britefen.Android.Sdk.Module.Engagement.Notification;
+using LandaTra.Android;
 using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // The rules every binding rests on: strings cross JNI intact, one wrapper per Java object, and a Java-side
-    // call on an app listener reaches its C# member by the [Register] name.
+    // The rules every binding rests on: strings cross JNI intact, one wrapper per Java object (enum constants are
+    // compared with ==), and a Java-side call on an app listener reaches its C# member by the [Register] name.
     public class JniRuntimeRulesTests
     {
         [Theory]
@@ -21,39 +23,43 @@ namespace ValvaLor.Tests.Bindings
         }
 
         [Fact]
-        public void EnumConstantsHaveOneWrapperEach()
+        public void EachJavaObjectHasOneWrapper()
         {
-            var cls = JNIEnv.FindClass("com/example/Level");
-            var debug = JNIEnv.GetStaticFieldID(cls, "DEBUG", "Lcom/example/Level;");
-            var error = JNIEnv.GetStaticFieldID(cls, "ERROR", "Lcom/example/Level;");
+            var cls = JNIEnv.FindClass("com/britefen/android/sdk/BritefenLog$Level");
+            BritefenLog.Level Constant(string name) => Java.Lang.Object.GetObject<BritefenLog.Level>(
+                JNIEnv.GetStaticObjectField(cls, JNIEnv.GetStaticFieldID(cls, name, "Lcom/britefen/android/sdk/BritefenLog$Level;")), JniHandleOwnership.TransferLocalRef);
+            var bundle = new Android.OS.Bundle();
 
-            var first = Java.Lang.Object.GetObject<Java.Lang.Enum>(JNIEnv.GetStaticObjectField(cls, debug), JniHandleOwnership.TransferLocalRef);
-            var again = Java.Lang.Object.GetObject<Java.Lang.Enum>(JNIEnv.GetStaticObjectField(cls, debug), JniHandleOwnership.TransferLocalRef);
-            var other = Java.Lang.Object.GetObject<Java.Lang.Enum>(JNIEnv.GetStaticObjectField(cls, error), JniHandleOwnership.TransferLocalRef);
-
-            Assert.NotNull(first);
-            Assert.True(first == again);
-            Assert.False(first == other);
-            Assert.Equal("DEBUG", first.ToString());
+            Assert.True(Constant("ERROR") == Constant("ERROR"));
+            Assert.False(Constant("ERROR") == Constant("WARN"));
+            Assert.Equal("WARN", Constant("WARN").ToString());
+            Assert.Same(bundle, Java.Lang.Object.GetObject<Android.OS.Bundle>(bundle.Handle, JniHandleOwnership.DoNotTransfer));
         }
 
         [Fact]
         public void JavaSideCallReachesAppListener()
         {
-            var listener = new Listener();
-            var method = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(listener.Handle), "run", "()V");
+            var listener = new BroadcastListener();
+            var context = new Android.App.Activity();
+            var intent = new Android.Content.Intent("refresh");
+            var method = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(listener.Handle), "handleBroadcast", "(Landroid/content/Context;Landroid/content/Intent;)V");
 
-            JNIEnv.CallVoidMethod(listener.Handle, method);
+            JNIEnv.CallVoidMethod(listener.Handle, method, new JValue(context), new JValue(intent));
 
-            Assert.Equal(1, listener.Runs);
-            Assert.Same(listener, Java.Lang.Object.GetObject<Java.Lang.IRunnable>(listener.Handle, JniHandleOwnership.DoNotTransfer));
+            Assert.Same(context, listener.Context);
+            Assert.Same(intent, listener.Intent);
         }
 
-        class Listener : Java.Lang.Object, Java.Lang.IRunnable
+        class BroadcastListener : Java.Lang.Object, IInteractionNotificationBroadcastReceiverHandler
         {
-            public int Runs;
+            public Android.Content.Context Context;
+            public Android.Content.Intent Intent;
 
-            public void Run() => Runs++;
+            public void HandleBroadcast(Android.Content.Context p0, Android.Content.Intent p1)
+            {
+                Context = p0;
+                Intent = p1;
+            }
         }
     }
 }

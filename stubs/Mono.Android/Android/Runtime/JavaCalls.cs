@@ -99,6 +99,9 @@ namespace Android.Runtime {
 					return;
 				}
 			}
+			// java.lang.Throwable's constructors keep their message.
+			if (signature.StartsWith ("(Ljava/lang/String;", StringComparison.Ordinal) && ObjectTable.FindPeer (self, typeof (global::Java.Lang.Throwable)) != null)
+				o.Fields ["detailMessage"] = args [0];
 		}
 
 		// java.lang.Object's (and Enum's, Throwable's) own methods, for objects whose class has no handler for them.
