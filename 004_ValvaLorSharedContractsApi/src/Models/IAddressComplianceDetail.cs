@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// Compliance flags for an address.
+    /// </summary>
+    public interface IAddressComplianceDetail : IComplianceDetail
+    {
+        long AddressPolicyExceptionFlag { get; set; }
+        long InvalidFieldIndicatorFlag { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// Check data of a transaction.
+    /// </summary>
+    public interface ICheckDetails
+    {
+        long? Number { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// An amount with its currency code.
+    /// </summary>
+    public interface ICurrency
+    {
+        decimal Amount { get; set; }
+        string CurrencyCode { get; set; }
+    }
+}

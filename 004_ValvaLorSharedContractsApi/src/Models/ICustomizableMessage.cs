@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// A message code with its text.
+    /// </summary>
+    public interface ICustomizableMessage
+    {
+        string Code { get; set; }
+        string Text { get; set; }
+    }
+}

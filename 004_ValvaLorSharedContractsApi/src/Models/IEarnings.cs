@@ -1,0 +1,10 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// Interest earned.
+    /// </summary>
+    public interface IEarnings
+    {
+        decimal Interest { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// One error with its stack trace.
+    /// </summary>
+    public interface IErrorInfo
+    {
+        string Message { get; set; }
+        string StackTrace { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// A named PDF form and its fields.
+    /// </summary>
+    public interface IFormPdf
+    {
+        IEnumerable<IFormField> FormFields { get; set; }
+        string Name { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// The API's version and maintenance state.
+    /// </summary>
+    public interface IHealth
+    {
+        string CurrentVersion { get; set; }
+        bool DownForMaintenance { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValvaLor.Shared.Contracts.Api.Models
+{
+    /// <summary>
+    /// One option of a notification.
+    /// </summary>
+    public interface IOption
+    {
+        int Type { get; set; }
+        string Text { get; set; }
+    }
+}

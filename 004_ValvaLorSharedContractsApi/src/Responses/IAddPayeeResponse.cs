@@ -1,0 +1,11 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Shared.Contracts.Api.Responses
+{
+    /// <summary>
+    /// The payee as the server stored it.
+    /// </summary>
+    public interface IAddPayeeResponse : IPayee, IResponseBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Shared.Contracts.Api.Responses
+{
+    /// <summary>
+    /// The balance summary of one account.
+    /// </summary>
+    public interface IBalanceSummaryResponse : IAccount, IResponseBase
+    {
+    }
+}

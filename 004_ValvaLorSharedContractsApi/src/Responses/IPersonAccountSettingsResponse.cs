@@ -1,0 +1,11 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Shared.Contracts.Api.Responses
+{
+    /// <summary>
+    /// The alert settings of one account.
+    /// </summary>
+    public interface IPersonAccountSettingsResponse : IPersonAccountSettings, IResponseBase
+    {
+    }
+}
