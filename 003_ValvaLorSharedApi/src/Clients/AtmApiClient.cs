@@ -2,6 +2,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using ValvaLor.Shared.Api.Endpoints;
 using ValvaLor.Shared.Api.Interfaces.Clients;
+using ValvaLor.Shared.Api.Requests.AccountRequests;
 using ValvaLor.Shared.Api.Responses;
 using ValvaLor.Shared.Contracts.Api;
 using ValvaLor.Shared.Contracts.Api.Models;
@@ -12,6 +13,8 @@ namespace ValvaLor.Shared.Api.Clients
 {
     /// <summary>
     /// ATM lookups share the rate-limited, token-attaching pipeline of the base class.
+    /// Typed client over IAtmEndpoint. It unpacks request objects into the endpoint's individual
+    /// query arguments.
     /// </summary>
     internal class AtmApiClient : ApiClientBase<IAtmEndpoint>, IAtmApiClient
     {
@@ -39,6 +42,23 @@ namespace ValvaLor.Shared.Api.Clients
         {
             var client = GetRestApiClient(priority);
             return client.GetAtmLocationsByAddress(address, maxLocations, isFree, cancellationToken);
+        }
+
+        public Task<AtmLocationsResponse> GetAtmLocations(GetAtmLocationsRequest request, Priority priority, CancellationToken cancellationToken)
+        {
+            var client = GetRestApiClient(priority);
+            // The argument order must match the endpoint signature (lat, lon, maxLocations,
+            // isFree). Latitude and longitude are both doubles, so the compiler does not catch a
+            // swap.
+            return client.GetAtmLocations(request.Latitude, request.Longitude, request.MaxLocations, request.IsFree, cancellationToken);
+        }
+
+        public Task<AtmLocationsResponse> GetAtmLocationsByAddress(AtmLocationsAddressRequest atmLocationsAddressRequest, Priority priority, CancellationToken cancellationToken)
+        {
+            var client = GetRestApiClient(priority);
+            // The address string is sent as a query value as given. A null request throws before
+            // the call.
+            return client.GetAtmLocationsByAddress(atmLocationsAddressRequest.Address, atmLocationsAddressRequest.MaxLocations, atmLocationsAddressRequest.IsFree, cancellationToken);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace ValvaLor.Shared.Api.Clients
         /// </summary>
         public async Task<ApiCardResponseBase> GetCards()
         {
-            var client = GetRestApiClient();
+            var client = GetRestApiClient(Priority.Background);
             // The endpoint result is copied into a fresh ApiCardResponseBase so callers always
             // receive that type; if the endpoint returns no cards, the list stays empty.
             var list = new ApiCardResponseBase();

@@ -39,5 +39,29 @@ namespace ValvaLor.Shared.Api.Endpoints {
 
         }
 
+        ///<inheritdoc />
+        public virtual Task<ResponseBase> GetMessages(CancellationToken cancellationToken)
+        {
+            var arguments = new object[] { cancellationToken };
+            var func = requestBuilder.BuildRestResultFuncForMethod("GetMessages", new Type[] { typeof(CancellationToken) });
+            return (Task<ResponseBase>)func(Client, arguments);
+        }
+
+        ///<inheritdoc />
+        public virtual Task<ResponseBase> AddMessage(ValvaLor.Shared.Contracts.Api.Requests.ISupportMessageRequest request, CancellationToken cancellationToken)
+        {
+            var arguments = new object[] { request, cancellationToken };
+            var func = requestBuilder.BuildRestResultFuncForMethod("AddMessage", new Type[] { typeof(ValvaLor.Shared.Contracts.Api.Requests.ISupportMessageRequest), typeof(CancellationToken) });
+            return (Task<ResponseBase>)func(Client, arguments);
+        }
+
+        ///<inheritdoc />
+        public virtual Task<ResponseBase> AddComment(ValvaLor.Shared.Contracts.Api.Requests.ISupportCommentRequest request, CancellationToken cancellationToken)
+        {
+            var arguments = new object[] { request, cancellationToken };
+            var func = requestBuilder.BuildRestResultFuncForMethod("AddComment", new Type[] { typeof(ValvaLor.Shared.Contracts.Api.Requests.ISupportCommentRequest), typeof(CancellationToken) });
+            return (Task<ResponseBase>)func(Client, arguments);
+        }
+
     }
 } // ValvaLor.Shared.Api.Endpoints

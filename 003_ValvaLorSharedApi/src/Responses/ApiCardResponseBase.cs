@@ -5,7 +5,7 @@ namespace ValvaLor.Shared.Api.Responses
     /// <summary>
     /// Wraps a single IApiCardResponse in the generic ResponseBase envelope.
     /// </summary>
-    public class ApiCardResponseBase : ResponseBase<IApiCardResponse>
+    public class ApiCardResponseBase : ResponseBase<IApiCardResponse>, IApiCardResponseBase<IApiCardResponse>
     {
     }
 }

@@ -285,10 +285,10 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         /// <summary>
-        /// The default asks for three flag values combined with |: Open, EStatement and Processed.
-        /// Callers pass a different combination to narrow or widen it.
+        /// The default asks for All payments, as IAccountService does. Callers pass another filter
+        /// to narrow it.
         /// </summary>
-        public async Task<IGetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.Open | PaymentStatusFilter.EStatement | PaymentStatusFilter.Processed, long? payeeId = null, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = new CancellationToken())
+        public async Task<IGetPaymentsResponse> GetPayments(PaymentStatusFilter paymentStatusFilter = PaymentStatusFilter.All, long? payeeId = null, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = new CancellationToken())
         {
             return await _paymentsLock.Process(async () =>
             {

@@ -34,7 +34,7 @@ namespace ValvaLor.Shared.Api.Services
             // No cancellation token or priority is accepted here: ResilientExecute gets its
             // default token, and the ct handed to the lambda is not passed on to the client, so
             // this fetch cannot be cancelled by the caller.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.GetCards(); }).ConfigureAwait(false);
+            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.GetCards(); }, default(CancellationToken)).ConfigureAwait(false);
             return response;
         }
 

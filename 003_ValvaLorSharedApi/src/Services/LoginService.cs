@@ -46,7 +46,7 @@ namespace ValvaLor.Shared.Api.Services
         /// chain reaches the server. A caller that joins later gets the first caller's response,
         /// even if it passed a different request, priority or token.
         /// </summary>
-        public async Task<IAuthenticateResponse> Authenticate(IAuthenticateRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IAuthenticateResponse> Authenticate(IAuthenticateRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Retries happen inside the locked work, so everyone waiting shares the whole retry
             // sequence and its final success or failure. The lambda takes ct from ResilientExecute
@@ -55,7 +55,7 @@ namespace ValvaLor.Shared.Api.Services
             return await _authenticateLock.Process(async () => await ResilientExecute(ct => _client.Authenticate(request, priority, ct), cancellationToken).ConfigureAwait(false));
         }
 
-        public async Task<ILoginQuestionResponse> GetLoginQuestion(Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<ILoginQuestionResponse> GetLoginQuestion(Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.GetLoginQuestion(priority, ct), cancellationToken).ConfigureAwait(false);
         }
@@ -94,7 +94,7 @@ namespace ValvaLor.Shared.Api.Services
             return await ResilientExecute(ct => _client.ResetPasswordVerifyToken(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<IResponseBase> ValidateLoginAnswer(IValidateLoginAnswerRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IResponseBase> ValidateLoginAnswer(IValidateLoginAnswerRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.ValidateLoginAnswer(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
@@ -103,22 +103,22 @@ namespace ValvaLor.Shared.Api.Services
         /// trustDevice defaults to false, so a successful code check leaves the device untrusted
         /// unless the caller asks otherwise.
         /// </summary>
-        public async Task<IResponseBase> VerifyOtp(IVerifyOtpRequest request, bool trustDevice = false, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IResponseBase> VerifyOtp(IVerifyOtpRequest request, bool trustDevice = false, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.VerifyOtp(request, trustDevice, priority, ct), cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<IResponseBase> ResendOtp(IResendOtpRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IResponseBase> ResendOtp(IResendOtpRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.ResendOtp(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<IVerifyTokenResponse> VerifyToken(Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IVerifyTokenResponse> VerifyToken(Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.VerifyToken(priority, ct), cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<IResponseBase> UpdateFirstTimeUIStart(IFirstTimeUIRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IResponseBase> UpdateFirstTimeUIStart(IFirstTimeUIRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.UpdateFirstTimeUIStart(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
@@ -149,27 +149,27 @@ namespace ValvaLor.Shared.Api.Services
         /// <summary>
         /// This defaults to false, so a call with no arguments sends the non-trusted value.
         /// </summary>
-        public async Task<IResponseBase> TrustDevice(bool trustDevice = false, Priority priority = Priority.Immediate, CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<IResponseBase> TrustDevice(bool trustDevice = false, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(ct => _client.TrustDevice(trustDevice, priority, ct), cancellationToken).ConfigureAwait(false);
         }
         
-        public async Task<ILoginQuestionResponse> GetQuestion(Priority priority = Priority.Immediate, CancellationToken cancellationToken = new CancellationToken())
+        public async Task<ILoginQuestionResponse> GetQuestion(Priority priority = Priority.Explicit, CancellationToken cancellationToken = new CancellationToken())
         {
             return await ResilientExecute(ct => _client.GetQuestion(priority, ct), cancellationToken).ConfigureAwait(false);
         }
         
-        public async Task<IResponseBase> AnswerQuestion(IValidateLoginAnswerRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = new CancellationToken())
+        public async Task<IResponseBase> AnswerQuestion(IValidateLoginAnswerRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = new CancellationToken())
         {
             return await ResilientExecute(ct => _client.AnswerQuestion(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
         
-        public async Task<IAuthenticateResponse> SwitchToNonBio(IAuthenticateRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = new CancellationToken())
+        public async Task<IAuthenticateResponse> SwitchToNonBio(IAuthenticateRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = new CancellationToken())
         {
             return await ResilientExecute(ct => _client.SwitchToNonBio(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }
         
-        public async Task<IAuthenticateResponse> SwitchToBio(IAuthenticateRequest request, Priority priority = Priority.Immediate, CancellationToken cancellationToken = new CancellationToken())
+        public async Task<IAuthenticateResponse> SwitchToBio(IAuthenticateRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = new CancellationToken())
         {
             return await ResilientExecute(ct => _client.SwitchToBio(request, priority, ct), cancellationToken).ConfigureAwait(false);
         }

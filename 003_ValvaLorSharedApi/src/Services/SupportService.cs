@@ -34,7 +34,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public async Task<ISupportCategoryResponse> GetCategories(
-            Priority priority = Priority.Support,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default)
         {
             return await ResilientExecute(ct => _client.GetCategories(priority, ct), cancellationToken)
@@ -42,7 +42,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public Task<IGetMessagesResponse> GetMessages(
-            Priority priority = Priority.Support,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default)
         {
             // This returns null, not an empty response, so callers must check for null before
@@ -52,7 +52,7 @@ namespace ValvaLor.Shared.Api.Services
 
         public Task<IResponseBase> PostComment(
             ICommentRequest request,
-            Priority priority = Priority.Support,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default)
         {
             // A fresh ResponseBase with default fields is returned, and the request and priority
@@ -62,7 +62,7 @@ namespace ValvaLor.Shared.Api.Services
 
         public Task<IResponseBase> PostMessage(
             IMessageRequest request,
-            Priority priority = Priority.Support,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default)
         {
             // Like PostComment, nothing is sent, and callers get a default ResponseBase.

@@ -54,7 +54,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public async Task<IPersonResponse> GetPerson(
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default(CancellationToken))
         {
             // The cache lookup and the fetch both run inside the person lock, so a second caller
@@ -99,7 +99,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public async Task<IPersonSettingsResponse> GetPersonSettings(
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(
@@ -128,7 +128,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public async Task<IGetPersonApplicationSettingsResponse> GetPersonApplicationSettings(
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(
@@ -138,7 +138,7 @@ namespace ValvaLor.Shared.Api.Services
 
         public async Task<IResponseBase> UpdatePersonApplicationSetting(
             IUpdatePersonApplicationSettingRequest request,
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(
@@ -147,7 +147,7 @@ namespace ValvaLor.Shared.Api.Services
         }
 
         public async Task<ISecurityQuestionsResponse> GetSecurityQuestions(
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default(CancellationToken))
         {
             return await ResilientExecute(
@@ -167,7 +167,7 @@ namespace ValvaLor.Shared.Api.Services
 
         public async Task<INotificationResponse> GetPersonNotifications(
             int refreshNotifications = 0,
-            Priority priority = Priority.ForegroundNormal,
+            Priority priority = Priority.Background,
             CancellationToken cancellationToken = default)
         {
             // The lock is held across the network call, so concurrent readers and updates queue

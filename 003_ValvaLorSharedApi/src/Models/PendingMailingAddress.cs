@@ -1,0 +1,8 @@
+using ValvaLor.Shared.Contracts.Api.Models;
+
+namespace ValvaLor.Shared.Api.Models
+{
+    public class PendingMailingAddress : IPendingMailingAddress
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for MvvmCross (package MvvmCross 6.x): a log.
+using System;
+
+namespace MvvmCross.Logging
+{
+    public interface IMvxLog
+    {
+        bool Log(MvxLogLevel logLevel, Func<string> messageFunc, Exception exception = null, params object[] formatParameters);
+
+        bool IsLogLevelEnabled(MvxLogLevel logLevel);
+    }
+}
