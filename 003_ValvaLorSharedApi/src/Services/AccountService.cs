@@ -32,7 +32,6 @@ namespace ValvaLor.Shared.Api.Services
 
         /// <summary>
         /// Lock target for the payee listing.
-        /// Only the first caller performs the API call; other callers wait for the same result.
         /// </summary>
         private readonly AsyncLock _asyncLock = new AsyncLock();
 
@@ -235,13 +234,10 @@ namespace ValvaLor.Shared.Api.Services
         /// </summary>
         public async Task<IGetPayeesResponse> GetPayees(PayeeStatus[] payeeStatusFilter = null, long? transactionId = null, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = new CancellationToken())
         {
-            //The payee list is always refreshed so that stale data is never shown after changes.
-            _cachedPayeesResponse = null;
             using (await _asyncLock.LockAsync())
             {
-                // Because of the reset above, this check can still see a value stored by a caller
-                // that held the lock just before. That caller's status filter is then returned
-                // unchanged, even if this call passed a different filter.
+                //The payee list is always refreshed so that stale data is never shown after changes.
+                _cachedPayeesResponse = null;
                 if (_cachedPayeesResponse == null)
                 {
                     var response = await ResilientExecute(async ct => await _client.GetPayees(transactionId, priority, ct), cancellationToken).ConfigureAwait(false);
@@ -325,7 +321,7 @@ namespace ValvaLor.Shared.Api.Services
         {
             // Merchants are kept in the blob cache under the fixed key "GetMerchants". Any other
             // code that uses this key shares or replaces the entry.
-            if (_cache.TryGetObject<IGetMerchantsResponse>("GetMerchants", out IGetMerchantsResponse result))
+            if (_cache.TryGetObject<GetMerchantsResponse>("GetMerchants", out GetMerchantsResponse result))
                 return result;
 
             var response = await ResilientExecute(async ct => await _client.GetMerchants(priority, ct), cancellationToken).ConfigureAwait(false);

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+using MvvmCross;
+using MvvmCross.Localization;
+using MvvmCross.Logging;
+using MvvmCross.Logging.LogProviders;
+using Plugin.Connectivity.Abstractions;
+using ValvaLor.Core.Services;
+using ValvaLor.Core.Storage;
+using ValvaLor.Shared.Api.Services;
+using ValvaLor.Shared.Contracts.Api;
+using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Shared.Contracts.Config;
+using ValvaLor.Shared.Contracts.Storage;
+using Xunit;
+
+namespace ValvaLor.Tests.Api
+{
+    /// <summary>Tests that fill the one Mvx container run one after another.</summary>
+    [CollectionDefinition("Mvx")]
+    public class MvxCollection
+    {
+    }
+
+    /// <summary>A request as the bank's server received it.</summary>
+    public record Received(string Method, string Host, string Path, string Body, string Authorization, HttpRequestMessage Message);
+
+    /// <summary>Stands in for the bank's server behind IHttpConfig.Api.NativeClientHandler.</summary>
+    public class FakeServer : HttpMessageHandler
+    {
+        private readonly List<Received> _received = new List<Received>();
+
+        public Func<HttpRequestMessage, Task<HttpResponseMessage>> Respond { get; set; } = _ => Task.FromResult(Json("{}"));
+
+        public IReadOnlyList<Received> Received { get { lock (_received) return _received.ToList(); } }
+
+        public Received Single() => Assert.Single(Received);
+
+        public async Task WaitForRequests(int count)
+        {
+            for (var i = 0; i < 500 && Received.Count < count; i++)
+                await Task.Delay(10);
+            Assert.Equal(count, Received.Count);
+        }
+
+        public void Reply(string json, HttpStatusCode status = HttpStatusCode.OK) => Respond = _ => Task.FromResult(Json(json, status));
+
+        public static HttpResponseMessage Json(string json, HttpStatusCode status = HttpStatusCode.OK)
+            => new HttpResponseMessage(status) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            var body = request.Content == null ? null : await request.Content.ReadAsStringAsync();
+            lock (_received)
+                _received.Add(new Received(request.Method.Method, request.RequestUri.Authority, Uri.UnescapeDataString(request.RequestUri.PathAndQuery),
+                    body, request.Headers.Authorization?.ToString(), request));
+            var response = await Respond(request);
+            response.RequestMessage ??= request;
+            return response;
+        }
+    }
+
+    public class TestConnectivity : IConnectivity
+    {
+        public bool IsConnected { get; set; } = true;
+    }
+
+    /// <summary>
+    /// Fills the Mvx container as the app does (settings from config.json, the core storage,
+    /// texts and the 003 services) with the fake server as the platform handler.
+    /// </summary>
+    public class ApiHarness
+    {
+        public FakeServer Server { get; } = new FakeServer();
+        public UserDialogs Dialogs { get; } = new UserDialogs();
+        public TestConnectivity Connectivity { get; } = new TestConnectivity();
+        public DeviceStore Store { get; } = new DeviceStore();
+
+        public ApiHarness()
+        {
+            Store.SaveValue(Store.Keys.AccessToken, "access-1");
+            Store.SaveValue(Store.Keys.DeviceToken, "device-1");
+
+            var ioc = Mvx.IoCProvider;
+            ioc.RegisterSingleton<IHttpConfig>(new HttpConfig(Config.Load(Path.Combine(AppContext.BaseDirectory, "config.json")), Server));
+            ioc.RegisterSingleton<IDeviceStore>(Store);
+            ioc.RegisterSingleton<IBlobCache>(new BlobCache());
+            ioc.RegisterSingleton<IMvxTextProvider>(new JsonTextProvider());
+            ioc.RegisterSingleton<IUserDialogs>(Dialogs);
+            ioc.RegisterSingleton<IMvxLogProvider>(new ConsoleLogProvider());
+            ioc.RegisterSingleton<IConnectivity>(Connectivity);
+            ioc.LazyConstructAndRegisterSingleton<IAccountService, AccountService>();
+            ioc.LazyConstructAndRegisterSingleton<IAtmService, AtmService>();
+            ioc.LazyConstructAndRegisterSingleton<ICardService, CardService>();
+            ioc.LazyConstructAndRegisterSingleton<IClickSwitchService, ClickSwitchService>();
+            ioc.LazyConstructAndRegisterSingleton<IContentService, ContentService>();
+            ioc.LazyConstructAndRegisterSingleton<IDeviceService, DeviceService>();
+            ioc.LazyConstructAndRegisterSingleton<IFunctionalLoggingService, FunctionalLoggingService>();
+            ioc.LazyConstructAndRegisterSingleton<IHealthService, HealthService>();
+            ioc.LazyConstructAndRegisterSingleton<ILoginService, LoginService>();
+            ioc.LazyConstructAndRegisterSingleton<IPerkService, PerkService>();
+            ioc.LazyConstructAndRegisterSingleton<IRdcService, RdcService>();
+            ioc.LazyConstructAndRegisterSingleton<IRepowerService, RepowerService>();
+            ioc.LazyConstructAndRegisterSingleton<ISupportService, SupportService>();
+            ioc.LazyConstructAndRegisterSingleton<IUserService, UserService>();
+        }
+
+        public T Get<T>() where T : class => Mvx.IoCProvider.Resolve<T>();
+    }
+}
