@@ -37,7 +37,7 @@ namespace ValvaLor.Tests.Api
             var cached = await service.GetAccounts(isCached: true);
 
             Assert.Single(Server.Received);
-            Assert.Equal(2, second.Result.Results.Count());
+            Assert.Equal(2, (await second).Results.Count());
             Assert.Equal("Savings", Assert.Single(onlySavings.Results).Name);
             Assert.Equal(2, cached.Results.Count());
         }
@@ -73,7 +73,7 @@ namespace ValvaLor.Tests.Api
             service.Reset();
             await service.GetPerson();
 
-            Assert.Equal(("Ann", "Ann"), (second.Result.FirstName, cached.FirstName));
+            Assert.Equal(("Ann", "Ann"), ((await second).FirstName, cached.FirstName));
             Assert.Equal(2, Server.Received.Count);
         }
 
