@@ -201,7 +201,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.Enrollment {
 		static void n_SetBinder_Landroid_os_IBinder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			Com.Quavilor.Android.Sdk.Evvilin.Enrollment.ISEnrollmentManager __this = Java.Lang.Object.GetObject<Com.Quavilor.Android.Sdk.Evvilin.Enrollment.ISEnrollmentManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.OS.IBinder p0 = Java.Lang.Object.GetObject<Android.OS.IBinder> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.IBinder p0 = Java.Lang.Object.GetObject<global::Android.OS.IBinder> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetBinder (p0);
 		}
 #pragma warning restore 0169
@@ -311,7 +311,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.Enrollment {
 				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
 			// TransferLocalRef hands the returned local reference to the wrapper, which frees it,
 			// so it must not be deleted here as well.
-			return Java.Lang.Object.GetObject<Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

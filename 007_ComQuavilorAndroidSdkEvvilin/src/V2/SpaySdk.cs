@@ -604,7 +604,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2']/class[@name='SpaySdk']/field[@name='context']"
 		[Register ("context")]
-		protected Android.Content.Context Context {
+		protected global::Android.Content.Context Context {
 			get {
 				// The field ID is cached after the first lookup. The getter and setter share the
 				// one static, so whichever runs first fills it.
@@ -615,7 +615,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2
 				// TransferLocalRef hands ownership of that local reference to GetObject, which
 				// releases it. The caller must not delete __ret again. A null Java field comes
 				// back as null.
-				return Java.Lang.Object.GetObject<Android.Content.Context> (__ret, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Content.Context> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (context_jfieldId == IntPtr.Zero)
@@ -676,7 +676,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2']/class[@name='SpaySdk']/constructor[@name='SpaySdk' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.quavilor.android.sdk.evvilin.v2.PartnerInfo']]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;)V", "")]
-		protected unsafe SpaySdk (Android.Content.Context context, Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo partnerInfo) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe SpaySdk (global::Android.Content.Context context, Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo partnerInfo) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means a Java object already exists for this instance. Java
 			// created it first and the runtime is now building its managed peer. Returning early

@@ -20,13 +20,13 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 		void OnSuccess (int p0, Com.Quavilor.Android.Sdk.Evvilin.V2.Card.Card p1);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.IAddCardListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 		/// <summary>
 		/// Signature "(IILandroid/os/Bundle;)V": two ints, then a Bundle.
 		/// </summary>
 		[Register ("onProgress", "(IILandroid/os/Bundle;)V", "GetOnProgress_IILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.IAddCardListenerInvoker, EvviLinBinding2")]
-		void OnProgress (int p0, int p1, Android.OS.Bundle p2);
+		void OnProgress (int p0, int p1, global::Android.OS.Bundle p2);
 
 	}
 }

@@ -12,13 +12,13 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 	{
 
 		[Register ("onSuccess", "(ILandroid/os/Bundle;)V", "GetOnSuccess_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ICardListenerInvoker, EvviLinBinding2")]
-		void OnSuccess (int p0, Android.OS.Bundle p1);
+		void OnSuccess (int p0, global::Android.OS.Bundle p1);
 
 		/// <summary>
 		/// The failure code and extra data arrive as an int and a Bundle.
 		/// </summary>
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ICardListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

@@ -10,7 +10,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 	/// at runtime.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/card/ISAddCardListener", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISAddCardListenerInvoker")]
-	public interface ISAddCardListener : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISAddCardListener : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -21,14 +21,14 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 		void OnSuccess (int p0, Com.Quavilor.Android.Sdk.Evvilin.V2.Card.Card p1);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISAddCardListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 		/// <summary>
 		/// Two leading ints, then a Bundle, as the "(IILandroid/os/Bundle;)V" signature requires;
 		/// reordering parameters here breaks the lookup.
 		/// </summary>
 		[Register ("onProgress", "(IILandroid/os/Bundle;)V", "GetOnProgress_IILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISAddCardListenerInvoker, EvviLinBinding2")]
-		void OnProgress (int p0, int p1, Android.OS.Bundle p2);
+		void OnProgress (int p0, int p1, global::Android.OS.Bundle p2);
 
 	}
 }

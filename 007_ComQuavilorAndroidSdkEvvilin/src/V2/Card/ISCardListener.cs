@@ -9,7 +9,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 	/// binder-style interface, unlike ICardListener.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/card/ISCardListener", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISCardListenerInvoker")]
-	public interface ISCardListener : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISCardListener : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -17,10 +17,10 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 		/// tells them apart.
 		/// </summary>
 		[Register ("onSuccess", "(ILandroid/os/Bundle;)V", "GetOnSuccess_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISCardListenerInvoker, EvviLinBinding2")]
-		void OnSuccess (int p0, Android.OS.Bundle p1);
+		void OnSuccess (int p0, global::Android.OS.Bundle p1);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISCardListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

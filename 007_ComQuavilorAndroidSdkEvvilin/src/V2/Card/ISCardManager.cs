@@ -9,7 +9,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 	/// come back through the listener passed last.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/card/ISCardManager", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISCardManagerInvoker")]
-	public interface ISCardManager : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISCardManager : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 		/// in the signature.
 		/// </summary>
 		[Register ("getAllCards", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Landroid/os/Bundle;Lcom/quavilor/android/sdk/evvilin/v2/card/ISGetCardListener;)V", "GetGetAllCards_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Landroid_os_Bundle_Lcom_quavilor_android_sdk_evvilin_v2_card_ISGetCardListener_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISCardManagerInvoker, EvviLinBinding2")]
-		void GetAllCards (Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, Android.OS.Bundle p1, Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener p2);
+		void GetAllCards (Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, global::Android.OS.Bundle p1, Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener p2);
 
 		/// <summary>
 		/// Here the callback comes before the Card, unlike the other methods where the listener is

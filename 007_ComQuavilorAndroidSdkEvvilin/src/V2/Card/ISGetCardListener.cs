@@ -9,7 +9,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 	/// Binder-style counterpart of IGetCardListener; its callbacks also carry the PartnerInfo back.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/card/ISGetCardListener", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListenerInvoker")]
-	public interface ISGetCardListener : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISGetCardListener : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card
 		/// order.
 		/// </summary>
 		[Register ("onFail", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;ILandroid/os/Bundle;)V", "GetOnFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListenerInvoker, EvviLinBinding2")]
-		void OnFail (Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, int p1, Android.OS.Bundle p2);
+		void OnFail (Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, int p1, global::Android.OS.Bundle p2);
 
 	}
 }

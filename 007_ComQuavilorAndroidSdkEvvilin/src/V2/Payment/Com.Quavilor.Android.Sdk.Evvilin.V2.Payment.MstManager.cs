@@ -7,7 +7,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment {
     /// generated, so the Java class must already exist in the SDK jar at run time.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute ("com/quavilor/android/sdk/evvilin/v2/payment/MstManager", DoNotGenerateAcw=true)]
-    public sealed class MstManager : global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.SpaySdk {
+    public sealed class MstManager : global::Com.Quavilor.Android.Sdk.Evvilin.V2.SpaySdk {
 
 		//
 		// Get and set the named Java fields

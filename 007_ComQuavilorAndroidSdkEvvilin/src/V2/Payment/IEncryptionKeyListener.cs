@@ -19,7 +19,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		void OnSuccess (Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.SpayPublicKey p0);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.IEncryptionKeyListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

@@ -18,7 +18,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		void OnSuccess (Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.SpayResponseInfo p0);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.IMstPaymentListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 	/// ISMstManager.GetTokenEncryptionKey requires.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/payment/ISEncryptionKeyListener", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISEncryptionKeyListenerInvoker")]
-	public interface ISEncryptionKeyListener : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISEncryptionKeyListener : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -20,7 +20,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		void OnSuccess (Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.SpayPublicKey p0);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISEncryptionKeyListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

@@ -8,7 +8,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 	/// Used by ISMstManager.StartMST; the listener must be this binder-style type.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/payment/ISMstPaymentListener", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstPaymentListenerInvoker")]
-	public interface ISMstPaymentListener : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISMstPaymentListener : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -19,7 +19,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		void OnSuccess (Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.SpayResponseInfo p0);
 
 		[Register ("onFail", "(ILandroid/os/Bundle;)V", "GetOnFail_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstPaymentListenerInvoker, EvviLinBinding2")]
-		void OnFail (int p0, Android.OS.Bundle p1);
+		void OnFail (int p0, global::Android.OS.Bundle p1);
 
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 	/// differing parameter shapes.
 	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/payment/ISPaymentCallback", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallbackInvoker")]
-	public interface ISPaymentCallback : Android.OS.IInterface, IJavaObject, IDisposable
+	public interface ISPaymentCallback : global::Android.OS.IInterface, IJavaObject, IDisposable
 	{
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		/// The parameter order is string, Bundle, CustomSheetPaymentInfo, as in the Java signature.
 		/// </summary>
 		[Register ("onCustomSheetTransactionApproved", "(Ljava/lang/String;Landroid/os/Bundle;Lcom/quavilor/android/sdk/evvilin/v2/payment/CustomSheetPaymentInfo;)V", "GetOnCustomSheetTransactionApproved_Ljava_lang_String_Landroid_os_Bundle_Lcom_quavilor_android_sdk_evvilin_v2_payment_CustomSheetPaymentInfo_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallbackInvoker, EvviLinBinding2")]
-		void OnCustomSheetTransactionApproved (string p0, Android.OS.Bundle p1, Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.CustomSheetPaymentInfo p2);
+		void OnCustomSheetTransactionApproved (string p0, global::Android.OS.Bundle p1, Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.CustomSheetPaymentInfo p2);
 
 		[Register ("onCustomSheetUpdated", "(Ljava/lang/String;Lcom/quavilor/android/sdk/evvilin/v2/payment/sheet/CustomSheet;)V", "GetOnCustomSheetUpdated_Ljava_lang_String_Lcom_quavilor_android_sdk_evvilin_v2_payment_sheet_CustomSheet_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallbackInvoker, EvviLinBinding2")]
 		void OnCustomSheetUpdated (string p0, Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.Sheet.CustomSheet p1);
@@ -51,13 +51,13 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 		void OnFailPayment (int p0, string p1);
 
 		[Register ("onFailPaymentForCustomSheet", "(ILandroid/os/Bundle;)V", "GetOnFailPaymentForCustomSheet_ILandroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallbackInvoker, EvviLinBinding2")]
-		void OnFailPaymentForCustomSheet (int p0, Android.OS.Bundle p1);
+		void OnFailPaymentForCustomSheet (int p0, global::Android.OS.Bundle p1);
 
 		/// <summary>
 		/// Receives only a Bundle, with no status code.
 		/// </summary>
 		[Register ("onInitiateCompleted", "(Landroid/os/Bundle;)V", "GetOnInitiateCompleted_Landroid_os_Bundle_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallbackInvoker, EvviLinBinding2")]
-		void OnInitiateCompleted (Android.OS.Bundle p0);
+		void OnInitiateCompleted (global::Android.OS.Bundle p0);
 
 	}
 }

@@ -12,7 +12,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 	/// side reaches them through the n_* trampolines named in each Register attribute.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("com/quavilor/android/sdk/evvilin/v2/payment/ISPaymentCallback$Stub", DoNotGenerateAcw = true)]
-	public abstract class SPaymentCallbackStub : Android.OS.Binder, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallback
+	public abstract class SPaymentCallbackStub : global::Android.OS.Binder, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISPaymentCallback
 	{
 		/// <summary>
 		/// Cached JNI class reference, filled on first use by FindClass through the ref parameter
