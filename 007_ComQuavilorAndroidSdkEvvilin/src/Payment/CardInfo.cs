@@ -1,0 +1,46 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Quavilor.Android.Sdk.Evvilin.Payment {
+
+	// Written anew: the binding named this type and defined it nowhere; only the members the callers use.
+	[global::Android.Runtime.Register ("com/quavilor/android/sdk/evvilin/payment/CardInfo", DoNotGenerateAcw=true)]
+	public class CardInfo : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/quavilor/android/sdk/evvilin/payment/CardInfo", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CardInfo); }
+		}
+
+		protected CardInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register ("com/quavilor/android/sdk/evvilin/payment/CardInfo$Brand", DoNotGenerateAcw=true)]
+		public sealed class Brand : global::Java.Lang.Enum {
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/quavilor/android/sdk/evvilin/payment/CardInfo$Brand", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Brand); }
+			}
+
+			internal Brand (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+}

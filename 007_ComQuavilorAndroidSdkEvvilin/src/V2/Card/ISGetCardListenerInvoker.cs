@@ -1,0 +1,141 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Card {
+	/// <summary>
+	/// Written anew: the Register strings of ISGetCardListener name this invoker and nothing defined it. It
+	/// wraps a Java object that implements the interface, so .NET code can call it.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/quavilor/android/sdk/evvilin/v2/card/ISGetCardListener", DoNotGenerateAcw=true)]
+	internal class ISGetCardListenerInvoker : global::Java.Lang.Object, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/quavilor/android/sdk/evvilin/v2/card/ISGetCardListener");
+
+		IntPtr class_ref;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ISGetCardListenerInvoker); }
+		}
+
+		public static global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.quavilor.android.sdk.evvilin.v2.card.ISGetCardListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ISGetCardListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_;
+#pragma warning disable 0169
+		static Delegate GetOnSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_Handler ()
+		{
+			if (cb_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_ == null)
+				cb_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_);
+			return cb_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_;
+		}
+
+		static void n_OnSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Android.Runtime.JavaList<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.Card>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnSuccess (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_;
+		public unsafe void OnSuccess (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, global::System.Collections.Generic.IList<Com.Quavilor.Android.Sdk.Evvilin.V2.Card.Card> p1)
+		{
+			if (id_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_ == IntPtr.Zero)
+				id_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onSuccess", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Ljava/util/List;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.Card>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onSuccess_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		static Delegate cb_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_;
+#pragma warning disable 0169
+		static Delegate GetOnFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_Handler ()
+		{
+			if (cb_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_ == null)
+				cb_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, IntPtr>) n_OnFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_);
+			return cb_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_;
+		}
+
+		static void n_OnFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2)
+		{
+			global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.OnFail (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_;
+		public unsafe void OnFail (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, int p1, global::Android.OS.Bundle p2)
+		{
+			if (id_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_ == IntPtr.Zero)
+				id_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onFail", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;ILandroid/os/Bundle;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod  (Handle, id_onFail_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_ILandroid_os_Bundle_, __args);
+		}
+
+		static Delegate cb_asBinder;
+#pragma warning disable 0169
+		static Delegate GetAsBinderHandler ()
+		{
+			if (cb_asBinder == null)
+				cb_asBinder = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_AsBinder);
+			return cb_asBinder;
+		}
+
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener __this = global::Java.Lang.Object.GetObject<global::Com.Quavilor.Android.Sdk.Evvilin.V2.Card.ISGetCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_asBinder;
+		public unsafe global::Android.OS.IBinder AsBinder ()
+		{
+			if (id_asBinder == IntPtr.Zero)
+				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+		}
+
+	}
+}
