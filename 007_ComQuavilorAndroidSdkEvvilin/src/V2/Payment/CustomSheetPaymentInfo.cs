@@ -1367,7 +1367,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 }
 
 namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment {
-	// Written anew: the Address getters after City and the head of Address.Builder, lost between the slices.
+	// Written anew (lost between the slices): Address after its City property, and the head of Address.Builder.
 	public partial class CustomSheetPaymentInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 		public partial class Address : global::Java.Lang.Object, global::Android.OS.IParcelable {

@@ -1212,7 +1212,7 @@ namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment
 }
 
 namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment {
-	// Written anew: the Address getters after Addressee and the head of Address.Builder, lost between the slices.
+	// Written anew (lost between the slices): Address from its Addressee property on, and the head of Address.Builder.
 	public partial class PaymentInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 		public partial class Address : global::Java.Lang.Object, global::Android.OS.IParcelable {
