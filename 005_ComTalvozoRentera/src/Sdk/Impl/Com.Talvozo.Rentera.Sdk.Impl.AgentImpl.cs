@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Com.Talvozo.Rentera.Sdk.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl']/class[@name='AgentImpl']"
-	public partial class AgentImpl : global::Java.Lang.Object, global::Com.Talvozo.Rentera.Sdk.Impl.IAgent {
+	public partial class AgentImpl : global::Java.Lang.Object, global::Com.Talvozo.Rentera.Sdk.IAgent {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl']/class[@name='AgentImpl']/method[@name='registerBioAuthCode' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.String&gt;'] and parameter[3][@type='com.talvozo.rentera.sdk.Agent.AuthCodeListener'] and parameter[4][@type='com.talvozo.rentera.sdk.ErrorListener'] and parameter[5][@type='com.talvozo.rentera.sdk.Agent.RemListener']]"
 		[Register ("registerBioAuthCode", "(Landroid/app/Activity;Ljava/util/Map;Lcom/talvozo/rentera/sdk/Agent$AuthCodeListener;Lcom/talvozo/rentera/sdk/ErrorListener;Lcom/talvozo/rentera/sdk/Agent$RemListener;)Lcom/talvozo/rentera/sdk/AsyncCall;", "GetRegisterBioAuthCode_Landroid_app_Activity_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_AuthCodeListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_Handler")]
 		public virtual unsafe global::Com.Talvozo.Rentera.Sdk.IAsyncCall RegisterBioAuthCode (global::Android.App.Activity activity, global::System.Collections.Generic.IDictionary<string, string> oauth, global::Com.Talvozo.Rentera.Sdk.IAgentAuthCodeListener authCodeListener, global::Com.Talvozo.Rentera.Sdk.IErrorListener errorListener, global::Com.Talvozo.Rentera.Sdk.IAgentRemListener remListener)

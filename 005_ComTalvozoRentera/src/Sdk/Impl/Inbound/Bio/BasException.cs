@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Talvozo.Rentera.Sdk.Impl.Inbound.Bio
 {
@@ -85,7 +86,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Inbound.Bio
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
 				// A null cause is passed as a Java null.
-				__args [1] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -104,7 +105,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Inbound.Bio
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Only the cause is passed. The Java constructor decides the message, so this wrapper
 			// sets none.
-			__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+			__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);

@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Runtime;
 using Com.Talvozo.Rentera.Sdk.Impl.Async;
-using Com.Talvozo.Rentera.Sdk.Impl.Core;
 using Com.Talvozo.Rentera.Sdk.Impl.Inbound.Bio;
 using Com.Talvozo.Rentera.Sdk.Impl.Inbound.Nal;
 using Java.Interop;

@@ -5,7 +5,6 @@ using Android.App;
 using Android.Runtime;
 using Com.Talvozo.Rentera.Sdk;
 using Com.Talvozo.Rentera.Sdk.Impl.Async;
-using Com.Talvozo.Rentera.Sdk.Impl.Core;
 using Com.Talvozo.Rentera.Sdk.Impl.Inbound.Bio;
 using Java.Interop;
 using Java.Lang;
