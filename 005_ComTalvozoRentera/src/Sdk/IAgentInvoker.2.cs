@@ -55,7 +55,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 			return global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAsyncCall> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDat_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getDatSilent_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter that the binding registration looks up by name. It is reached through
@@ -104,7 +103,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 			return global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAsyncCall> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDatSilent_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getDatSilent_Landroid_content_Context_JLcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
 #pragma warning disable 0169
 		static Delegate GetGetDatSilent_Landroid_content_Context_JLcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_Handler ()
 		{
@@ -152,7 +150,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 			return global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAsyncCall> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDatSilent_Landroid_content_Context_JLcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getEUIProfileAppURL_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_SuccessURLListener_Lcom_talvozo_rentera_sdk_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetGetEUIProfileAppURL_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_SuccessURLListener_Lcom_talvozo_rentera_sdk_ErrorListener_Handler ()
 		{
@@ -203,7 +200,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
-		static Delegate cb_getMsisdnData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetMsisdnData_Ljava_lang_String_Handler ()
 		{
@@ -223,7 +219,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getMsisdnData_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_MsisdnListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
 #pragma warning disable 0169
 		static Delegate GetGetMsisdnData_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_MsisdnListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_Handler ()
 		{
@@ -266,7 +261,6 @@ namespace Com.Talvozo.Rentera.Sdk {
 			return __ret;
 		}
 
-		static Delegate cb_getSessionInstanceToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetSessionInstanceToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{

@@ -7,6 +7,8 @@ using Com.Talvozo.Rentera.Sdk;
 namespace Com.Talvozo.Rentera.Sdk {
 	[global::Android.Runtime.Register ("com/talvozo/rentera/sdk/Agent", DoNotGenerateAcw=true)]
 	internal partial class IAgentInvoker : global::Java.Lang.Object, global::Com.Talvozo.Rentera.Sdk.IAgent {
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/talvozo/rentera/sdk/Agent", typeof (IAgentInvoker));
+
 #pragma warning disable 0169
 		/// <summary>
 		/// Each handler getter builds its delegate once, on the first request, and reuses it after
@@ -382,5 +384,258 @@ namespace Com.Talvozo.Rentera.Sdk {
 			return JNIEnv.ToLocalJniHandle (__this.GetDat (p0, p1, p2, p3, p4, p5));
 		}
 #pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetSetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_Handler ()
+		{
+			if (cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_ == null)
+				cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_SetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_);
+			return cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_;
+		}
+
+		static void n_SetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4, IntPtr native_p5)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.Configuration.ConfigurationEnvironments> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.AgentService.IConnectAgentCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
+			var p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
+			var p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+			var p5 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.PushType> (native_p5, JniHandleOwnership.DoNotTransfer);
+			__this.SetEnvironment (p0, p1, p2, p3, p4, p5);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetEnvironment (global::Android.Content.Context p0, global::Com.Talvozo.Rentera.Sdk.Impl.Configuration.ConfigurationEnvironments p1, global::Com.Talvozo.Rentera.Sdk.AgentService.IConnectAgentCallback p2, string p3, string p4, global::Com.Talvozo.Rentera.Sdk.PushType p5)
+		{
+			if (id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_ == IntPtr.Zero)
+				id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_ = JNIEnv.GetMethodID (class_ref, "setEnvironment", "(Landroid/content/Context;Lcom/talvozo/rentera/sdk/impl/configuration/ConfigurationEnvironments;Lcom/talvozo/rentera/sdk/AgentService$ConnectAgentCallback;Ljava/lang/String;Ljava/lang/String;Lcom/talvozo/rentera/sdk/PushType;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [3] = new JValue (native_p3);
+			__args [4] = new JValue (native_p4);
+			__args [5] = new JValue ((p5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p5).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_, __args);
+			JNIEnv.DeleteLocalRef (native_p3);
+			JNIEnv.DeleteLocalRef (native_p4);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Handler ()
+		{
+			if (cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_ == null)
+				cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_SetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_);
+			return cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_;
+		}
+
+		static void n_SetEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.PushType> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.Configuration.ConfigurationEnvironments> (native_p2, JniHandleOwnership.DoNotTransfer);
+			var p3 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.AgentService.IConnectAgentCallback> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.SetEnvironment (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetEnvironment (global::Android.Content.Context p0, global::Com.Talvozo.Rentera.Sdk.PushType p1, global::Com.Talvozo.Rentera.Sdk.Impl.Configuration.ConfigurationEnvironments p2, global::Com.Talvozo.Rentera.Sdk.AgentService.IConnectAgentCallback p3)
+		{
+			if (id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_ == IntPtr.Zero)
+				id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_ = JNIEnv.GetMethodID (class_ref, "setEnvironment", "(Landroid/content/Context;Lcom/talvozo/rentera/sdk/PushType;Lcom/talvozo/rentera/sdk/impl/configuration/ConfigurationEnvironments;Lcom/talvozo/rentera/sdk/AgentService$ConnectAgentCallback;)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSetEnvironmentPreProd_Landroid_content_Context_Handler ()
+		{
+			if (cb_setEnvironmentPreProd_Landroid_content_Context_ == null)
+				cb_setEnvironmentPreProd_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetEnvironmentPreProd_Landroid_content_Context_);
+			return cb_setEnvironmentPreProd_Landroid_content_Context_;
+		}
+
+		static void n_SetEnvironmentPreProd_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetEnvironmentPreProd (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetEnvironmentPreProd (global::Android.Content.Context p0)
+		{
+			if (id_setEnvironmentPreProd_Landroid_content_Context_ == IntPtr.Zero)
+				id_setEnvironmentPreProd_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setEnvironmentPreProd", "(Landroid/content/Context;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnvironmentPreProd_Landroid_content_Context_, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSetEnvironmentProd_Landroid_content_Context_Handler ()
+		{
+			if (cb_setEnvironmentProd_Landroid_content_Context_ == null)
+				cb_setEnvironmentProd_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetEnvironmentProd_Landroid_content_Context_);
+			return cb_setEnvironmentProd_Landroid_content_Context_;
+		}
+
+		static void n_SetEnvironmentProd_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetEnvironmentProd (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetEnvironmentProd (global::Android.Content.Context p0)
+		{
+			if (id_setEnvironmentProd_Landroid_content_Context_ == IntPtr.Zero)
+				id_setEnvironmentProd_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setEnvironmentProd", "(Landroid/content/Context;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnvironmentProd_Landroid_content_Context_, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSetNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_Handler ()
+		{
+			if (cb_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_ == null)
+				cb_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_);
+			return cb_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_;
+		}
+
+		static void n_SetNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.NalOverride> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetNalOverride (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetNalOverride (global::Com.Talvozo.Rentera.Sdk.NalOverride p0)
+		{
+			if (id_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_ == IntPtr.Zero)
+				id_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_ = JNIEnv.GetMethodID (class_ref, "setNalOverride", "(Lcom/talvozo/rentera/sdk/NalOverride;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSetRemoveProgressSpinner_ZHandler ()
+		{
+			if (cb_setRemoveProgressSpinner_Z == null)
+				cb_setRemoveProgressSpinner_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetRemoveProgressSpinner_Z);
+			return cb_setRemoveProgressSpinner_Z;
+		}
+
+		static void n_SetRemoveProgressSpinner_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetRemoveProgressSpinner (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void SetRemoveProgressSpinner (bool p0)
+		{
+			if (id_setRemoveProgressSpinner_Z == IntPtr.Zero)
+				id_setRemoveProgressSpinner_Z = JNIEnv.GetMethodID (class_ref, "setRemoveProgressSpinner", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRemoveProgressSpinner_Z, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSignGetWithPop_Ljava_net_HttpURLConnection_Handler ()
+		{
+			if (cb_signGetWithPop_Ljava_net_HttpURLConnection_ == null)
+				cb_signGetWithPop_Ljava_net_HttpURLConnection_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SignGetWithPop_Ljava_net_HttpURLConnection_);
+			return cb_signGetWithPop_Ljava_net_HttpURLConnection_;
+		}
+
+		static IntPtr n_SignGetWithPop_Ljava_net_HttpURLConnection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.SignGetWithPop (p0));
+		}
+#pragma warning restore 0169
+
+		public unsafe string SignGetWithPop (global::Java.Net.HttpURLConnection p0)
+		{
+			if (id_signGetWithPop_Ljava_net_HttpURLConnection_ == IntPtr.Zero)
+				id_signGetWithPop_Ljava_net_HttpURLConnection_ = JNIEnv.GetMethodID (class_ref, "signGetWithPop", "(Ljava/net/HttpURLConnection;)Ljava/lang/String;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_signGetWithPop_Ljava_net_HttpURLConnection_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		}
+
+#pragma warning disable 0169
+		static Delegate GetSignPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_Handler ()
+		{
+			if (cb_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_ == null)
+				cb_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_SignPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_);
+			return cb_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_;
+		}
+
+		static IntPtr n_SignPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.SignPostWithPop (p0, p1));
+		}
+#pragma warning restore 0169
+
+		public unsafe string SignPostWithPop (global::Java.Net.HttpURLConnection p0, string p1)
+		{
+			if (id_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_ == IntPtr.Zero)
+				id_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "signPostWithPop", "(Ljava/net/HttpURLConnection;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue (native_p1);
+			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p1);
+			return __ret;
+		}
+
+#pragma warning disable 0169
+		static Delegate GetToPrettyFormat_Ljava_lang_String_Handler ()
+		{
+			if (cb_toPrettyFormat_Ljava_lang_String_ == null)
+				cb_toPrettyFormat_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ToPrettyFormat_Ljava_lang_String_);
+			return cb_toPrettyFormat_Ljava_lang_String_;
+		}
+
+		static IntPtr n_ToPrettyFormat_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.IAgent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.ToPrettyFormat (p0));
+		}
+#pragma warning restore 0169
+
+		public unsafe string ToPrettyFormat (string p0)
+		{
+			if (id_toPrettyFormat_Ljava_lang_String_ == IntPtr.Zero)
+				id_toPrettyFormat_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toPrettyFormat", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toPrettyFormat_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
 	}
 }

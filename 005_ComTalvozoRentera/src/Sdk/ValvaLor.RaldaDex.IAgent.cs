@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Com.Talvozo.Rentera.Sdk {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvozo.rentera.sdk']/interface[@name='Agent']"
-	[Register ("com/talvozo/rentera/sdk/Agent", DoNotGenerateAcw=true)]
 	internal partial class IAgentInvoker : global::Java.Lang.Object, global::Com.Talvozo.Rentera.Sdk.IAgent {
 
 		/// <summary>

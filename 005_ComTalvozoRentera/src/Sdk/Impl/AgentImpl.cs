@@ -6,8 +6,307 @@ using Java.Interop;
 
 namespace Com.Talvozo.Rentera.Sdk.Impl
 {
-	public partial class AgentImpl
+	[global::Android.Runtime.Register ("com/talvozo/rentera/sdk/impl/AgentImpl", DoNotGenerateAcw=true)]
+	public partial class AgentImpl : global::Java.Lang.Object, global::Com.Talvozo.Rentera.Sdk.IAgent
 	{
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AgentImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate cb_authenticateBioAuthCode_Landroid_app_Activity_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_AuthCodeListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_authenticateBio_Landroid_app_Activity_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_TokenListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_cancelAll;
+		static Delegate cb_clearDatInfo;
+		static Delegate cb_clearDatToken;
+		static Delegate cb_clearUserInfo_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_Agent_SuccessListener_Lcom_talvozo_rentera_sdk_ErrorListener_;
+		static Delegate cb_decIdle;
+		static Delegate cb_deregisterBio_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_Agent_SuccessListener_Lcom_talvozo_rentera_sdk_ErrorListener_;
+		static Delegate cb_disconnect;
+		static Delegate cb_getAkaToken_Lcom_talvozo_rentera_sdk_Agent_AkaTokenListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getDatSilent_Landroid_content_Context_JLcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getDatSilent_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getDat_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getDat_Lcom_talvozo_rentera_sdk_impl_inbound_dat_DatType_ZLcom_talvozo_rentera_sdk_Agent_DatListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getEUIProfileAppURL_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_SuccessURLListener_Lcom_talvozo_rentera_sdk_ErrorListener_;
+		static Delegate cb_getHeaders_Ljava_net_HttpURLConnection_;
+		static Delegate cb_getMsisdnData_Ljava_lang_String_;
+		static Delegate cb_getMsisdnData_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_MsisdnListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getPushType;
+		static Delegate cb_getSessionInstanceToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_getSessionInstanceToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_SitListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_getUserId;
+		static Delegate cb_getUuid;
+		static Delegate cb_getValidAccessToken;
+		static Delegate cb_getValidAuthCode;
+		static Delegate cb_isOptionalMsisdn;
+		static Delegate cb_isProgressSpinnerBackgroundClear;
+		static Delegate cb_logout_Lcom_talvozo_rentera_sdk_Agent_SuccessListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_manageConnectivity_ILjava_lang_String_Ljava_lang_String_;
+		static Delegate cb_manageConnectivity_ILjava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_ManageConnectivityListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_managePushToken_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_managePushToken_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_Agent_SuccessListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_registerBioAuthCode_Landroid_app_Activity_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_AuthCodeListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_registerBio_Landroid_app_Activity_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_TokenListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_reportRem_Lcom_talvozo_rentera_sdk_Agent_RemListener_Lcom_talvozo_rentera_sdk_impl_async_RunnerResponse_;
+		static Delegate cb_requestAccessTokenWith2FA_Landroid_app_Activity_Ljava_lang_String_Lcom_talvozo_rentera_sdk_impl_inbound_dat_utils_RENTERASecondFactorAuthType_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_TokenListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_requestAccessToken_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_TokenListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_requestAuthCode_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_talvozo_rentera_sdk_Agent_AuthCodeListener_Lcom_talvozo_rentera_sdk_ErrorListener_Lcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_saveFDAT_Ljava_lang_String_;
+		static Delegate cb_setAppLanguage_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_impl_configuration_AppLocale_;
+		static Delegate cb_setAppLanguage_Landroid_app_Activity_Lcom_talvozo_rentera_sdk_impl_configuration_AppLocale_Lcom_talvozo_rentera_sdk_Agent_SuccessListener_Lcom_talvozo_rentera_sdk_ErrorListener_;
+		static Delegate cb_setBioEnabled_ZLcom_talvozo_rentera_sdk_Agent_RemListener_;
+		static Delegate cb_setCustomEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_util_Environment_;
+		static Delegate cb_setDisplayType_Ljava_lang_String_;
+		static Delegate cb_setEnvironmentPreProd_Landroid_content_Context_;
+		static Delegate cb_setEnvironmentProd_Landroid_content_Context_;
+		static Delegate cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_PushType_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_;
+		static Delegate cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_;
+		static Delegate cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_;
+		static Delegate cb_setEnvironment_Landroid_content_Context_Lcom_talvozo_rentera_sdk_impl_configuration_ConfigurationEnvironments_Lcom_talvozo_rentera_sdk_AgentService_ConnectAgentCallback_Ljava_lang_String_Ljava_lang_String_Lcom_talvozo_rentera_sdk_PushType_;
+		static Delegate cb_setNalOverride_Lcom_talvozo_rentera_sdk_NalOverride_;
+		static Delegate cb_setOptionalMsisdn_Z;
+		static Delegate cb_setProgressSpinnerBackgroundClear_Z;
+		static Delegate cb_setRemoveProgressSpinner_Z;
+		static Delegate cb_signGetWithPop_Ljava_net_HttpURLConnection_;
+		static Delegate cb_signPostWithPop_Ljava_net_HttpURLConnection_Ljava_lang_String_;
+		static Delegate cb_toPrettyFormat_Ljava_lang_String_;
+
+		static Delegate cb_isAKAOff;
+#pragma warning disable 0169
+		static Delegate GetIsAKAOffHandler ()
+		{
+			if (cb_isAKAOff == null)
+				cb_isAKAOff = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsAKAOff);
+			return cb_isAKAOff;
+		}
+
+		static bool n_IsAKAOff (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.AKAOff;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setAKAOff_Z;
+#pragma warning disable 0169
+		static Delegate GetSetAKAOff_ZHandler ()
+		{
+			if (cb_setAKAOff_Z == null)
+				cb_setAKAOff_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetAKAOff_Z);
+			return cb_setAKAOff_Z;
+		}
+
+		static void n_SetAKAOff_Z (IntPtr jnienv, IntPtr native__this, bool value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.AKAOff = value;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe bool AKAOff {
+			[Register ("isAKAOff", "()Z", "GetIsAKAOffHandler")]
+			get {
+				const string __id = "isAKAOff.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+			[Register ("setAKAOff", "(Z)V", "GetSetAKAOff_ZHandler")]
+			set {
+				const string __id = "setAKAOff.(Z)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		static Delegate cb_getAccessToken;
+#pragma warning disable 0169
+		static Delegate GetGetAccessTokenHandler ()
+		{
+			if (cb_getAccessToken == null)
+				cb_getAccessToken = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAccessToken);
+			return cb_getAccessToken;
+		}
+
+		static IntPtr n_GetAccessToken (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AccessToken);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::Com.Talvozo.Rentera.Sdk.AccessToken AccessToken {
+			[Register ("getAccessToken", "()Lcom/talvozo/rentera/sdk/AccessToken;", "GetGetAccessTokenHandler")]
+			get {
+				const string __id = "getAccessToken.()Lcom/talvozo/rentera/sdk/AccessToken;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.AccessToken> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getAkaToken;
+#pragma warning disable 0169
+		static Delegate GetGetAkaTokenHandler ()
+		{
+			if (cb_getAkaToken == null)
+				cb_getAkaToken = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAkaToken);
+			return cb_getAkaToken;
+		}
+
+		static IntPtr n_GetAkaToken (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.AkaToken);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string AkaToken {
+			[Register ("getAkaToken", "()Ljava/lang/String;", "GetGetAkaTokenHandler")]
+			get {
+				const string __id = "getAkaToken.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getCurrentDat;
+#pragma warning disable 0169
+		static Delegate GetGetCurrentDatHandler ()
+		{
+			if (cb_getCurrentDat == null)
+				cb_getCurrentDat = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCurrentDat);
+			return cb_getCurrentDat;
+		}
+
+		static IntPtr n_GetCurrentDat (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.CurrentDat);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string CurrentDat {
+			[Register ("getCurrentDat", "()Ljava/lang/String;", "GetGetCurrentDatHandler")]
+			get {
+				const string __id = "getCurrentDat.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getDatExpiry;
+#pragma warning disable 0169
+		static Delegate GetGetDatExpiryHandler ()
+		{
+			if (cb_getDatExpiry == null)
+				cb_getDatExpiry = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDatExpiry);
+			return cb_getDatExpiry;
+		}
+
+		static IntPtr n_GetDatExpiry (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.DatExpiry);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::Java.Util.Date DatExpiry {
+			[Register ("getDatExpiry", "()Ljava/util/Date;", "GetGetDatExpiryHandler")]
+			get {
+				const string __id = "getDatExpiry.()Ljava/util/Date;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getDatType;
+#pragma warning disable 0169
+		static Delegate GetGetDatTypeHandler ()
+		{
+			if (cb_getDatType == null)
+				cb_getDatType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDatType);
+			return cb_getDatType;
+		}
+
+		static IntPtr n_GetDatType (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.DatType);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::Com.Talvozo.Rentera.Sdk.Impl.Inbound.Dat.DatType DatType {
+			[Register ("getDatType", "()Lcom/talvozo/rentera/sdk/impl/inbound/dat/DatType;", "GetGetDatTypeHandler")]
+			get {
+				const string __id = "getDatType.()Lcom/talvozo/rentera/sdk/impl/inbound/dat/DatType;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.Inbound.Dat.DatType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_isDatExpired;
+#pragma warning disable 0169
+		static Delegate GetIsDatExpiredHandler ()
+		{
+			if (cb_isDatExpired == null)
+				cb_isDatExpired = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsDatExpired);
+			return cb_isDatExpired;
+		}
+
+		static bool n_IsDatExpired (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsDatExpired;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe bool IsDatExpired {
+			[Register ("isDatExpired", "()Z", "GetIsDatExpiredHandler")]
+			get {
+				const string __id = "isDatExpired.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+		}
+
+		static Delegate cb_isProgressSpinnerRemoved;
+#pragma warning disable 0169
+		static Delegate GetIsProgressSpinnerRemovedHandler ()
+		{
+			if (cb_isProgressSpinnerRemoved == null)
+				cb_isProgressSpinnerRemoved = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsProgressSpinnerRemoved);
+			return cb_isProgressSpinnerRemoved;
+		}
+
+		static bool n_IsProgressSpinnerRemoved (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Sdk.Impl.AgentImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsProgressSpinnerRemoved;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe bool IsProgressSpinnerRemoved {
+			[Register ("isProgressSpinnerRemoved", "()Z", "GetIsProgressSpinnerRemovedHandler")]
+			get {
+				const string __id = "isProgressSpinnerRemoved.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+		}
+
 #pragma warning disable 0169
 		static bool n_IsSpinnerGone (IntPtr jnienv, IntPtr native__this)
 		{

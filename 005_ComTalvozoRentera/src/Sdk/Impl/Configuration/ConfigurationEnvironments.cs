@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvozo.Rentera.Sdk.Impl.Configuration {
+
+	[global::Android.Runtime.Register ("com/talvozo/rentera/sdk/impl/configuration/ConfigurationEnvironments", DoNotGenerateAcw=true)]
+	public sealed class ConfigurationEnvironments : global::Java.Lang.Enum {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvozo/rentera/sdk/impl/configuration/ConfigurationEnvironments", typeof (ConfigurationEnvironments));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal ConfigurationEnvironments (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

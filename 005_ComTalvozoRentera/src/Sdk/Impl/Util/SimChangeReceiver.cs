@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
+
+	[global::Android.Runtime.Register ("com/talvozo/rentera/sdk/impl/util/SimChangeReceiver", DoNotGenerateAcw=true)]
+	public class SimChangeReceiver : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvozo/rentera/sdk/impl/util/SimChangeReceiver", typeof (SimChangeReceiver));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SimChangeReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
