@@ -34,7 +34,7 @@ namespace Com.Talvozo.Rentera.Sdk {
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showBackButton' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showBackButton", "()Z", "GetShowBackButtonHandler")]
-		public override bool ShowBackButton ()
+		public override unsafe bool ShowBackButton ()
 		{
 			// Dispatches virtually through Java, so whatever the Java object overrides is what
 			// answers; there is no managed default.
@@ -43,49 +43,49 @@ namespace Com.Talvozo.Rentera.Sdk {
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showDefaultReturnHeaderImage' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showDefaultReturnHeaderImage", "()Z", "GetShowDefaultReturnHeaderImageHandler")]
-		public override bool ShowDefaultReturnHeaderImage ()
+		public override unsafe bool ShowDefaultReturnHeaderImage ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showDefaultReturnHeaderImage.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showDefaultReturnHeaderText' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showDefaultReturnHeaderText", "()Z", "GetShowDefaultReturnHeaderTextHandler")]
-		public override bool ShowDefaultReturnHeaderText ()
+		public override unsafe bool ShowDefaultReturnHeaderText ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showDefaultReturnHeaderText.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showGetRenteraButton' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showGetRenteraButton", "()Z", "GetShowGetRenteraButtonHandler")]
-		public override bool ShowGetRenteraButton ()
+		public override unsafe bool ShowGetRenteraButton ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showGetRenteraButton.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showKLMI' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showKLMI", "()Z", "GetShowKLMIHandler")]
-		public override bool ShowKLMI ()
+		public override unsafe bool ShowKLMI ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showKLMI.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showNotMe' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showNotMe", "()Z", "GetShowNotMeHandler")]
-		public override bool ShowNotMe ()
+		public override unsafe bool ShowNotMe ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showNotMe.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='showUserId' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showUserId", "()Z", "GetShowUserIdHandler")]
-		public override bool ShowUserId ()
+		public override unsafe bool ShowUserId ()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod ("showUserId.()Z", this, null);
 		}
 		// Java method stub
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='NalOverride']/method[@name='userCustomDetails' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("userCustomDetails", "()Lcom/talvozo/rentera/sdk/UserCustomDetails;", "GetUserCustomDetailsHandler")]
-		public override global::Com.Talvozo.Rentera.Sdk.UserCustomDetails UserCustomDetails ()
+		public override unsafe global::Com.Talvozo.Rentera.Sdk.UserCustomDetails UserCustomDetails ()
 		{
 			// The id string must match the Java name and signature exactly, or the method lookup
 			// fails at run time.

@@ -68,7 +68,7 @@ namespace Com.Talvozo.Rentera.Sdk {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk']/class[@name='PushType']/method[@name='getValue' and count(parameter)=0]"
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

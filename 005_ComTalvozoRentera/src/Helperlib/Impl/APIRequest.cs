@@ -65,7 +65,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual int Action {
+        public virtual unsafe int Action {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getAction' and count(parameter)=0]"
             [Register ("getAction", "()I", "GetGetActionHandler")]
             get {
@@ -99,7 +99,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual string ClientId {
+        public virtual unsafe string ClientId {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getClientId' and count(parameter)=0]"
             [Register ("getClientId", "()Ljava/lang/String;", "GetGetClientIdHandler")]
             get {
@@ -131,7 +131,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual global::System.Collections.Generic.IDictionary<string, string> DefaultOathParams {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> DefaultOathParams {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getDefaultOathParams' and count(parameter)=0]"
             [Register ("getDefaultOathParams", "()Ljava/util/HashMap;", "GetGetDefaultOathParamsHandler")]
             get {
@@ -166,7 +166,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual global::System.Collections.Generic.IDictionary<string, string> OauthParameters {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> OauthParameters {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getOauthParameters' and count(parameter)=0]"
             [Register ("getOauthParameters", "()Ljava/util/HashMap;", "GetGetOauthParametersHandler")]
             get {
@@ -259,7 +259,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual string TransId {
+        public virtual unsafe string TransId {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getTransId' and count(parameter)=0]"
             [Register ("getTransId", "()Ljava/lang/String;", "GetGetTransIdHandler")]
             get {
@@ -289,7 +289,7 @@ namespace Com.Talvozo.Rentera.Helperlib.Impl
         }
 #pragma warning restore 0169
 
-        public virtual string UserId {
+        public virtual unsafe string UserId {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl']/class[@name='APIRequest']/method[@name='getUserId' and count(parameter)=0]"
             [Register ("getUserId", "()Ljava/lang/String;", "GetGetUserIdHandler")]
             get {

@@ -13,7 +13,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 		// keeps it from being garbage-collected while Java holds it.
 		static Delegate cb_getType;
 
-		public virtual global::Com.Talvozo.Rentera.Sdk.Impl.Store.AppAction.Actions Type {
+		public virtual unsafe global::Com.Talvozo.Rentera.Sdk.Impl.Store.AppAction.Actions Type {
 			// Metadata.xml XPath method reference: path="/android-md/class[@name='AppAction']/method[@name='getType' and count(parameter)=0]"
 			[Register ("getType", "()Lcom/talvozo/rentera/sdk/impl/store/AppAction$Actions;", "GetGetTypeHandler")]
 			get {

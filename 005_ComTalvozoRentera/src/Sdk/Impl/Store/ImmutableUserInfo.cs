@@ -52,7 +52,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='isBioEnabled' and count(parameter)=0]"
-		public override bool IsBioEnabled {
+		public override unsafe bool IsBioEnabled {
 			[Register ("isBioEnabled", "()Z", "GetIsBioEnabledHandler")]
 			get {
 				// The id has the form "javaName.jniSignature". It must match the Java method
@@ -68,7 +68,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='isBioRegistered' and count(parameter)=0]"
-		public override bool IsBioRegistered {
+		public override unsafe bool IsBioRegistered {
 			[Register ("isBioRegistered", "()Z", "GetIsBioRegisteredHandler")]
 			get {
 				// The key format is the same as for IsBioEnabled. A "Z" result comes back to C# as
@@ -81,7 +81,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='isPrimaryUser' and count(parameter)=0]"
-		public override bool IsPrimaryUser {
+		public override unsafe bool IsPrimaryUser {
 			[Register ("isPrimaryUser", "()Z", "GetIsPrimaryUserHandler")]
 			get {
 				// Virtual dispatch again. The value is read from the Java object on each access,
@@ -94,7 +94,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='bioUpdateEmail' and count(parameter)=0]"
 		[Register ("bioUpdateEmail", "()Z", "")]
-		public override bool BioUpdateEmail ()
+		public override unsafe bool BioUpdateEmail ()
 		{
 			// This is a method, not a property, because the Java name has no "is" prefix. It makes
 			// the same boolean call as the getters above.
@@ -105,7 +105,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='builder' and count(parameter)=0]"
 		[Register ("builder", "()Lcom/talvozo/rentera/sdk/impl/store/ImmutableUserInfo$Builder;", "")]
-		public static global::Com.Talvozo.Rentera.Sdk.Impl.Store.ImmutableUserInfo.Builder InvokeBuilder ()
+		public static unsafe global::Com.Talvozo.Rentera.Sdk.Impl.Store.ImmutableUserInfo.Builder InvokeBuilder ()
 		{
 			// A static factory. The descriptor names the nested class with a '$', which is the JNI
 			// form for ImmutableUserInfo.Builder.
@@ -125,7 +125,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='clientId' and count(parameter)=0]"
 		[Register ("clientId", "()Ljava/lang/String;", "")]
-		public override string ClientId ()
+		public override unsafe string ClientId ()
 		{
 			// The key must match the Java signature "()Ljava/lang/String;" exactly.
 			const string __id = "clientId.()Ljava/lang/String;";
@@ -164,7 +164,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='displayType' and count(parameter)=0]"
 		[Register ("displayType", "()Ljava/lang/String;", "")]
-		public override string DisplayType ()
+		public override unsafe string DisplayType ()
 		{
 			// This follows the same string-returning pattern as ClientId.
 			const string __id = "displayType.()Ljava/lang/String;";
@@ -178,7 +178,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='email' and count(parameter)=0]"
 		[Register ("email", "()Ljava/lang/String;", "")]
-		public override string Email ()
+		public override unsafe string Email ()
 		{
 			// Same pattern as the other string getters; the returned local reference is released
 			// inside GetString.
@@ -192,7 +192,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='firstName' and count(parameter)=0]"
 		[Register ("firstName", "()Ljava/lang/String;", "")]
-		public override string FirstName ()
+		public override unsafe string FirstName ()
 		{
 			// Same pattern as the other string getters.
 			const string __id = "firstName.()Ljava/lang/String;";
@@ -205,7 +205,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='keepMeLoggedIn' and count(parameter)=0]"
 		[Register ("keepMeLoggedIn", "()Z", "")]
-		public override bool KeepMeLoggedIn ()
+		public override unsafe bool KeepMeLoggedIn ()
 		{
 			// Boolean getter exposed as a method because the Java name is not an "is"-style
 			// accessor.
@@ -216,7 +216,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='logoutFlag' and count(parameter)=0]"
 		[Register ("logoutFlag", "()Z", "")]
-		public override bool LogoutFlag ()
+		public override unsafe bool LogoutFlag ()
 		{
 			// Same boolean pattern as KeepMeLoggedIn.
 			const string __id = "logoutFlag.()Z";
@@ -226,7 +226,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='msisdn' and count(parameter)=0]"
 		[Register ("msisdn", "()Ljava/lang/String;", "")]
-		public override string Msisdn ()
+		public override unsafe string Msisdn ()
 		{
 			// Same string pattern. The value is passed through as Java returns it, with no
 			// formatting or checks here.
@@ -240,7 +240,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='needsBioChangedEmail' and count(parameter)=0]"
 		[Register ("needsBioChangedEmail", "()Z", "")]
-		public override bool NeedsBioChangedEmail ()
+		public override unsafe bool NeedsBioChangedEmail ()
 		{
 			// Same boolean pattern.
 			const string __id = "needsBioChangedEmail.()Z";
@@ -250,7 +250,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='transId' and count(parameter)=0]"
 		[Register ("transId", "()Ljava/lang/String;", "")]
-		public override string TransId ()
+		public override unsafe string TransId ()
 		{
 			// Same string pattern.
 			const string __id = "transId.()Ljava/lang/String;";
@@ -263,7 +263,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Store
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.store']/class[@name='ImmutableUserInfo']/method[@name='userId' and count(parameter)=0]"
 		[Register ("userId", "()Ljava/lang/String;", "")]
-		public override string UserId ()
+		public override unsafe string UserId ()
 		{
 			// Same string pattern.
 			const string __id = "userId.()Ljava/lang/String;";

@@ -49,7 +49,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.util']/class[@name='EnvironmentUtil']/constructor[@name='EnvironmentUtil' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EnvironmentUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EnvironmentUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle here means a subclass or the runtime has already bound this peer
             // to a Java object, so creating a second Java instance would leave this wrapper
@@ -385,7 +385,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.talvozo.rentera.sdk.impl.util']/class[@name='InternetChangeListener']/constructor[@name='InternetChangeListener' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public InternetChangeListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe InternetChangeListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means this peer is already bound to a Java object; returning early
             // keeps a second receiver instance from being created.
