@@ -1,0 +1,9 @@
+namespace ValvaLor.Core.Effects
+{
+    public enum ButtonTextAlignment
+    {
+        Left,
+        Center,
+        Right
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValvaLor.Core.Models
+{
+    public enum CaptureImageStatus
+    {
+        Success,
+        Failed,
+        Cancel
+    }
+}

@@ -1,0 +1,12 @@
+namespace ValvaLor.Core.StateMachine
+{
+    public enum LoginTrigger
+    {
+        LoggedIn,
+        SetSoftLogin,
+        SetSoftLoginTriggered,
+        RequireHardLogin,
+        RequireHardLoginTriggered,
+        Logout
+    }
+}
