@@ -1,0 +1,63 @@
+// Stand-in for Google Pay's push provisioning API (TapAndPay, a custom binding of play-services-tapandpay),
+// a wallet service not rebuilt here: Google Pay is not on the host stand-in, so a token's status
+// answers not-success and push-tokenize starts an activity that the host answers Canceled.
+using Android.App;
+using Android.Content;
+using Android.Gms.Common.Apis;
+using Com.Google.Android.Gms.Tapandpay.Issuer;
+
+namespace Com.Google.Android.Gms.Tapandpay
+{
+    public class TapAndPay : Java.Lang.Object
+    {
+        /// <summary>
+        /// TapAndPayStatusCodes.TAP_AND_PAY_NO_ACTIVE_WALLET: there is no Google Pay wallet here.
+        /// </summary>
+        public const int TapAndPayNoActiveWallet = 15002;
+
+        public const string ActionPushTokenize = "com.google.android.gms.tapandpay.PUSH_TOKENIZE";
+
+        public static readonly Api TapAndPayApi = new Api("TapAndPay.API");
+
+        public static readonly TapAndPay mTapAndPay = new TapAndPay();
+
+        public PendingResult<GetTokenStatusResult> GetTokenStatus(GoogleApiClient client, int tokenServiceProvider, string issuerTokenId)
+        {
+            return new PendingResult<GetTokenStatusResult>(new GetTokenStatusResult(new Status(TapAndPayNoActiveWallet), null));
+        }
+
+        /// <summary>
+        /// Starts Google Pay's add-card screen for a result under the given request code.
+        /// </summary>
+        public void PushTokenize(GoogleApiClient client, Activity activity, PushTokenizeRequest request, int requestCode)
+        {
+            activity.StartActivityForResult(new Intent(ActionPushTokenize), requestCode);
+        }
+
+        public class GetTokenStatusResult : Java.Lang.Object
+        {
+            public GetTokenStatusResult(Status status, TokenStatus tokenStatus)
+            {
+                Status = status;
+                TokenStatus = tokenStatus;
+            }
+
+            public Status Status { get; }
+
+            public TokenStatus TokenStatus { get; }
+        }
+    }
+
+    public class TokenStatus : Java.Lang.Object
+    {
+        public TokenStatus(int tokenState, bool isSelected)
+        {
+            TokenState = tokenState;
+            IsSelected = isSelected;
+        }
+
+        public int TokenState { get; }
+
+        public bool IsSelected { get; }
+    }
+}
