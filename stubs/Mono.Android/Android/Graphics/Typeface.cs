@@ -1,0 +1,39 @@
+// Stand-in for Xamarin.Android's Android.Graphics.Typeface: a font by family or asset file.
+using System.IO;
+using Android.Content.Res;
+using Android.Runtime;
+
+namespace Android.Graphics {
+
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public class Typeface : Java.Lang.Object {
+
+		Typeface (string source, TypefaceStyle style)
+		{
+			Source = source;
+			Style = style;
+		}
+
+		// The family name, or the asset path the font was read from.
+		public string Source { get; }
+		public TypefaceStyle Style { get; }
+
+		public static Typeface Default { get; } = new Typeface ("sans-serif", TypefaceStyle.Normal);
+
+		// As on Android, an asset that cannot be read throws.
+		public static Typeface CreateFromAsset (AssetManager mgr, string path)
+		{
+			using (var stream = mgr.Open (path))
+			using (var copy = new MemoryStream ())
+				stream.CopyTo (copy);
+			return new Typeface (path, TypefaceStyle.Normal);
+		}
+	}
+
+	public enum TypefaceStyle {
+		Normal = 0,
+		Bold = 1,
+		Italic = 2,
+		BoldItalic = 3
+	}
+}
