@@ -17,9 +17,9 @@ namespace ValvaLor.Shared.Droid.Effects
     public class DisabledTextColorEffect : Xamarin.Forms.Platform.Android.PlatformEffect
     {
         /// <summary>
-        /// Serialized copy of the button's original text colours, read back in OnDetached.
+        /// The button's original text colours, set back in OnDetached.
         /// </summary>
-        private string colorList;
+        private ColorStateList colorList;
 
         protected override void OnAttached()
         {
@@ -38,7 +38,7 @@ namespace ValvaLor.Shared.Droid.Effects
                 var defaultColor = button.TextColors.DefaultColor;
 
                 // The snapshot is taken before SetTextColor replaces the list.
-                colorList = button.TextColors.JsonSerialize();
+                colorList = button.TextColors;
 
 
                 var colors = new[]
@@ -56,7 +56,7 @@ namespace ValvaLor.Shared.Droid.Effects
             if (Control is Android.Widget.Button button)
             {
                 // Depends on OnAttached having run on a Button; otherwise colorList is still null.
-                button.SetTextColor(colorList.JsonDeserialize<ColorStateList>());
+                button.SetTextColor(colorList);
             }
         }
     }

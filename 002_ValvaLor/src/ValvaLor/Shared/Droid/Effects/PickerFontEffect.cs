@@ -50,6 +50,8 @@ namespace ValvaLor.Shared.Droid.Effects
 
         protected override void OnDetached()
         {
+            if (Control is EditText picker && _oldTypeface != null)
+                picker.SetTypeface(_oldTypeface, TypefaceStyle.Normal);
         }
     }
 }

@@ -26,10 +26,9 @@ namespace ValvaLor.Shared.Droid.Services
         private readonly IFileProviderService _fileProviderService;
         private readonly Config _config;
         /// <summary>
-        /// The activity is captured once when the service is built, so sharing later goes through
-        /// that activity even if another one is in front by then.
+        /// Sharing goes through the activity in front.
         /// </summary>
-        private readonly Android.Content.Context _context = CrossCurrentActivity.Current.Activity;
+        private Android.Content.Context _context => CrossCurrentActivity.Current.Activity;
 
         public PlatformService(IFileProviderService fileProviderService, Config config)
         {
@@ -126,7 +125,7 @@ namespace ValvaLor.Shared.Droid.Services
                     mimeType = "image/png";
                     break;
                 default:
-                    mimeType = "application/octetstream";
+                    mimeType = "application/octet-stream";
                     break;
             }
             var file = new Java.IO.File(filePath);
@@ -142,8 +141,7 @@ namespace ValvaLor.Shared.Droid.Services
             intent.PutExtra(Intent.ExtraSubject, message ?? string.Empty);
             var chooserIntent = Intent.CreateChooser(intent, title ?? string.Empty);
             chooserIntent.SetFlags(ActivityFlags.ClearTop);
-            // SetFlags replaces the flags, so only NewTask stays set after this line.
-            chooserIntent.SetFlags(ActivityFlags.NewTask);
+            chooserIntent.AddFlags(ActivityFlags.NewTask);
             _context.StartActivity(chooserIntent);
             return Task.CompletedTask;
         }

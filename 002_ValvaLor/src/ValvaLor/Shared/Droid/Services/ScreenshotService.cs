@@ -12,9 +12,9 @@ namespace ValvaLor.Shared.Droid.Services
     public class ScreenshotService : Core.Interfaces.Services.IScreenshotService
     {
         /// <summary>
-        /// Bound to the activity that was current when this service was created.
+        /// The activity in front.
         /// </summary>
-        private readonly Activity _currentActivity = CrossCurrentActivity.Current.Activity;
+        private Activity _currentActivity => CrossCurrentActivity.Current.Activity;
 
         public byte[] GetScreenshot()
         {
