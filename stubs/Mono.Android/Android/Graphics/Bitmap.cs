@@ -10,6 +10,11 @@ namespace Android.Graphics {
 
 		int[] pixels;
 
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
 		Bitmap (int width, int height, Config config)
 		{
 			if (width <= 0 || height <= 0)

@@ -1,35 +1,96 @@
-// Stand-in for Xamarin.Android's Java.IO.File: a path on this machine's file system.
+// Stand-in for Xamarin.Android's Java.IO.File (a path of this machine's file system).
+using System;
+using System.IO;
+using System.Linq;
 using Android.Runtime;
 
 namespace Java.IO {
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object {
+	public class File : Java.Lang.Object, Java.Lang.IComparable, ISerializable {
 
-		public File (string pathname)
+		protected File (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
 		{
-			Path = pathname;
+		}
+
+		// The path is the Java object's value, so its toString() is the path, as in Java.
+		public File (string pathname)
+			: base (ObjectTable.Allocate ("java/io/File", pathname), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public File (string parent, string child)
+			: this (parent == null ? child : System.IO.Path.Combine (parent, child))
+		{
 		}
 
 		public File (File parent, string child)
-			: this (System.IO.Path.Combine (parent.Path, child))
+			: this (parent == null ? null : parent.Path, child)
 		{
 		}
 
-		public string Path { get; }
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
-		public string Name => System.IO.Path.GetFileName (Path);
+		public string Path {
+			get { return (string) ObjectTable.GetRequired (Handle).Value; }
+		}
 
-		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
+		public string AbsolutePath {
+			get { return System.IO.Path.GetFullPath (Path); }
+		}
+
+		public string Name {
+			get { return System.IO.Path.GetFileName (Path); }
+		}
+
+		public string Parent {
+			get { return System.IO.Path.GetDirectoryName (Path); }
+		}
+
+		public bool IsDirectory {
+			get { return Directory.Exists (Path); }
+		}
+
+		public bool IsFile {
+			get { return System.IO.File.Exists (Path); }
+		}
+
+		public bool Exists ()
+		{
+			return IsFile || IsDirectory;
+		}
 
 		public bool Mkdirs ()
 		{
-			if (Exists ())
+			if (IsDirectory)
 				return false;
-			System.IO.Directory.CreateDirectory (Path);
+			Directory.CreateDirectory (Path);
 			return true;
 		}
 
-		public override string ToString () => Path;
+		public bool Delete ()
+		{
+			if (IsFile)
+				System.IO.File.Delete (Path);
+			else if (IsDirectory && !Directory.EnumerateFileSystemEntries (Path).Any ())
+				Directory.Delete (Path);
+			else
+				return false;
+			return true;
+		}
+
+		public long Length ()
+		{
+			return IsFile ? new FileInfo (Path).Length : 0;
+		}
+
+		public File[] ListFiles ()
+		{
+			return IsDirectory ? Directory.EnumerateFileSystemEntries (Path).Select (p => new File (p)).ToArray () : null;
+		}
+
+		public int CompareTo (Java.Lang.Object another)
+		{
+			return string.CompareOrdinal (Path, another == null ? null : another.ToString ());
+		}
 	}
 }

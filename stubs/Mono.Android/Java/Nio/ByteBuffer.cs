@@ -1,59 +1,89 @@
-// Stand-in for Xamarin.Android's Java.Nio.ByteBuffer: bytes in memory with a position.
+// Stand-in for Xamarin.Android's Java.Nio.ByteBuffer (bytes kept on the Java object, with a position).
 using System;
 using Android.Runtime;
 
 namespace Java.Nio {
 
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
-	public class ByteBuffer : Java.Lang.Object {
+	public class ByteBuffer : Java.Lang.Object, Java.Lang.IComparable {
 
-		readonly byte[] data;
-		int position;
-
-		ByteBuffer (byte[] data)
+		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
 		{
-			this.data = data;
 		}
 
-		public static ByteBuffer Allocate (int capacity) => new ByteBuffer (new byte [capacity]);
+		ByteBuffer (byte[] bytes)
+			: base (ObjectTable.Allocate ("java/nio/ByteBuffer"), JniHandleOwnership.TransferLocalRef)
+		{
+			ObjectTable.GetRequired (Handle).Fields ["hb"] = bytes;
+		}
 
-		public static ByteBuffer Wrap (byte[] array) => new ByteBuffer (array);
+		byte[] Bytes {
+			get {
+				object b;
+				ObjectTable.GetRequired (Handle).Fields.TryGetValue ("hb", out b);
+				return b as byte[] ?? new byte [0];
+			}
+		}
 
-		public int Capacity () => data.Length;
+		int Position {
+			get {
+				object p;
+				ObjectTable.GetRequired (Handle).Fields.TryGetValue ("position", out p);
+				return p == null ? 0 : (int) p;
+			}
+			set { ObjectTable.GetRequired (Handle).Fields ["position"] = value; }
+		}
 
-		public int Position () => position;
+		public static ByteBuffer Allocate (int capacity)
+		{
+			return new ByteBuffer (new byte [capacity]);
+		}
 
-		public int Remaining () => data.Length - position;
+		public static ByteBuffer Wrap (byte[] array)
+		{
+			return new ByteBuffer (array);
+		}
 
-		// Copies bytes from the position on into dst and moves the position on.
+		public int Capacity ()
+		{
+			return Bytes.Length;
+		}
+
 		public ByteBuffer Get (byte[] dst)
 		{
-			if (dst.Length > Remaining ())
+			return Get (dst, 0, dst.Length);
+		}
+
+		public ByteBuffer Get (byte[] dst, int offset, int length)
+		{
+			var b = Bytes;
+			if (length > b.Length - Position)
 				throw new BufferUnderflowException ();
-			Array.Copy (data, position, dst, 0, dst.Length);
-			position += dst.Length;
+			Array.Copy (b, Position, dst, offset, length);
+			Position += length;
 			return this;
 		}
 
 		public ByteBuffer Put (byte[] src)
 		{
-			if (src.Length > Remaining ())
+			var b = Bytes;
+			if (src.Length > b.Length - Position)
 				throw new BufferOverflowException ();
-			Array.Copy (src, 0, data, position, src.Length);
-			position += src.Length;
+			Array.Copy (src, 0, b, Position, src.Length);
+			Position += src.Length;
 			return this;
 		}
 
 		public ByteBuffer Rewind ()
 		{
-			position = 0;
+			Position = 0;
 			return this;
 		}
-	}
 
-	public class BufferUnderflowException : Java.Lang.RuntimeException {
-	}
-
-	public class BufferOverflowException : Java.Lang.RuntimeException {
+		public int CompareTo (Java.Lang.Object another)
+		{
+			return 0;
+		}
 	}
 }

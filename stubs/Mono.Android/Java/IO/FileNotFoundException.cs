@@ -1,0 +1,14 @@
+// Stand-in for Xamarin.Android's Java.IO.FileNotFoundException.
+using Android.Runtime;
+
+namespace Java.IO {
+
+	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
+	public class FileNotFoundException : IOException {
+
+		public FileNotFoundException (string message)
+			: base (message)
+		{
+		}
+	}
+}
