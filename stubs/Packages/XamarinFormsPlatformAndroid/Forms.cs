@@ -23,7 +23,7 @@ namespace Xamarin.Forms
 
             Device.PlatformServices = new AndroidPlatformServices();
             DependencyService.Register<ISystemResourcesProvider, AndroidSystemResourcesProvider>();
-            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute), typeof(ExportCellAttribute), typeof(ExportImageSourceHandlerAttribute) });
+            Registrar.RegisterAll(new[] { typeof(HandlerAttribute) });
             IsInitialized = true;
         }
     }

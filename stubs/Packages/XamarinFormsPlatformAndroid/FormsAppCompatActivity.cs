@@ -16,7 +16,7 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             _application = application ?? throw new ArgumentNullException(nameof(application));
-            Application.SetCurrentApplication(application);
+            Xamarin.Forms.Application.SetCurrentApplication(application);
         }
 
         protected override void OnResume()

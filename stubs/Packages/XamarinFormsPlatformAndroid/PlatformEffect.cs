@@ -1,10 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android's PlatformEffect and the effect side of its renderers
 // (package Xamarin.Forms, Android only).
-using Android.Views;
-
 namespace Xamarin.Forms.Platform.Android
 {
-    public abstract class PlatformEffect : PlatformEffect<ViewGroup, View>
+    public abstract class PlatformEffect : PlatformEffect<global::Android.Views.ViewGroup, global::Android.Views.View>
     {
     }
 
@@ -15,10 +13,10 @@ namespace Xamarin.Forms.Platform.Android
     /// </summary>
     public class EffectControlProvider : IEffectControlProvider
     {
-        private readonly ViewGroup _container;
-        private readonly View _control;
+        private readonly global::Android.Views.ViewGroup _container;
+        private readonly global::Android.Views.View _control;
 
-        public EffectControlProvider(ViewGroup container, View control)
+        public EffectControlProvider(global::Android.Views.ViewGroup container, global::Android.Views.View control)
         {
             _container = container;
             _control = control;
