@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ValvaLor.Core.Helpers;
+using ValvaLor.Shared.Droid.Services;
+using Xunit;
+
+namespace ValvaLor.Tests.App
+{
+    [Collection("App")]
+    public class FileStorageTests
+    {
+        private class Options : IStorageOptions
+        {
+            public DirectoryType DirectoryType { get; set; }
+            public string FolderName { get; set; }
+        }
+
+        [Theory]
+        [InlineData(DirectoryType.UserData, "valvalor-tests")]
+        [InlineData(DirectoryType.PublicData, null)]
+        [InlineData(DirectoryType.Cache, null)]
+        public void WritesAndReadsBackWithoutByteOrderMark(DirectoryType type, string folder)
+        {
+            var storage = new FileStorage(AppHost.StartActivity());
+            var options = new Options { DirectoryType = type, FolderName = folder };
+            var name = $"note-{Guid.NewGuid():N}.txt";
+            if (type == DirectoryType.PublicData)
+            {
+                name = Path.Combine(Path.GetTempPath(), name);
+            }
+
+            var path = storage.WriteAsBytes(name, Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("Grüße")).ToArray(), options);
+            try
+            {
+                Assert.Equal("Grüße", storage.ReadAsString(name, options));
+                Assert.StartsWith(type == DirectoryType.PublicData ? name : storage.GetLocalPath(type), path);
+                Assert.Equal(path, storage.WriteAsString(name, "again", options));
+                Assert.Equal("again", storage.ReadAsString(name, options));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ReadsAssetsAndRefusesToWriteThem()
+        {
+            AppHost.ShipFile("Assets/faq/intro.html", Encoding.UTF8.GetBytes("<p>FAQ</p>"));
+            var storage = new FileStorage(AppHost.StartActivity());
+            var assets = new Options { DirectoryType = DirectoryType.Assets };
+
+            Assert.Equal("<p>FAQ</p>", storage.ReadAsString("faq/intro.html", assets));
+            Assert.Throws<ArgumentException>(() => storage.WriteAsString("faq/intro.html", "x", assets));
+            Assert.Throws<ArgumentException>(() => storage.GetLocalPath((DirectoryType)42));
+        }
+    }
+}
