@@ -1,39 +1,47 @@
-// Stand-in for Xamarin.Android's Android.Net.Uri: a parsed URI string.
+// Stand-in for Xamarin.Android's Android.Net.Uri (the URI text is the Java object's value, so its toString() is the URI).
 using System;
-using Android.OS;
 using Android.Runtime;
 
 namespace Android.Net {
 
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public class Uri : Java.Lang.Object, IParcelable {
+	public class Uri : Java.Lang.Object, Android.OS.IParcelable, Java.Lang.IComparable {
 
-		readonly string value;
-
-		Uri (string value)
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
 		{
-			this.value = value;
 		}
 
-		public static Uri Parse (string uriString) => new Uri (uriString);
+		public static Uri Parse (string uriString)
+		{
+			return GetObject<Uri> (ObjectTable.Allocate ("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
+		}
 
-		public string Scheme {
-			get {
-				int colon = value.IndexOf (':');
-				return colon > 0 ? value.Substring (0, colon) : null;
+		public int CompareTo (Java.Lang.Object another)
+		{
+			return string.CompareOrdinal (ToString (), another == null ? null : another.ToString ());
+		}
+
+		public int DescribeContents ()
+		{
+			return 0;
+		}
+
+		public void WriteToParcel (Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags)
+		{
+		}
+
+		[Register ("android/net/Uri$Builder", DoNotGenerateAcw = true)]
+		public sealed class Builder : Java.Lang.Object {
+
+			internal Builder (IntPtr javaReference, JniHandleOwnership transfer)
+				: base (javaReference, transfer)
+			{
 			}
-		}
 
-		public string Authority => System.Uri.TryCreate (value, UriKind.Absolute, out var u) ? u.Authority : null;
-
-		public string Path => System.Uri.TryCreate (value, UriKind.Absolute, out var u) ? u.AbsolutePath : null;
-
-		public override string ToString () => value;
-
-		public int DescribeContents () => 0;
-
-		public void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags)
-		{
+			public Builder ()
+			{
+			}
 		}
 	}
 }

@@ -11,6 +11,11 @@ namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
 
+		protected View (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
 		public View (Context context)
 		{
 			Context = context;

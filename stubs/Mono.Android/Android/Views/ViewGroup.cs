@@ -1,4 +1,5 @@
 // Stand-in for Xamarin.Android's Android.Views.ViewGroup: children, each drawn at its place.
+using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
@@ -10,6 +11,11 @@ namespace Android.Views {
 	public abstract class ViewGroup : View {
 
 		readonly List<View> children = new List<View> ();
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
 
 		protected ViewGroup (Context context)
 			: base (context)

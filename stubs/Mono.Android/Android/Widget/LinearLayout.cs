@@ -1,4 +1,5 @@
 // Stand-in for Xamarin.Android's Android.Widget.LinearLayout and Orientation.
+using System;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -7,6 +8,11 @@ namespace Android.Widget {
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public class LinearLayout : ViewGroup {
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
 
 		public LinearLayout (Context context)
 			: base (context)
