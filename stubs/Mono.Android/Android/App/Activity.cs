@@ -51,6 +51,22 @@ namespace Android.App {
 
 		public Intent Intent { get; set; }
 
+		// The application this activity belongs to (the host's Application.Context).
+		public Application Application {
+			get { return Android.App.Application.Context as Application; }
+		}
+
+		Android.Views.Window window;
+
+		public Android.Views.Window Window {
+			get { return window ?? (window = new Android.Views.Window (this)); }
+		}
+
+		public T FindViewById<T> (int id) where T : Android.Views.View
+		{
+			return Window.FindViewById (id) as T;
+		}
+
 		public bool IsFinishing { get; private set; }
 
 		public override Context ApplicationContext {
@@ -83,16 +99,19 @@ namespace Android.App {
 		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
 		protected virtual void OnCreate (Bundle savedInstanceState)
 		{
+			Application?.DispatchActivityLifecycle (c => c.OnActivityCreated (this, savedInstanceState));
 		}
 
 		[Register ("onResume", "()V", "GetOnResumeHandler")]
 		protected virtual void OnResume ()
 		{
+			Application?.DispatchActivityLifecycle (c => c.OnActivityResumed (this));
 		}
 
 		[Register ("onPause", "()V", "GetOnPauseHandler")]
 		protected virtual void OnPause ()
 		{
+			Application?.DispatchActivityLifecycle (c => c.OnActivityPaused (this));
 		}
 
 		[Register ("onActivityResult", "(IILandroid/content/Intent;)V", "GetOnActivityResult_IILandroid_content_Intent_Handler")]

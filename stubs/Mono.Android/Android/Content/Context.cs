@@ -53,6 +53,22 @@ namespace Android.Content {
 			return new Java.IO.File (path);
 		}
 
+		public const string WindowService = "window";
+
+		// The system services of the stand-in device: the window manager.
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			return name == WindowService ? Android.Views.WindowManager.Instance : null;
+		}
+
+		public virtual Android.Content.Res.AssetManager Assets {
+			get { return Android.Content.Res.AssetManager.Instance; }
+		}
+
+		public virtual Android.Content.PM.PackageManager PackageManager {
+			get { return Android.Content.PM.PackageManager.Instance; }
+		}
+
 		// The host starts the activity; nothing comes back to the caller.
 		public virtual void StartActivity (Intent intent)
 		{

@@ -25,6 +25,32 @@ namespace Android.Content {
 			Action = action;
 		}
 
+		public const string ActionMain = "android.intent.action.MAIN";
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionSend = "android.intent.action.SEND";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
+		public const string ExtraIntent = "android.intent.extra.INTENT";
+		public const string ExtraStream = "android.intent.extra.STREAM";
+		public const string ExtraSubject = "android.intent.extra.SUBJECT";
+		public const string ExtraText = "android.intent.extra.TEXT";
+		public const string ExtraTitle = "android.intent.extra.TITLE";
+
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
+		public static Intent CreateChooser (Intent target, string title)
+		{
+			var chooser = new Intent (ActionChooser);
+			chooser.PutExtra (ExtraIntent, target);
+			chooser.PutExtra (ExtraTitle, title);
+			return chooser;
+		}
+
+		public Android.Net.Uri Data { get; set; }
+
 		public Intent (Context packageContext, Type type)
 		{
 			Component = new ComponentName (packageContext, type);
@@ -33,6 +59,7 @@ namespace Android.Content {
 		public Intent (Intent o)
 		{
 			Action = o.Action;
+			Data = o.Data;
 			Component = o.Component;
 			Type = o.Type;
 			Flags = o.Flags;

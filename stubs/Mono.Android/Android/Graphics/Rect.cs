@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Graphics {
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
-	public sealed class Rect : global::Java.Lang.Object {
+	public sealed class Rect : Java.Lang.Object {
 
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
@@ -14,6 +14,27 @@ namespace Android.Graphics {
 
 		public Rect ()
 		{
+		}
+
+		public Rect (int left, int top, int right, int bottom)
+		{
+			Set (left, top, right, bottom);
+		}
+
+		public int Left { get; set; }
+		public int Top { get; set; }
+		public int Right { get; set; }
+		public int Bottom { get; set; }
+
+		public int Width () => Right - Left;
+		public int Height () => Bottom - Top;
+
+		public void Set (int left, int top, int right, int bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
 		}
 	}
 }

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Android.Support.V7.App {
 
 	[global::Android.Runtime.Register ("android/support/v7/app/AppCompatActivity", DoNotGenerateAcw=true)]
-	public class AppCompatActivity : global::Android.App.Activity {
+	public class AppCompatActivity : global::Android.Support.V4.App.FragmentActivity {
 		internal new static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/app/AppCompatActivity", typeof (AppCompatActivity));
 
 		internal new static IntPtr class_ref {
@@ -26,6 +26,10 @@ namespace Android.Support.V7.App {
 		}
 
 		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public AppCompatActivity ()
 		{
 		}
 	}
