@@ -1,11 +1,18 @@
 // Stand-in for Google Pay's PushTokenizeRequest (a custom binding of play-services-tapandpay): the
-// card data handed to Google Pay's add-card screen.
+// card data handed to Google Pay's add-card screen, a Parcelable as the real one.
+using Android.OS;
 using Com.Google.Android.Gms.Identity.Intents.Model;
 
 namespace Com.Google.Android.Gms.Tapandpay.Issuer
 {
-    public class PushTokenizeRequest : Java.Lang.Object
+    public class PushTokenizeRequest : Java.Lang.Object, IParcelable
     {
+        public int DescribeContents() => 0;
+
+        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags)
+        {
+        }
+
         public byte[] OpaquePaymentCard { get; private set; }
 
         public int Network { get; private set; }

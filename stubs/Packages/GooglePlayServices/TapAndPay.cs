@@ -1,6 +1,7 @@
 // Stand-in for Google Pay's push provisioning API (TapAndPay, a custom binding of play-services-tapandpay),
 // a wallet service not rebuilt here: Google Pay is not on the host stand-in, so a token's status
-// answers not-success and push-tokenize starts an activity that the host answers Canceled.
+// answers not-success and push-tokenize starts an activity (the request as its extra) that the host
+// answers Canceled.
 using Android.App;
 using Android.Content;
 using Android.Gms.Common.Apis;
@@ -17,6 +18,8 @@ namespace Com.Google.Android.Gms.Tapandpay
 
         public const string ActionPushTokenize = "com.google.android.gms.tapandpay.PUSH_TOKENIZE";
 
+        public const string ExtraPushTokenizeRequest = "push_tokenize_request";
+
         public static readonly Api TapAndPayApi = new Api("TapAndPay.API");
 
         public static readonly TapAndPay mTapAndPay = new TapAndPay();
@@ -27,11 +30,11 @@ namespace Com.Google.Android.Gms.Tapandpay
         }
 
         /// <summary>
-        /// Starts Google Pay's add-card screen for a result under the given request code.
+        /// Starts Google Pay's add-card screen with the request, for a result under the given request code.
         /// </summary>
         public void PushTokenize(GoogleApiClient client, Activity activity, PushTokenizeRequest request, int requestCode)
         {
-            activity.StartActivityForResult(new Intent(ActionPushTokenize), requestCode);
+            activity.StartActivityForResult(new Intent(ActionPushTokenize).PutExtra(ExtraPushTokenizeRequest, request), requestCode);
         }
 
         public class GetTokenStatusResult : Java.Lang.Object

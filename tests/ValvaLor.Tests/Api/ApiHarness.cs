@@ -24,7 +24,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.Api
 {
-    /// <summary>Tests that fill the one Mvx container run one after another.</summary>
+    /// <summary>Tests that fill the one Mvx container or put an activity in front run one after another.</summary>
     [CollectionDefinition("Mvx")]
     public class MvxCollection
     {

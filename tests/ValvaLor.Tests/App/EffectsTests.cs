@@ -16,7 +16,7 @@ namespace ValvaLor.Tests.App
 {
     // Each effect, attached by Forms through its id, changes the native control; detached, it gives
     // back what it keeps.
-    [Collection("App")]
+    [Collection("Mvx")]
     public class EffectsTests
     {
         public static IEnumerable<object[]> Effects()

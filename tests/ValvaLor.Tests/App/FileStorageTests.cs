@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.App
 {
-    [Collection("App")]
+    [Collection("Mvx")]
     public class FileStorageTests
     {
         private class Options : IStorageOptions

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.App
 {
-    [Collection("App")]
+    [Collection("Mvx")]
     public class PlatformServiceTests
     {
         private class FileProviderService : IFileProviderService

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.App
 {
-    [Collection("App")]
+    [Collection("Mvx")]
     public class ScreenshotServiceTests
     {
         [Fact]

@@ -1,4 +1,5 @@
-// Stand-in for Xamarin.Android's Android.App.Activity; the host (a hook) plays the activities it starts.
+// Stand-in for Xamarin.Android's Android.App.Activity; the host (a hook) plays the activities it starts, and their
+// results come back later, on the main thread's queue (Looper.MainLooper), as on Android.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -45,7 +46,7 @@ namespace Android.App {
 			Intent data = null;
 			var result = answer == null ? Result.Canceled : answer (intent, out data);
 			if (caller != null && requestCode >= 0)
-				caller.OnActivityResult (requestCode, result, data);
+				Looper.MainLooper.Post (() => caller.OnActivityResult (requestCode, result, data));
 			return result;
 		}
 
