@@ -211,7 +211,7 @@ namespace ValvaLor.Tests.Start
         }
 
         [Fact]
-        public async Task Job6_Without_an_activity_in_front_the_capture_fails()
+        public async Task Job6_Without_an_activity_in_front_the_capture_fails_and_is_logged()
         {
             using var s = new Started();
             CrossCurrentActivity.Current.Activity = null;
@@ -219,6 +219,8 @@ namespace ValvaLor.Tests.Start
             var result = await s.Get<ICheckCameraService>().ShowBackCheckScreen();
 
             Assert.Equal(CaptureImageStatus.Failed, result.Status);
+            await s.Server.WaitForRequests(1);
+            Assert.Contains("Back of check Current Activity is null", s.Server.Single().Body);
         }
 
         [Fact]
