@@ -22,8 +22,6 @@ namespace ValvaLor.Core.StateMachine
 
         public LoginState Current { get; private set; } = LoginState.LoggedOut;
 
-        public event EventHandler<LoginState> StateChanged;
-
         public void Trigger(LoginTrigger trigger, object parameter, string source)
         {
             LoginState next;
@@ -37,7 +35,6 @@ namespace ValvaLor.Core.StateMachine
             }
 
             Current = next;
-            StateChanged?.Invoke(this, next);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using ValvaLor.Core.StateMachine;
 
 namespace ValvaLor.Core.Interfaces.StateMachines
@@ -6,11 +5,6 @@ namespace ValvaLor.Core.Interfaces.StateMachines
     public interface ILoginStateMachine
     {
         LoginState Current { get; }
-
-        /// <summary>
-        /// Raised with the new state after each trigger.
-        /// </summary>
-        event EventHandler<LoginState> StateChanged;
 
         /// <summary>
         /// Fires a trigger; the parameter goes with it and the source names the caller.
