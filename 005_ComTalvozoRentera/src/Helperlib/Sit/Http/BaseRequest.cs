@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Talvozo.Rentera.Helperlib.Sit.Http {
 
 	[global::Android.Runtime.Register ("com/talvozo/rentera/helperlib/sit/http/BaseRequest", DoNotGenerateAcw=true)]
-	public class BaseRequest : global::Java.Lang.Object, global::Android.OS.IParcelable {
+	public class BaseRequest : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvozo/rentera/helperlib/sit/http/BaseRequest", typeof (BaseRequest));
 
 		internal static IntPtr class_ref {
@@ -26,29 +26,6 @@ namespace Com.Talvozo.Rentera.Helperlib.Sit.Http {
 
 		protected BaseRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
-		}
-
-		static Delegate cb_describeContents;
-#pragma warning disable 0169
-		static Delegate GetDescribeContentsHandler ()
-		{
-			if (cb_describeContents == null)
-				cb_describeContents = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_DescribeContents);
-			return cb_describeContents;
-		}
-
-		static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Talvozo.Rentera.Helperlib.Sit.Http.BaseRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.DescribeContents ();
-		}
-#pragma warning restore 0169
-
-		[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
-		public virtual unsafe int DescribeContents ()
-		{
-			const string __id = "describeContents.()I";
-			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
 		static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
