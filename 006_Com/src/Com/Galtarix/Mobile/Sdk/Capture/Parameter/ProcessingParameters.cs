@@ -5,7 +5,7 @@ namespace Com.Galtarix.Mobile.Sdk.Capture.Parameter {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galtarix.mobile.sdk.capture.parameter']/class[@name='ProcessingParameters']"
 	[global::Android.Runtime.Register ("com/galtarix/mobile/sdk/capture/parameter/ProcessingParameters", DoNotGenerateAcw=true)]
-	public partial class ProcessingParameters : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public partial class ProcessingParameters : global::Java.Lang.Object {
 
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
