@@ -45,7 +45,7 @@ namespace ValvaLor.Tests.Start
         [Fact]
         public void Job1_StartUp_runs_its_steps_up_to_the_licence_and_ends_in_GaltarixLicenseException()
         {
-            var policy = new StrictMode.VmPolicy.Builder().PenaltyDeath().Build();
+            var policy = new StrictMode.VmPolicy.Builder().Build();
             StrictMode.SetVmPolicy(policy);
             var app = Program.CreateApplication();
 

@@ -50,8 +50,6 @@ namespace Android.App {
 			return result;
 		}
 
-		public Intent Intent { get; set; }
-
 		// The application this activity belongs to (the host's Application.Context).
 		public Application Application {
 			get { return Android.App.Application.Context as Application; }
@@ -68,25 +66,13 @@ namespace Android.App {
 			return Window.FindViewById (id) as T;
 		}
 
-		public bool IsFinishing { get; private set; }
-
-		public override Context ApplicationContext {
-			get { return Application.Context ?? this; }
-		}
-
 		public virtual void StartActivityForResult (Intent intent, int requestCode)
 		{
 			Host (this, intent, requestCode);
 		}
 
-		public override void StartActivity (Intent intent)
-		{
-			Host (this, intent, -1);
-		}
-
 		public virtual void Finish ()
 		{
-			IsFinishing = true;
 		}
 
 		public bool MovedToBack { get; private set; }

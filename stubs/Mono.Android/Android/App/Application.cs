@@ -60,10 +60,5 @@ namespace Android.App {
 			void OnActivitySaveInstanceState (Activity activity, Android.OS.Bundle outState);
 			void OnActivityDestroyed (Activity activity);
 		}
-
-		[Register ("onTerminate", "()V", "GetOnTerminateHandler")]
-		public virtual void OnTerminate ()
-		{
-		}
 	}
 }

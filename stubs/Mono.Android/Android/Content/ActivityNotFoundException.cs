@@ -5,10 +5,5 @@ namespace Android.Content {
 
 	[Register ("android/content/ActivityNotFoundException", DoNotGenerateAcw = true)]
 	public class ActivityNotFoundException : Java.Lang.RuntimeException {
-
-		public ActivityNotFoundException (string message)
-			: base (message)
-		{
-		}
 	}
 }

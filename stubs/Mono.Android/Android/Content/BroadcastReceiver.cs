@@ -12,10 +12,6 @@ namespace Android.Content {
 		{
 		}
 
-		public BroadcastReceiver ()
-		{
-		}
-
 		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public abstract void OnReceive (Context context, Intent intent);
 	}

@@ -14,20 +14,14 @@ namespace Android.Content {
 
 		public ComponentName (string pkg, string cls)
 		{
-			PackageName = pkg;
 			ClassName = cls;
 		}
 
 		public ComponentName (Context pkg, Type cls)
 			: this (pkg == null ? null : pkg.PackageName, JNIEnv.GetJniName (cls).Replace ('/', '.'))
 		{
-			Type = cls;
 		}
 
-		public string PackageName { get; private set; }
 		public string ClassName { get; private set; }
-
-		// The managed type of the component, when it was named by type.
-		internal Type Type { get; private set; }
 	}
 }

@@ -42,10 +42,6 @@ namespace Android.Content {
 			get { return Folder ("cache"); }
 		}
 
-		public virtual Java.IO.File FilesDir {
-			get { return Folder ("files"); }
-		}
-
 		Java.IO.File Folder (string name)
 		{
 			var path = Path.Combine (DataDir, name);

@@ -7,7 +7,7 @@ using Android.Runtime;
 namespace Android.Content {
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object, IParcelable, Java.Lang.ICloneable {
+	public class Intent : Java.Lang.Object, IParcelable {
 
 		Bundle extras;
 
@@ -56,17 +56,6 @@ namespace Android.Content {
 			Component = new ComponentName (packageContext, type);
 		}
 
-		public Intent (Intent o)
-		{
-			Action = o.Action;
-			Data = o.Data;
-			Component = o.Component;
-			Type = o.Type;
-			Flags = o.Flags;
-			if (o.extras != null)
-				extras = new Bundle (o.extras);
-		}
-
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
 		public string Type { get; set; }
@@ -79,12 +68,6 @@ namespace Android.Content {
 		Bundle Ensure ()
 		{
 			return extras ?? (extras = new Bundle ());
-		}
-
-		public Intent SetAction (string action)
-		{
-			Action = action;
-			return this;
 		}
 
 		public Intent SetType (string type)
@@ -106,35 +89,11 @@ namespace Android.Content {
 		}
 
 		public Intent PutExtra (string name, string value) { Ensure ().PutString (name, value); return this; }
-		public Intent PutExtra (string name, int value) { Ensure ().PutInt (name, value); return this; }
-		public Intent PutExtra (string name, long value) { Ensure ().PutLong (name, value); return this; }
-		public Intent PutExtra (string name, bool value) { Ensure ().PutBoolean (name, value); return this; }
-		public Intent PutExtra (string name, double value) { Ensure ().PutDouble (name, value); return this; }
-		public Intent PutExtra (string name, byte[] value) { Ensure ().PutByteArray (name, value); return this; }
-		public Intent PutExtra (string name, string[] value) { Ensure ().PutStringArray (name, value); return this; }
-		public Intent PutExtra (string name, Bundle value) { Ensure ().PutBundle (name, value); return this; }
 		public Intent PutExtra (string name, IParcelable value) { Ensure ().PutParcelable (name, value); return this; }
 		public Intent PutExtra (string name, Java.IO.ISerializable value) { Ensure ().PutSerializable (name, value); return this; }
 
-		public Intent PutExtras (Bundle extras)
-		{
-			Ensure ().PutAll (extras);
-			return this;
-		}
-
-		public bool HasExtra (string name)
-		{
-			return extras != null && extras.ContainsKey (name);
-		}
-
 		public string GetStringExtra (string name) { return extras == null ? null : extras.GetString (name); }
-		public int GetIntExtra (string name, int defaultValue) { return extras == null ? defaultValue : extras.GetInt (name, defaultValue); }
-		public long GetLongExtra (string name, long defaultValue) { return extras == null ? defaultValue : extras.GetLong (name, defaultValue); }
-		public bool GetBooleanExtra (string name, bool defaultValue) { return extras == null ? defaultValue : extras.GetBoolean (name, defaultValue); }
-		public byte[] GetByteArrayExtra (string name) { return extras == null ? null : extras.GetByteArray (name); }
-		public Bundle GetBundleExtra (string name) { return extras == null ? null : extras.GetBundle (name); }
 		public Java.Lang.Object GetParcelableExtra (string name) { return extras == null ? null : extras.GetParcelable (name); }
-		public Java.IO.ISerializable GetSerializableExtra (string name) { return extras == null ? null : extras.GetSerializable (name); }
 
 		public int DescribeContents ()
 		{

@@ -21,14 +21,11 @@ namespace Android.Graphics {
 				throw new Java.Lang.IllegalArgumentException ("width and height must be > 0");
 			Width = width;
 			Height = height;
-			BitmapConfig = config;
 			pixels = new int [width * height];
 		}
 
 		public int Width { get; }
 		public int Height { get; }
-		public Config BitmapConfig { get; }
-		public bool IsRecycled => pixels == null;
 
 		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height, config);
 
@@ -54,18 +51,11 @@ namespace Android.Graphics {
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Object {
 
-			readonly string name;
-
-			Config (string name)
+			Config ()
 			{
-				this.name = name;
 			}
 
-			public static readonly Config Alpha8 = new Config ("ALPHA_8");
-			public static readonly Config Rgb565 = new Config ("RGB_565");
-			public static readonly Config Argb8888 = new Config ("ARGB_8888");
-
-			public override string ToString () => name;
+			public static readonly Config Argb8888 = new Config ();
 		}
 
 		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]
@@ -80,7 +70,6 @@ namespace Android.Graphics {
 
 			public static readonly CompressFormat Jpeg = new CompressFormat ("JPEG");
 			public static readonly CompressFormat Png = new CompressFormat ("PNG");
-			public static readonly CompressFormat Webp = new CompressFormat ("WEBP");
 
 			public override string ToString () => name;
 		}

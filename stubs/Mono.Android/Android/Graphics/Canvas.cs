@@ -19,9 +19,6 @@ namespace Android.Graphics {
 			clip = new Rect (0, 0, bitmap.Width, bitmap.Height);
 		}
 
-		public int Width => bitmap.Width;
-		public int Height => bitmap.Height;
-
 		public int Save ()
 		{
 			saved.Push ((dx, dy, new Rect (clip.Left, clip.Top, clip.Right, clip.Bottom)));

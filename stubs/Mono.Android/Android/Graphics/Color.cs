@@ -17,11 +17,6 @@ namespace Android.Graphics {
 			argb = (a << 24) | (r << 16) | (g << 8) | b;
 		}
 
-		public Color (int r, int g, int b)
-			: this ((byte) r, (byte) g, (byte) b, 255)
-		{
-		}
-
 		public byte A => (byte) (argb >> 24);
 		public byte R => (byte) (argb >> 16);
 		public byte G => (byte) (argb >> 8);
@@ -36,12 +31,5 @@ namespace Android.Graphics {
 		public static Color Argb (int alpha, int red, int green, int blue) => new Color ((byte) red, (byte) green, (byte) blue, (byte) alpha);
 
 		public static explicit operator int (Color color) => color.argb;
-
-		public static bool operator == (Color a, Color b) => a.argb == b.argb;
-		public static bool operator != (Color a, Color b) => a.argb != b.argb;
-
-		public override bool Equals (object obj) => obj is Color c && c.argb == argb;
-		public override int GetHashCode () => argb;
-		public override string ToString () => $"Color [A={A}, R={R}, G={G}, B={B}]";
 	}
 }

@@ -9,19 +9,12 @@ namespace Android.Graphics {
 		[Register ("android/graphics/PorterDuff$Mode", DoNotGenerateAcw = true)]
 		public sealed class Mode : Java.Lang.Object {
 
-			readonly string name;
-
-			Mode (string name)
+			Mode ()
 			{
-				this.name = name;
 			}
 
-			public static readonly Mode SrcIn = new Mode ("SRC_IN");
-			public static readonly Mode SrcAtop = new Mode ("SRC_ATOP");
-			public static readonly Mode SrcOver = new Mode ("SRC_OVER");
-			public static readonly Mode Multiply = new Mode ("MULTIPLY");
-
-			public override string ToString () => name;
+			public static readonly Mode SrcIn = new Mode ();
+			public static readonly Mode SrcAtop = new Mode ();
 		}
 	}
 
@@ -35,10 +28,8 @@ namespace Android.Graphics {
 		public PorterDuffColorFilter (Color color, PorterDuff.Mode mode)
 		{
 			Color = color;
-			Mode = mode;
 		}
 
 		public Color Color { get; }
-		public PorterDuff.Mode Mode { get; }
 	}
 }

@@ -11,9 +11,5 @@ namespace Android.Graphics {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public RectF ()
-		{
-		}
 	}
 }

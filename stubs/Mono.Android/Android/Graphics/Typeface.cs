@@ -8,17 +8,15 @@ namespace Android.Graphics {
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
 	public class Typeface : Java.Lang.Object {
 
-		Typeface (string source, TypefaceStyle style)
+		Typeface (string source)
 		{
 			Source = source;
-			Style = style;
 		}
 
 		// The family name, or the asset path the font was read from.
 		public string Source { get; }
-		public TypefaceStyle Style { get; }
 
-		public static Typeface Default { get; } = new Typeface ("sans-serif", TypefaceStyle.Normal);
+		public static Typeface Default { get; } = new Typeface ("sans-serif");
 
 		// As on Android, an asset that cannot be read throws.
 		public static Typeface CreateFromAsset (AssetManager mgr, string path)
@@ -26,14 +24,11 @@ namespace Android.Graphics {
 			using (var stream = mgr.Open (path))
 			using (var copy = new MemoryStream ())
 				stream.CopyTo (copy);
-			return new Typeface (path, TypefaceStyle.Normal);
+			return new Typeface (path);
 		}
 	}
 
 	public enum TypefaceStyle {
-		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3
+		Normal = 0
 	}
 }

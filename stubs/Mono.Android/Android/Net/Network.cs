@@ -5,19 +5,10 @@ using Android.Runtime;
 namespace Android.Net {
 
 	[Register ("android/net/Network", DoNotGenerateAcw = true)]
-	public class Network : global::Java.Lang.Object, Android.OS.IParcelable {
+	public class Network : global::Java.Lang.Object {
 
 		protected Network (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
-		{
-		}
-
-		public int DescribeContents ()
-		{
-			return 0;
-		}
-
-		public void WriteToParcel (Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags)
 		{
 		}
 	}

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Net {
 
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public class Uri : Java.Lang.Object, Android.OS.IParcelable, Java.Lang.IComparable {
+	public class Uri : Java.Lang.Object, Android.OS.IParcelable {
 
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
@@ -15,11 +15,6 @@ namespace Android.Net {
 		public static Uri Parse (string uriString)
 		{
 			return GetObject<Uri> (ObjectTable.Allocate ("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
-		}
-
-		public int CompareTo (Java.Lang.Object another)
-		{
-			return string.CompareOrdinal (ToString (), another == null ? null : another.ToString ());
 		}
 
 		public int DescribeContents ()
@@ -36,10 +31,6 @@ namespace Android.Net {
 
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer)
 				: base (javaReference, transfer)
-			{
-			}
-
-			public Builder ()
 			{
 			}
 		}

@@ -11,9 +11,5 @@ namespace Android.OS {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public Binder ()
-		{
-		}
 	}
 }

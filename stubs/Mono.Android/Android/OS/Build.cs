@@ -10,17 +10,11 @@ namespace Android.OS {
 		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
 		public class VERSION : Java.Lang.Object {
 			public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
-			public static string Release => "9";
 		}
 	}
 
 	public enum BuildVersionCodes {
-		Kitkat = 19,
 		Lollipop = 21,
-		M = 23,
-		N = 24,
-		O = 26,
-		P = 28,
-		Q = 29
+		P = 28
 	}
 }

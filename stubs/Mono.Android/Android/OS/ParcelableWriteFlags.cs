@@ -5,7 +5,5 @@ using Android.Runtime;
 namespace Android.OS {
 
 	public enum ParcelableWriteFlags {
-		None = 0,
-		ReturnValue = 1,
 	}
 }

@@ -8,40 +8,21 @@ namespace Android.OS {
 
 		public static VmPolicy GetVmPolicy () => current;
 
-		static VmPolicy current = new VmPolicy (false, false);
+		static VmPolicy current = new VmPolicy ();
 
 		public static void SetVmPolicy (VmPolicy policy) => current = policy;
 
 		[Register ("android/os/StrictMode$VmPolicy", DoNotGenerateAcw = true)]
 		public sealed class VmPolicy : Java.Lang.Object {
 
-			internal VmPolicy (bool detectFileUriExposure, bool penaltyDeath)
+			internal VmPolicy ()
 			{
-				DetectsFileUriExposure = detectFileUriExposure;
-				PenaltyDeath = penaltyDeath;
 			}
-
-			public bool DetectsFileUriExposure { get; }
-			public bool PenaltyDeath { get; }
 
 			[Register ("android/os/StrictMode$VmPolicy$Builder", DoNotGenerateAcw = true)]
 			public sealed class Builder : Java.Lang.Object {
 
-				bool detectFileUriExposure, penaltyDeath;
-
-				public Builder DetectFileUriExposure ()
-				{
-					detectFileUriExposure = true;
-					return this;
-				}
-
-				public Builder PenaltyDeath ()
-				{
-					penaltyDeath = true;
-					return this;
-				}
-
-				public VmPolicy Build () => new VmPolicy (detectFileUriExposure, penaltyDeath);
+				public VmPolicy Build () => new VmPolicy ();
 			}
 		}
 	}

@@ -8,14 +8,9 @@ namespace Android.Runtime {
 		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
 
 		// The host raises an unhandled managed exception here first, as Xamarin.Android does.
-		public static bool RaiseUnhandledException (Exception e)
+		public static void RaiseUnhandledException (Exception e)
 		{
-			var h = UnhandledExceptionRaiser;
-			if (h == null)
-				return false;
-			var args = new RaiseThrowableEventArgs (e);
-			h (null, args);
-			return args.Handled;
+			UnhandledExceptionRaiser?.Invoke (null, new RaiseThrowableEventArgs (e));
 		}
 	}
 }

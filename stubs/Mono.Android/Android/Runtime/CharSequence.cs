@@ -6,11 +6,6 @@ namespace Android.Runtime {
 
 	public static class CharSequence {
 
-		public static IntPtr ToLocalJniHandle (string value)
-		{
-			return JNIEnv.NewString (value);
-		}
-
 		public static IntPtr ToLocalJniHandle (ICharSequence value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;

@@ -8,9 +8,7 @@ namespace Android.Runtime {
 
 		public GenericEnumerableAttribute (Type elementType)
 		{
-			ElementType = elementType;
 		}
 
-		public Type ElementType { get; private set; }
 	}
 }

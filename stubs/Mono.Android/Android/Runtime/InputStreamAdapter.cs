@@ -19,24 +19,10 @@ namespace Android.Runtime {
 			return BaseStream.ReadByte ();
 		}
 
-		public override int Read (byte[] bytes, int offset, int length)
-		{
-			int n = BaseStream.Read (bytes, offset, length);
-			return n == 0 ? -1 : n;
-		}
-
-		public override void Close ()
-		{
-			BaseStream.Dispose ();
-		}
-
 		public static IntPtr ToLocalJniHandle (Stream value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
-			var invoker = value as InputStreamInvoker;
-			if (invoker != null)
-				return invoker.BaseInputStream.Handle;
 			return new InputStreamAdapter (value).Handle;
 		}
 	}

@@ -38,11 +38,6 @@ namespace Android.Runtime {
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type)
-		{
-			return ObjectTable.FindClass (GetJniName (type));
-		}
-
 		public static string GetJniName (Type type)
 		{
 			return PeerTypes.GetJniName (type);
@@ -95,26 +90,12 @@ namespace Android.Runtime {
 			return jobject;
 		}
 
-		public static IntPtr NewLocalRef (IntPtr jobject)
-		{
-			return jobject;
-		}
-
 		public static void DeleteGlobalRef (IntPtr jobject)
 		{
 		}
 
 		public static void DeleteLocalRef (IntPtr jobject)
 		{
-		}
-
-		public static void DeleteWeakGlobalRef (IntPtr jobject)
-		{
-		}
-
-		public static IntPtr ToJniHandle (IJavaObject value)
-		{
-			return value == null ? IntPtr.Zero : value.Handle;
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
@@ -159,11 +140,6 @@ namespace Android.Runtime {
 			return ObjectTable.Allocate (GetJniName (type));
 		}
 
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
-		{
-			return ObjectTable.Allocate (jniClassName);
-		}
-
 		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
 		{
 			return ObjectTable.Allocate (jniClassName);
@@ -200,13 +176,6 @@ namespace Android.Runtime {
 			return JavaCalls.Call (kind, self, jclass, m, JavaCalls.DecodeArguments (m.Signature, parms));
 		}
 
-		static object FieldValue (object value, Type type)
-		{
-			if (value == null)
-				return type == typeof (IntPtr) ? IntPtr.Zero : Activator.CreateInstance (type);
-			return JavaCalls.FromJava (value, type);
-		}
-
 		// ---- arrays ----
 
 		public static IntPtr NewArray<T> (T[] array)
@@ -221,12 +190,6 @@ namespace Android.Runtime {
 			return ObjectTable.Allocate ("[" + JavaCalls.TypeSignature (array.GetType ().GetElementType ()), array.Clone ());
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			var a = ObjectTable.GetRequired (array_ptr).Value as Array;
-			return a == null ? 0 : a.Length;
-		}
-
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			var o = ObjectTable.Get (array_ptr);
@@ -239,16 +202,6 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		public static T[] GetArray<T> (IntPtr array_ptr)
-		{
-			return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-		}
-
-		public static T GetArrayItem<T> (IntPtr array_ptr, int index)
-		{
-			return GetArray<T> (array_ptr) [index];
-		}
-
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{
 			var a = ObjectTable.GetRequired (src).Value as Array;
@@ -259,13 +212,6 @@ namespace Android.Runtime {
 		public static void CopyArray<T> (T[] src, IntPtr dest)
 		{
 			CopyArray ((Array) src, typeof (T), dest);
-		}
-
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			var a = ObjectTable.GetRequired (src).Value as Array;
-			if (a != null && dest != null)
-				CopyElements (a, dest);
 		}
 
 		public static void CopyArray (Array src, Type elementType, IntPtr dest)
@@ -285,27 +231,8 @@ namespace Android.Runtime {
 			int n = Math.Min (src.Length, dest.Length);
 			for (int i = 0; i < n; i++) {
 				var v = src.GetValue (i);
-				if (v is IJavaObject && (type == typeof (IntPtr)))
-					v = ((IJavaObject) v).Handle;
-				else if (v is string && type == typeof (IntPtr))
-					v = NewString ((string) v);
-				else if (v != null && !type.IsInstanceOfType (v))
-					v = JavaCalls.FromJava (v is IJavaObject ? (object) ((IJavaObject) v).Handle : v, type);
-				dest.SetValue (v, i);
+				dest.SetValue (type == typeof (IntPtr) ? JavaCalls.ToJava (v) : JavaList.ItemAs (v, type), i);
 			}
-		}
-
-		public static IntPtr GetObjectArrayElement (IntPtr array_ptr, int index)
-		{
-			var a = (Array) ObjectTable.GetRequired (array_ptr).Value;
-			return JavaCalls.ToJava (a.GetValue (index));
-		}
-
-		public static void SetObjectArrayElement (IntPtr array_ptr, int index, IntPtr value)
-		{
-			var a = (Array) ObjectTable.GetRequired (array_ptr).Value;
-			var type = a.GetType ().GetElementType ();
-			a.SetValue (type == typeof (IntPtr) ? value : JavaCalls.FromJava (value, type), index);
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -333,12 +260,6 @@ namespace Android.Runtime {
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -407,20 +328,10 @@ namespace Android.Runtime {
 				return (bool) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
 		}
 
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (sbyte) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, parms);
-		}
-
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
 				return (sbyte) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (sbyte) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, parms);
 		}
 
 		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
@@ -429,81 +340,16 @@ namespace Android.Runtime {
 				return (sbyte) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
 		}
 
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (sbyte) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (sbyte) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (char) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (char) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (char) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, parms);
-		}
-
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (char) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (char) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (char) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (short) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, parms);
-		}
-
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
 				return (short) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, p);
 		}
 
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (short) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, parms);
-		}
-
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
 				return (short) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (short) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (short) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -561,20 +407,10 @@ namespace Android.Runtime {
 				return (long) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
 		}
 
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (long) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
 		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
 				return (long) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (float) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
@@ -583,20 +419,10 @@ namespace Android.Runtime {
 				return (float) Invoke (CallKind.Virtual, jobject, IntPtr.Zero, jmethod, p);
 		}
 
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (float) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, parms);
-		}
-
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
 				return (float) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (float) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
@@ -627,25 +453,14 @@ namespace Android.Runtime {
 				return (double) Invoke (CallKind.Nonvirtual, jobject, jclass, jmethod, p);
 		}
 
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (double) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) Invoke (CallKind.Static, jclass, IntPtr.Zero, jmethod, p);
-		}
-
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (IntPtr) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (IntPtr));
+			return (IntPtr) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (IntPtr));
 		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
 		{
-			return (IntPtr) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (IntPtr));
+			return (IntPtr) JavaCalls.FromJava (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (IntPtr));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val)
@@ -660,12 +475,7 @@ namespace Android.Runtime {
 
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (bool) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (bool));
-		}
-
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (bool) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (bool));
+			return (bool) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (bool));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val)
@@ -673,79 +483,14 @@ namespace Android.Runtime {
 			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
 		}
 
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (sbyte) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (sbyte));
-		}
-
-		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (sbyte) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (sbyte));
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val)
-		{
-			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
-		}
-
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, sbyte val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
-		public static char GetCharField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (char) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (char));
-		}
-
-		public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (char) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (char));
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val)
-		{
-			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
-		}
-
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, char val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (short) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (short));
-		}
-
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (short) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (short));
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val)
-		{
-			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
-		}
-
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (int) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (int));
+			return (int) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (int));
 		}
 
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID)
 		{
-			return (int) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (int));
+			return (int) JavaCalls.FromJava (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (int));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val)
@@ -760,12 +505,7 @@ namespace Android.Runtime {
 
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (long) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (long));
-		}
-
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (long) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (long));
+			return (long) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (long));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val)
@@ -773,19 +513,9 @@ namespace Android.Runtime {
 			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
 		}
 
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (float) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (float));
-		}
-
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (float) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (float));
+			return (float) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (float));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val)
@@ -793,19 +523,9 @@ namespace Android.Runtime {
 			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
 		}
 
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
-
 		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID)
 		{
-			return (double) FieldValue (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (double));
-		}
-
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (double) FieldValue (ObjectTable.GetStaticField (ObjectTable.Member (jfieldID)), typeof (double));
+			return (double) JavaCalls.FromJava (ObjectTable.GetField (jobject, ObjectTable.Member (jfieldID)), typeof (double));
 		}
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val)
@@ -813,9 +533,5 @@ namespace Android.Runtime {
 			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
 		}
 
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val)
-		{
-			ObjectTable.SetStaticField (ObjectTable.Member (jfieldID), val);
-		}
 	}
 }

@@ -17,11 +17,8 @@ namespace Android.Runtime {
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
 		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }

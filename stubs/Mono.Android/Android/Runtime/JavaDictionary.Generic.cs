@@ -9,10 +9,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
 	public class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V> {
 
-		public JavaDictionary ()
-		{
-		}
-
 		public JavaDictionary (IDictionary<K, V> items)
 		{
 			if (items != null)

@@ -8,10 +8,6 @@ namespace Android.Runtime {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public class JavaList<T> : JavaList, IList<T> {
 
-		public JavaList ()
-		{
-		}
-
 		public JavaList (IEnumerable<T> items)
 			: base (items)
 		{

@@ -9,15 +9,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public class JavaSet<T> : JavaSet, ICollection<T> {
 
-		public JavaSet ()
-		{
-		}
-
-		public JavaSet (IEnumerable<T> items)
-			: base (items)
-		{
-		}
-
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
@@ -64,16 +55,6 @@ namespace Android.Runtime {
 			if (handle == IntPtr.Zero)
 				return null;
 			return (ICollection<T>) ObjectTable.FindPeer (handle, typeof (ICollection<T>)) ?? new JavaSet<T> (handle, transfer);
-		}
-
-		public static IntPtr ToLocalJniHandle (ICollection<T> items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var j = items as IJavaObject;
-			if (j != null)
-				return j.Handle;
-			return new JavaSet<T> (items).Handle;
 		}
 	}
 }

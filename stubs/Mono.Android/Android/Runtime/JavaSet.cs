@@ -8,20 +8,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public class JavaSet : Java.Lang.Object, ICollection {
 
-		public JavaSet ()
-			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (ObjectTable.Allocate ("java/util/HashSet", new List<object> ()), JniHandleOwnership.TransferLocalRef);
-		}
-
-		public JavaSet (IEnumerable items)
-			: this ()
-		{
-			if (items != null)
-				foreach (var item in items)
-					Add (item);
-		}
-
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
@@ -78,23 +64,6 @@ namespace Android.Runtime {
 		{
 			foreach (var item in Items.ToArray ())
 				yield return JavaList.ItemAs (item, typeof (object));
-		}
-
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			return (ICollection) ObjectTable.FindPeer (handle, typeof (JavaSet)) ?? new JavaSet (handle, transfer);
-		}
-
-		public static IntPtr ToLocalJniHandle (ICollection items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var j = items as IJavaObject;
-			if (j != null)
-				return j.Handle;
-			return new JavaSet (items).Handle;
 		}
 	}
 }

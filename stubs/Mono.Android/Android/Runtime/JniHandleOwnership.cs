@@ -4,7 +4,5 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 0x10,
 	}
 }

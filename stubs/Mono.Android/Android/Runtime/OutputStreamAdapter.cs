@@ -19,21 +19,6 @@ namespace Android.Runtime {
 			BaseStream.WriteByte ((byte) oneByte);
 		}
 
-		public override void Write (byte[] buffer, int offset, int length)
-		{
-			BaseStream.Write (buffer, offset, length);
-		}
-
-		public override void Flush ()
-		{
-			BaseStream.Flush ();
-		}
-
-		public override void Close ()
-		{
-			BaseStream.Dispose ();
-		}
-
 		public static IntPtr ToLocalJniHandle (Stream value)
 		{
 			if (value == null)

@@ -44,13 +44,6 @@ namespace Android.Runtime {
 			throw new NotSupportedException ();
 		}
 
-		protected override void Dispose (bool disposing)
-		{
-			if (disposing)
-				BaseOutputStream.Close ();
-			base.Dispose (disposing);
-		}
-
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)

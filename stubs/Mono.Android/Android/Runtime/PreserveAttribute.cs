@@ -5,7 +5,6 @@ namespace Android.Runtime {
 
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class PreserveAttribute : Attribute {
-		public bool AllMembers;
 		public bool Conditional;
 	}
 }

@@ -11,6 +11,5 @@ namespace Android.Runtime {
 		}
 
 		public Exception Exception { get; private set; }
-		public bool Handled { get; set; }
 	}
 }

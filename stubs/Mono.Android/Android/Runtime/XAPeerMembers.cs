@@ -11,9 +11,5 @@ namespace Android.Runtime {
 		{
 		}
 
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-			: base (jniPeerTypeName, managedPeerType, isInterface)
-		{
-		}
 	}
 }

@@ -11,9 +11,5 @@ namespace Android.Text {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public SpannableStringBuilder ()
-		{
-		}
 	}
 }

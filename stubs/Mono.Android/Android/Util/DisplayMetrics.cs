@@ -9,9 +9,5 @@ namespace Android.Util {
 		public int WidthPixels { get; set; }
 		public int HeightPixels { get; set; }
 		public float Density { get; set; }
-		public int DensityDpi { get; set; }
-		public float ScaledDensity { get; set; }
-		public float Xdpi { get; set; }
-		public float Ydpi { get; set; }
 	}
 }

@@ -30,7 +30,6 @@ namespace Android.Views {
 		public int Top { get; private set; }
 		public int Width { get; private set; }
 		public int Height { get; private set; }
-		public bool IsLayoutRequested { get; private set; }
 
 		public int PaddingLeft { get; private set; }
 		public int PaddingTop { get; private set; }
@@ -70,7 +69,6 @@ namespace Android.Views {
 			Top = t;
 			Width = r - l;
 			Height = b - t;
-			IsLayoutRequested = false;
 			OnLayout (true, l, t, r, b);
 		}
 
@@ -80,34 +78,19 @@ namespace Android.Views {
 
 		public void RequestLayout ()
 		{
-			IsLayoutRequested = true;
 			Parent?.RequestLayout ();
-		}
-
-		public bool PerformClick ()
-		{
-			var handler = Click;
-			handler?.Invoke (this, EventArgs.Empty);
-			return handler != null;
 		}
 
 		public virtual View FindViewById (int id) => Id == id ? this : null;
 
-		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
-
-		// The background, then the view's own content, then its children.
+		// The background, then the children.
 		public void Draw (Canvas canvas)
 		{
 			if (Background != null) {
 				Background.SetBounds (0, 0, Width, Height);
 				Background.Draw (canvas);
 			}
-			OnDraw (canvas);
 			DispatchDraw (canvas);
-		}
-
-		protected virtual void OnDraw (Canvas canvas)
-		{
 		}
 
 		protected virtual void DispatchDraw (Canvas canvas)
@@ -116,12 +99,7 @@ namespace Android.Views {
 	}
 
 	public enum TextAlignment {
-		Inherit = 0,
 		Gravity = 1,
-		TextStart = 2,
-		TextEnd = 3,
-		Center = 4,
-		ViewStart = 5,
-		ViewEnd = 6
+		Center = 4
 	}
 }

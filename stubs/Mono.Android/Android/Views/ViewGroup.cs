@@ -22,10 +22,6 @@ namespace Android.Views {
 		{
 		}
 
-		public int ChildCount => children.Count;
-
-		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-
 		public void AddView (View child) => AddView (child, child.LayoutParameters ?? new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent));
 
 		public virtual void AddView (View child, LayoutParams @params)
@@ -36,12 +32,6 @@ namespace Android.Views {
 			child.Parent = this;
 			children.Add (child);
 			RequestLayout ();
-		}
-
-		public void RemoveView (View child)
-		{
-			if (children.Remove (child))
-				child.Parent = null;
 		}
 
 		public override View FindViewById (int id)

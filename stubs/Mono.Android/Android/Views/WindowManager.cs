@@ -28,10 +28,7 @@ namespace Android.Views {
 		{
 			outMetrics.WidthPixels = widthPixels;
 			outMetrics.HeightPixels = heightPixels;
-			outMetrics.DensityDpi = densityDpi;
 			outMetrics.Density = densityDpi / 160f;
-			outMetrics.ScaledDensity = outMetrics.Density;
-			outMetrics.Xdpi = outMetrics.Ydpi = densityDpi;
 		}
 
 		public void SetMetrics (int widthPixels, int heightPixels, int densityDpi)

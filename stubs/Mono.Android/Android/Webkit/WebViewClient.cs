@@ -11,9 +11,5 @@ namespace Android.Webkit {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public WebViewClient ()
-		{
-		}
 	}
 }

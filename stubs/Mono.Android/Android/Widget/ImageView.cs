@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Android's Android.Widget.ImageView: keeps the image resource it shows.
+// Stand-in for Xamarin.Android's Android.Widget.ImageView (the image it shows is not drawn here).
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -13,8 +13,8 @@ namespace Android.Widget {
 		{
 		}
 
-		public int ImageResource { get; private set; }
-
-		public void SetImageResource (int resId) => ImageResource = resId;
+		public void SetImageResource (int resId)
+		{
+		}
 	}
 }

@@ -7,7 +7,7 @@ using Android.Runtime;
 namespace Java.IO {
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object, Java.Lang.IComparable, ISerializable {
+	public class File : Java.Lang.Object, ISerializable {
 
 		protected File (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -19,19 +19,6 @@ namespace Java.IO {
 		[Register ("read", "()I", "GetReadHandler")]
 		public abstract int Read ();
 
-		[Register ("read", "([BII)I", "GetRead_arrayBIIHandler")]
-		public virtual int Read (byte[] b, int off, int len)
-		{
-			int n = 0;
-			for (; n < len; n++) {
-				int c = Read ();
-				if (c < 0)
-					return n == 0 ? -1 : n;
-				b [off + n] = (byte) c;
-			}
-			return n;
-		}
-
 		[Register ("close", "()V", "GetCloseHandler")]
 		public virtual void Close ()
 		{

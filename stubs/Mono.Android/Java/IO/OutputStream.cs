@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.IO {
 
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
-	public abstract class OutputStream : Java.Lang.Object, ICloseable, IFlushable {
+	public abstract class OutputStream : Java.Lang.Object, ICloseable {
 
 		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -8,9 +8,7 @@ namespace Java.Interop {
 
 		public JavaTypeParametersAttribute (string[] typeParameters)
 		{
-			TypeParameters = typeParameters;
 		}
 
-		public string[] TypeParameters { get; private set; }
 	}
 }

@@ -32,8 +32,7 @@ namespace Java.Interop {
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
 		{
-			var v = Get (encodedMember, self);
-			return new JniObjectReference (v == null ? IntPtr.Zero : (IntPtr) v);
+			return new JniObjectReference ((IntPtr) JavaCalls.FromJava (Get (encodedMember, self), typeof (IntPtr)));
 		}
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value)
@@ -43,7 +42,7 @@ namespace Java.Interop {
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self)
 		{
-			return (bool) JavaCalls.FromJava (Get (encodedMember, self) ?? default (bool), typeof (bool));
+			return (bool) JavaCalls.FromJava (Get (encodedMember, self), typeof (bool));
 		}
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value)
@@ -51,74 +50,5 @@ namespace Java.Interop {
 			Set (encodedMember, self, value);
 		}
 
-		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self)
-		{
-			return (sbyte) JavaCalls.FromJava (Get (encodedMember, self) ?? default (sbyte), typeof (sbyte));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public char GetCharValue (string encodedMember, IJavaPeerable self)
-		{
-			return (char) JavaCalls.FromJava (Get (encodedMember, self) ?? default (char), typeof (char));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, char value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public short GetInt16Value (string encodedMember, IJavaPeerable self)
-		{
-			return (short) JavaCalls.FromJava (Get (encodedMember, self) ?? default (short), typeof (short));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, short value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public int GetInt32Value (string encodedMember, IJavaPeerable self)
-		{
-			return (int) JavaCalls.FromJava (Get (encodedMember, self) ?? default (int), typeof (int));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, int value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public long GetInt64Value (string encodedMember, IJavaPeerable self)
-		{
-			return (long) JavaCalls.FromJava (Get (encodedMember, self) ?? default (long), typeof (long));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, long value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public float GetSingleValue (string encodedMember, IJavaPeerable self)
-		{
-			return (float) JavaCalls.FromJava (Get (encodedMember, self) ?? default (float), typeof (float));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, float value)
-		{
-			Set (encodedMember, self, value);
-		}
-
-		public double GetDoubleValue (string encodedMember, IJavaPeerable self)
-		{
-			return (double) JavaCalls.FromJava (Get (encodedMember, self) ?? default (double), typeof (double));
-		}
-
-		public void SetValue (string encodedMember, IJavaPeerable self, double value)
-		{
-			Set (encodedMember, self, value);
-		}
 	}
 }

@@ -83,69 +83,14 @@ namespace Java.Interop {
 			return (bool) Call (Dispatch (self), encodedMember, self, parameters, true);
 		}
 
-		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (bool) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
 		public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			return (bool) Call (CallKind.Virtual, encodedMember, self, parameters);
 		}
 
-		public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (sbyte) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (sbyte) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
-		public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (sbyte) Call (CallKind.Virtual, encodedMember, self, parameters);
-		}
-
-		public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (char) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (char) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
-		public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (char) Call (CallKind.Virtual, encodedMember, self, parameters);
-		}
-
-		public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (short) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (short) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
-		public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (short) Call (CallKind.Virtual, encodedMember, self, parameters);
-		}
-
 		public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			return (int) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (int) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
 		}
 
 		public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -158,44 +103,10 @@ namespace Java.Interop {
 			return (long) Call (Dispatch (self), encodedMember, self, parameters, true);
 		}
 
-		public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (long) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
 		public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			return (long) Call (CallKind.Virtual, encodedMember, self, parameters);
 		}
 
-		public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (float) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (float) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
-		public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (float) Call (CallKind.Virtual, encodedMember, self, parameters);
-		}
-
-		public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (double) Call (Dispatch (self), encodedMember, self, parameters, true);
-		}
-
-		public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (double) Call (CallKind.Nonvirtual, encodedMember, self, parameters);
-		}
-
-		public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return (double) Call (CallKind.Virtual, encodedMember, self, parameters);
-		}
 	}
 }

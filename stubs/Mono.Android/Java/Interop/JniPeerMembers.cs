@@ -8,15 +8,9 @@ namespace Java.Interop {
 		JniType jniPeerType;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
-			: this (jniPeerTypeName, managedPeerType, false)
-		{
-		}
-
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			IsInterface = isInterface;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields (this);
@@ -25,7 +19,6 @@ namespace Java.Interop {
 
 		public string JniPeerTypeName { get; private set; }
 		public Type ManagedPeerType { get; private set; }
-		internal bool IsInterface { get; private set; }
 
 		public JniType JniPeerType {
 			get { return jniPeerType ?? (jniPeerType = new JniType (JniPeerTypeName)); }

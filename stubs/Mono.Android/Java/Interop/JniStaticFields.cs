@@ -32,8 +32,7 @@ namespace Java.Interop {
 
 		public JniObjectReference GetObjectValue (string encodedMember)
 		{
-			var v = Get (encodedMember);
-			return new JniObjectReference (v == null ? IntPtr.Zero : (IntPtr) v);
+			return new JniObjectReference ((IntPtr) JavaCalls.FromJava (Get (encodedMember), typeof (IntPtr)));
 		}
 
 		public void SetValue (string encodedMember, JniObjectReference value)
@@ -41,59 +40,9 @@ namespace Java.Interop {
 			Set (encodedMember, value.Handle);
 		}
 
-		public bool GetBooleanValue (string encodedMember)
-		{
-			return (bool) JavaCalls.FromJava (Get (encodedMember) ?? default (bool), typeof (bool));
-		}
-
-		public void SetValue (string encodedMember, bool value)
-		{
-			Set (encodedMember, value);
-		}
-
-		public sbyte GetSByteValue (string encodedMember)
-		{
-			return (sbyte) JavaCalls.FromJava (Get (encodedMember) ?? default (sbyte), typeof (sbyte));
-		}
-
-		public void SetValue (string encodedMember, sbyte value)
-		{
-			Set (encodedMember, value);
-		}
-
-		public char GetCharValue (string encodedMember)
-		{
-			return (char) JavaCalls.FromJava (Get (encodedMember) ?? default (char), typeof (char));
-		}
-
-		public void SetValue (string encodedMember, char value)
-		{
-			Set (encodedMember, value);
-		}
-
-		public short GetInt16Value (string encodedMember)
-		{
-			return (short) JavaCalls.FromJava (Get (encodedMember) ?? default (short), typeof (short));
-		}
-
-		public void SetValue (string encodedMember, short value)
-		{
-			Set (encodedMember, value);
-		}
-
-		public int GetInt32Value (string encodedMember)
-		{
-			return (int) JavaCalls.FromJava (Get (encodedMember) ?? default (int), typeof (int));
-		}
-
-		public void SetValue (string encodedMember, int value)
-		{
-			Set (encodedMember, value);
-		}
-
 		public long GetInt64Value (string encodedMember)
 		{
-			return (long) JavaCalls.FromJava (Get (encodedMember) ?? default (long), typeof (long));
+			return (long) JavaCalls.FromJava (Get (encodedMember), typeof (long));
 		}
 
 		public void SetValue (string encodedMember, long value)
@@ -101,24 +50,5 @@ namespace Java.Interop {
 			Set (encodedMember, value);
 		}
 
-		public float GetSingleValue (string encodedMember)
-		{
-			return (float) JavaCalls.FromJava (Get (encodedMember) ?? default (float), typeof (float));
-		}
-
-		public void SetValue (string encodedMember, float value)
-		{
-			Set (encodedMember, value);
-		}
-
-		public double GetDoubleValue (string encodedMember)
-		{
-			return (double) JavaCalls.FromJava (Get (encodedMember) ?? default (double), typeof (double));
-		}
-
-		public void SetValue (string encodedMember, double value)
-		{
-			Set (encodedMember, value);
-		}
 	}
 }

@@ -36,16 +36,6 @@ namespace Java.Interop {
 			return (bool) Call (encodedMember, parameters);
 		}
 
-		public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			return (sbyte) Call (encodedMember, parameters);
-		}
-
-		public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			return (char) Call (encodedMember, parameters);
-		}
-
 		public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters)
 		{
 			return (short) Call (encodedMember, parameters);
@@ -61,14 +51,5 @@ namespace Java.Interop {
 			return (long) Call (encodedMember, parameters);
 		}
 
-		public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			return (float) Call (encodedMember, parameters);
-		}
-
-		public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			return (double) Call (encodedMember, parameters);
-		}
 	}
 }

@@ -4,19 +4,13 @@ using Android.Runtime;
 
 namespace Java.Interop {
 
-	public sealed class JniType : IDisposable {
+	public sealed class JniType {
 
 		public JniType (string classname)
 		{
-			Name = ObjectTable.Normalize (classname);
-			PeerReference = new JniObjectReference (ObjectTable.FindClass (Name), JniObjectReferenceType.Global);
+			PeerReference = new JniObjectReference (ObjectTable.FindClass (classname));
 		}
 
-		public string Name { get; private set; }
 		public JniObjectReference PeerReference { get; private set; }
-
-		public void Dispose ()
-		{
-		}
 	}
 }

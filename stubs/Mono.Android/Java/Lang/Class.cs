@@ -12,18 +12,5 @@ namespace Java.Lang {
 		{
 		}
 
-		public string Name {
-			get { return ObjectTable.ClassNameOf (Handle).Replace ('/', '.'); }
-		}
-
-		public static Class FromType (Type type)
-		{
-			return GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
-		}
-
-		public static Class ForName (string className)
-		{
-			return GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.DoNotTransfer);
-		}
 	}
 }

@@ -16,16 +16,6 @@ namespace Java.Lang {
 		{
 		}
 
-		public Exception (string message, Throwable cause)
-			: base (message, cause)
-		{
-		}
-
-		public Exception (Throwable cause)
-			: base (cause)
-		{
-		}
-
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

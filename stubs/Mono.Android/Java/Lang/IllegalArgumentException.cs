@@ -7,22 +7,8 @@ namespace Java.Lang {
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public class IllegalArgumentException : RuntimeException {
 
-		public IllegalArgumentException ()
-		{
-		}
-
 		public IllegalArgumentException (string message)
 			: base (message)
-		{
-		}
-
-		public IllegalArgumentException (string message, Throwable cause)
-			: base (message, cause)
-		{
-		}
-
-		public IllegalArgumentException (Throwable cause)
-			: base (cause)
 		{
 		}
 

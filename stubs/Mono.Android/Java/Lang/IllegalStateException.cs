@@ -7,22 +7,8 @@ namespace Java.Lang {
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public class IllegalStateException : RuntimeException {
 
-		public IllegalStateException ()
-		{
-		}
-
 		public IllegalStateException (string message)
 			: base (message)
-		{
-		}
-
-		public IllegalStateException (string message, Throwable cause)
-			: base (message, cause)
-		{
-		}
-
-		public IllegalStateException (Throwable cause)
-			: base (cause)
 		{
 		}
 

@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Android's Java.Lang.JavaSystem (java.lang.System): properties of this machine as Java reports them.
 using System;
-using System.IO;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 
@@ -25,23 +24,9 @@ namespace Java.Lang {
 				case Architecture.X86: return "i686";
 				default: return RuntimeInformation.OSArchitecture.ToString ().ToLowerInvariant ();
 				}
-			case "os.name":
-				return "Linux";
-			case "line.separator":
-				return "\n";
-			case "file.separator":
-				return "/";
-			case "path.separator":
-				return ":";
-			case "java.io.tmpdir":
-				return Path.GetTempPath ();
 			}
 			return null;
 		}
 
-		public static long CurrentTimeMillis ()
-		{
-			return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-		}
 	}
 }

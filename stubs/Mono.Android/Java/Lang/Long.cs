@@ -8,24 +8,10 @@ namespace Java.Lang {
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Object, Java.IO.ISerializable {
 
-		public Long (long value)
-			: base (ObjectTable.Allocate ("java/lang/Long", value), JniHandleOwnership.TransferLocalRef)
-		{
-		}
-
 		internal Long (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
 		}
 
-		public long LongValue ()
-		{
-			return Convert.ToInt64 (ObjectTable.GetRequired (Handle).Value, CultureInfo.InvariantCulture);
-		}
-
-		public static Long ValueOf (long value)
-		{
-			return new Long (value);
-		}
 	}
 }

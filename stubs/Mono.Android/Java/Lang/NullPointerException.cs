@@ -16,16 +16,6 @@ namespace Java.Lang {
 		{
 		}
 
-		public NullPointerException (string message, Throwable cause)
-			: base (message, cause)
-		{
-		}
-
-		public NullPointerException (Throwable cause)
-			: base (cause)
-		{
-		}
-
 		protected NullPointerException (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

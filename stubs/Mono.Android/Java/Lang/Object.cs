@@ -65,11 +65,6 @@ namespace Java.Lang {
 			return (T) PeerTypes.GetObject (handle, typeof (T));
 		}
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return (Object) PeerTypes.GetObject (handle, typeof (Object));
-		}
-
 		[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler")]
 		public override string ToString ()
 		{

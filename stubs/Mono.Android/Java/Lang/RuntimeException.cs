@@ -16,16 +16,6 @@ namespace Java.Lang {
 		{
 		}
 
-		public RuntimeException (string message, Throwable cause)
-			: base (message, cause)
-		{
-		}
-
-		public RuntimeException (Throwable cause)
-			: base (cause)
-		{
-		}
-
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

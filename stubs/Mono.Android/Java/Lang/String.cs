@@ -7,7 +7,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
-	public sealed class String : Object, ICharSequence, IComparable, Java.IO.ISerializable {
+	public sealed class String : Object, ICharSequence, Java.IO.ISerializable {
 
 		public String (string value)
 			: base (JNIEnv.NewString (value ?? ""), JniHandleOwnership.TransferLocalRef)
@@ -36,11 +36,6 @@ namespace Java.Lang {
 		public ICharSequence SubSequenceFormatted (int start, int end)
 		{
 			return new String (Value.Substring (start, end - start));
-		}
-
-		public int CompareTo (Object another)
-		{
-			return string.CompareOrdinal (Value, another == null ? null : another.ToString ());
 		}
 
 		public IEnumerator<char> GetEnumerator ()

@@ -24,18 +24,6 @@ namespace Java.Lang {
 			ObjectTable.GetRequired (handle).Fields ["detailMessage"] = JNIEnv.NewString (message);
 		}
 
-		public Throwable (string message, Throwable cause)
-			: base (message, cause)
-		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/Throwable;)V"), JniHandleOwnership.TransferLocalRef);
-			ObjectTable.GetRequired (handle).Fields ["detailMessage"] = JNIEnv.NewString (message);
-		}
-
-		public Throwable (Throwable cause)
-			: this (cause == null ? null : cause.ToString (), cause)
-		{
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 			: base (null)
 		{

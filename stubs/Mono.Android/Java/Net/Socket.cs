@@ -12,8 +12,5 @@ namespace Java.Net {
 		{
 		}
 
-		public Socket ()
-		{
-		}
 	}
 }

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Nio {
 
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
-	public class ByteBuffer : Java.Lang.Object, Java.Lang.IComparable {
+	public class ByteBuffer : Java.Lang.Object {
 
 		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
@@ -35,11 +35,6 @@ namespace Java.Nio {
 			set { ObjectTable.GetRequired (Handle).Fields ["position"] = value; }
 		}
 
-		public static ByteBuffer Allocate (int capacity)
-		{
-			return new ByteBuffer (new byte [capacity]);
-		}
-
 		public static ByteBuffer Wrap (byte[] array)
 		{
 			return new ByteBuffer (array);
@@ -52,38 +47,12 @@ namespace Java.Nio {
 
 		public ByteBuffer Get (byte[] dst)
 		{
-			return Get (dst, 0, dst.Length);
-		}
-
-		public ByteBuffer Get (byte[] dst, int offset, int length)
-		{
 			var b = Bytes;
-			if (length > b.Length - Position)
+			if (dst.Length > b.Length - Position)
 				throw new BufferUnderflowException ();
-			Array.Copy (b, Position, dst, offset, length);
-			Position += length;
+			Array.Copy (b, Position, dst, 0, dst.Length);
+			Position += dst.Length;
 			return this;
-		}
-
-		public ByteBuffer Put (byte[] src)
-		{
-			var b = Bytes;
-			if (src.Length > b.Length - Position)
-				throw new BufferOverflowException ();
-			Array.Copy (src, 0, b, Position, src.Length);
-			Position += src.Length;
-			return this;
-		}
-
-		public ByteBuffer Rewind ()
-		{
-			Position = 0;
-			return this;
-		}
-
-		public int CompareTo (Java.Lang.Object another)
-		{
-			return 0;
 		}
 	}
 }

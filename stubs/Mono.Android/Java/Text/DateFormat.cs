@@ -12,8 +12,5 @@ namespace Java.Text {
 		{
 		}
 
-		public DateFormat ()
-		{
-		}
 	}
 }

@@ -12,8 +12,5 @@ namespace Java.Util {
 		{
 		}
 
-		public Date ()
-		{
-		}
 	}
 }

@@ -12,15 +12,5 @@ namespace Java.Util {
 		{
 		}
 
-		// The source is kept on the Java object, as java.util.EventObject keeps it.
-		public EventObject (Java.Lang.Object source)
-		{
-			ObjectTable.GetRequired (Handle).Fields ["source"] = source == null ? IntPtr.Zero : source.Handle;
-		}
-
-		public virtual Java.Lang.Object Source {
-			[Register ("getSource", "()Ljava/lang/Object;", "GetGetSourceHandler")]
-			get { return GetObject<Java.Lang.Object> ((IntPtr) ObjectTable.GetRequired (Handle).Fields ["source"], JniHandleOwnership.DoNotTransfer); }
-		}
 	}
 }

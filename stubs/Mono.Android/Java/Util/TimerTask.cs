@@ -12,10 +12,6 @@ namespace Java.Util {
 		{
 		}
 
-		public TimerTask ()
-		{
-		}
-
 		[Register ("run", "()V", "GetRunHandler")]
 		public abstract void Run ();
 	}

@@ -12,8 +12,5 @@ namespace Org.Json {
 		{
 		}
 
-		public JSONArray ()
-		{
-		}
 	}
 }

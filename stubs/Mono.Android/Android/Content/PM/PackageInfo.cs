@@ -11,9 +11,5 @@ namespace Android.Content.PM {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public PackageInfo ()
-		{
-		}
 	}
 }

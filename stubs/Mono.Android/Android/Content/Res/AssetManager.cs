@@ -20,11 +20,5 @@ namespace Android.Content.Res {
 				throw new Java.IO.FileNotFoundException (fileName);
 			return File.OpenRead (path);
 		}
-
-		public string[] List (string path)
-		{
-			var dir = Path.Combine (Root, path);
-			return Directory.Exists (dir) ? Array.ConvertAll (Directory.GetFileSystemEntries (dir), Path.GetFileName) : new string [0];
-		}
 	}
 }

@@ -14,7 +14,6 @@ namespace Android.Graphics.Drawables {
 		public Bitmap Bitmap { get; }
 
 		public override int IntrinsicWidth => Bitmap?.Width ?? -1;
-		public override int IntrinsicHeight => Bitmap?.Height ?? -1;
 
 		// Copies the bitmap's opaque pixels into the bounds' top-left corner.
 		public override void Draw (Canvas canvas)

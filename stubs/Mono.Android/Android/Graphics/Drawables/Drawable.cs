@@ -12,7 +12,6 @@ namespace Android.Graphics.Drawables {
 
 		// -1: no size of its own, as for a colour.
 		public virtual int IntrinsicWidth => -1;
-		public virtual int IntrinsicHeight => -1;
 
 		public void SetBounds (int left, int top, int right, int bottom) => Bounds.Set (left, top, right, bottom);
 

@@ -12,8 +12,5 @@ namespace Javax.Net.Ssl {
 		{
 		}
 
-		public SSLSocketFactory ()
-		{
-		}
 	}
 }
