@@ -9,6 +9,5 @@ namespace Android.Runtime {
 		public GenericEnumerableAttribute (Type elementType)
 		{
 		}
-
 	}
 }

@@ -532,6 +532,5 @@ namespace Android.Runtime {
 		{
 			ObjectTable.SetField (jobject, ObjectTable.Member (jfieldID), val);
 		}
-
 	}
 }

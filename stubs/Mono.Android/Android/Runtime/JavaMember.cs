@@ -10,15 +10,13 @@ namespace Android.Runtime {
 		public readonly string ClassName;
 		public readonly string Name;
 		public readonly string Signature;
-		public readonly bool IsStatic;
 
-		public JavaMember (IntPtr id, string className, string name, string signature, bool isStatic)
+		public JavaMember (IntPtr id, string className, string name, string signature)
 		{
 			Id = id;
 			ClassName = className;
 			Name = name;
 			Signature = signature;
-			IsStatic = isStatic;
 		}
 
 		public string Key {

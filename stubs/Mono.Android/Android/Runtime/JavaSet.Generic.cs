@@ -50,7 +50,7 @@ namespace Android.Runtime {
 				yield return (T) JavaList.ItemAs (item, typeof (T));
 		}
 
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;

@@ -100,7 +100,7 @@ namespace Android.Runtime {
 			lock (gate) {
 				JavaMember m;
 				if (!memberKeys.TryGetValue (key, out m)) {
-					m = new JavaMember (new IntPtr (next), className, name, signature, isStatic);
+					m = new JavaMember (new IntPtr (next), className, name, signature);
 					next += 8;
 					memberKeys [key] = m;
 					members [m.Id] = m;

@@ -10,6 +10,5 @@ namespace Android.Runtime {
 			: base (jniPeerTypeName, managedPeerType)
 		{
 		}
-
 	}
 }

@@ -12,10 +12,6 @@ namespace Java.IO {
 		{
 		}
 
-		public IOException ()
-		{
-		}
-
 		public IOException (string message)
 			: base (message)
 		{

@@ -11,9 +11,5 @@ namespace Java.IO {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public Writer ()
-		{
-		}
 	}
 }

@@ -9,6 +9,5 @@ namespace Java.Interop {
 		public JavaTypeParametersAttribute (string[] typeParameters)
 		{
 		}
-
 	}
 }

@@ -107,6 +107,5 @@ namespace Java.Interop {
 		{
 			return (long) Call (CallKind.Virtual, encodedMember, self, parameters);
 		}
-
 	}
 }

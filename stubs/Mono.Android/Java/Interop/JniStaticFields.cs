@@ -49,6 +49,5 @@ namespace Java.Interop {
 		{
 			Set (encodedMember, value);
 		}
-
 	}
 }

@@ -50,6 +50,5 @@ namespace Java.Interop {
 		{
 			return (long) Call (encodedMember, parameters);
 		}
-
 	}
 }

@@ -11,6 +11,5 @@ namespace Java.Lang {
 			: base (handle, transfer)
 		{
 		}
-
 	}
 }

@@ -27,6 +27,5 @@ namespace Java.Lang {
 			}
 			return null;
 		}
-
 	}
 }

@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Android's Java.Lang.Long (a boxed long of the object table).
 using System;
-using System.Globalization;
 using Android.Runtime;
 
 namespace Java.Lang {
@@ -12,6 +11,5 @@ namespace Java.Lang {
 			: base (handle, transfer)
 		{
 		}
-
 	}
 }

@@ -21,7 +21,7 @@ namespace Java.Lang {
 			: base (message)
 		{
 			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-			ObjectTable.GetRequired (handle).Fields ["detailMessage"] = JNIEnv.NewString (message);
+			JNIEnv.FinishCreateInstance (handle, "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (message)));
 		}
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)

@@ -11,6 +11,5 @@ namespace Java.Math {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }

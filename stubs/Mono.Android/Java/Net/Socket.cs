@@ -11,6 +11,5 @@ namespace Java.Net {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }

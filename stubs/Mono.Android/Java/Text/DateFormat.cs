@@ -11,6 +11,5 @@ namespace Java.Text {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }

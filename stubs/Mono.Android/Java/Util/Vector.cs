@@ -11,6 +11,5 @@ namespace Java.Util {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }

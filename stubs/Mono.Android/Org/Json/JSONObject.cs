@@ -11,6 +11,5 @@ namespace Org.Json {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }

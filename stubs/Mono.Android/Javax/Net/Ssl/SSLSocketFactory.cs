@@ -11,6 +11,5 @@ namespace Javax.Net.Ssl {
 			: base (javaReference, transfer)
 		{
 		}
-
 	}
 }
