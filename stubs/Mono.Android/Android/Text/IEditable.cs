@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Android.Text {
 
 	[Register ("android/text/Editable", "", "Android.Text.IEditableInvoker")]
-	public interface IEditable : IJavaObject, Java.Lang.ICharSequence {
+	public interface IEditable : IJavaObject {
 	}
 }

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.IO {
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object, ISerializable {
+	public class File : Java.Lang.Object {
 
 		protected File (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Object, Java.IO.ISerializable {
+	public sealed class Boolean : Object {
 
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)

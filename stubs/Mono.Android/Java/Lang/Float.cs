@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
-	public sealed class Float : Object, Java.IO.ISerializable {
+	public sealed class Float : Object {
 
 		internal Float (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)

@@ -5,8 +5,5 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	public interface IIterable : IJavaObject {
-
-		[Register ("iterator", "()Ljava/util/Iterator;", "GetIteratorHandler:Java.Lang.IIterableInvoker, Mono.Android")]
-		Java.Util.IIterator Iterator ();
 	}
 }

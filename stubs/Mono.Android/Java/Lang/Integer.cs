@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed class Integer : Object, Java.IO.ISerializable {
+	public sealed class Integer : Object {
 
 		internal Integer (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)

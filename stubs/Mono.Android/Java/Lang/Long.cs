@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Object, Java.IO.ISerializable {
+	public sealed class Long : Object {
 
 		internal Long (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Net {
 
 	[Register ("java/net/InetAddress", DoNotGenerateAcw = true)]
-	public class InetAddress : global::Java.Lang.Object, Java.IO.ISerializable {
+	public class InetAddress : global::Java.Lang.Object {
 
 		protected InetAddress (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Net {
 
 	[Register ("java/net/URL", DoNotGenerateAcw = true)]
-	public sealed class URL : global::Java.Lang.Object, Java.IO.ISerializable {
+	public sealed class URL : global::Java.Lang.Object {
 
 		internal URL (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

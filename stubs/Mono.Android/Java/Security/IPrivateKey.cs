@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Java.Security {
 
 	[Register ("java/security/PrivateKey", "", "Java.Security.IPrivateKeyInvoker")]
-	public interface IPrivateKey : IJavaObject, IKey {
+	public interface IPrivateKey : IJavaObject {
 	}
 }

@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Java.Security {
 
 	[Register ("java/security/PublicKey", "", "Java.Security.IPublicKeyInvoker")]
-	public interface IPublicKey : IJavaObject, IKey {
+	public interface IPublicKey : IJavaObject {
 	}
 }

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Security {
 
 	[Register ("java/security/KeyPair", DoNotGenerateAcw = true)]
-	public sealed class KeyPair : global::Java.Lang.Object, Java.IO.ISerializable {
+	public sealed class KeyPair : global::Java.Lang.Object {
 
 		internal KeyPair (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

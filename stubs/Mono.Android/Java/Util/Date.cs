@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Util {
 
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
-	public class Date : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+	public class Date : global::Java.Lang.Object {
 
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

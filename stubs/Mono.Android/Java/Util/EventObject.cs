@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Util {
 
 	[Register ("java/util/EventObject", DoNotGenerateAcw = true)]
-	public class EventObject : global::Java.Lang.Object, Java.IO.ISerializable {
+	public class EventObject : global::Java.Lang.Object {
 
 		protected EventObject (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

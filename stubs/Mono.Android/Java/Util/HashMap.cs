@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Util {
 
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
-	public class HashMap : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+	public class HashMap : global::Java.Lang.Object {
 
 		protected HashMap (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Util {
 
 	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
-	public class Hashtable : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+	public class Hashtable : global::Java.Lang.Object {
 
 		protected Hashtable (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

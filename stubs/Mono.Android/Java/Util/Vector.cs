@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Util {
 
 	[Register ("java/util/Vector", DoNotGenerateAcw = true)]
-	public class Vector : global::Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable {
+	public class Vector : global::Java.Lang.Object {
 
 		protected Vector (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)

@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Javax.Crypto.Interfaces {
 
 	[Register ("javax/crypto/interfaces/DHPrivateKey", "", "Javax.Crypto.Interfaces.IDHPrivateKeyInvoker")]
-	public interface IDHPrivateKey : IJavaObject, IDHKey, Java.Security.IPrivateKey {
+	public interface IDHPrivateKey : IJavaObject {
 	}
 }

@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Javax.Crypto.Interfaces {
 
 	[Register ("javax/crypto/interfaces/DHPublicKey", "", "Javax.Crypto.Interfaces.IDHPublicKeyInvoker")]
-	public interface IDHPublicKey : IJavaObject, IDHKey, Java.Security.IPublicKey {
+	public interface IDHPublicKey : IJavaObject {
 	}
 }
