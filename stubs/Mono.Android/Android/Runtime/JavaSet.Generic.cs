@@ -9,15 +9,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public class JavaSet<T> : JavaSet, ICollection<T> {
 
-		public JavaSet ()
-		{
-		}
-
-		public JavaSet (IEnumerable<T> items)
-			: base (items)
-		{
-		}
-
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
@@ -59,21 +50,11 @@ namespace Android.Runtime {
 				yield return (T) JavaList.ItemAs (item, typeof (T));
 		}
 
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			return (ICollection<T>) ObjectTable.FindPeer (handle, typeof (ICollection<T>)) ?? new JavaSet<T> (handle, transfer);
-		}
-
-		public static IntPtr ToLocalJniHandle (ICollection<T> items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var j = items as IJavaObject;
-			if (j != null)
-				return j.Handle;
-			return new JavaSet<T> (items).Handle;
 		}
 	}
 }

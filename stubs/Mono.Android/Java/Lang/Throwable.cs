@@ -21,19 +21,7 @@ namespace Java.Lang {
 			: base (message)
 		{
 			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-			ObjectTable.GetRequired (handle).Fields ["detailMessage"] = JNIEnv.NewString (message);
-		}
-
-		public Throwable (string message, Throwable cause)
-			: base (message, cause)
-		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/Throwable;)V"), JniHandleOwnership.TransferLocalRef);
-			ObjectTable.GetRequired (handle).Fields ["detailMessage"] = JNIEnv.NewString (message);
-		}
-
-		public Throwable (Throwable cause)
-			: this (cause == null ? null : cause.ToString (), cause)
-		{
+			JNIEnv.FinishCreateInstance (handle, "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (message)));
 		}
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)

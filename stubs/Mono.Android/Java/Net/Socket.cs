@@ -11,9 +11,5 @@ namespace Java.Net {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public Socket ()
-		{
-		}
 	}
 }

@@ -11,9 +11,5 @@ namespace Java.Text {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public DateFormat ()
-		{
-		}
 	}
 }

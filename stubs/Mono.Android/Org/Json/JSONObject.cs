@@ -11,9 +11,5 @@ namespace Org.Json {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public JSONObject ()
-		{
-		}
 	}
 }

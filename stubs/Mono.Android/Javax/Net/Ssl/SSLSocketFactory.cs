@@ -11,9 +11,5 @@ namespace Javax.Net.Ssl {
 			: base (javaReference, transfer)
 		{
 		}
-
-		public SSLSocketFactory ()
-		{
-		}
 	}
 }
