@@ -1,17 +1,16 @@
 // Stand-in for Acr.UserDialogs (package Acr.UserDialogs 7.x): the dialogs the app shows.
 using System;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace Acr.UserDialogs
 {
     public interface IUserDialogs
     {
-        IDisposable Alert(string message, string title = null, string okText = null);
+        IDisposable Alert(string message);
 
-        Task AlertAsync(string message, string title = null, string okText = null, CancellationToken? cancelToken = null);
+        Task AlertAsync(string message, string title = null);
 
-        IProgressDialog Loading(string title = null);
+        IProgressDialog Loading();
 
         void HideLoading();
     }

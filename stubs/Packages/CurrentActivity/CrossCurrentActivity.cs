@@ -2,7 +2,6 @@
 // through the application's activity lifecycle callbacks.
 using System;
 using Android.App;
-using Android.Content;
 using Android.OS;
 
 namespace Plugin.CurrentActivity
@@ -16,35 +15,13 @@ namespace Plugin.CurrentActivity
     {
         Activity Activity { get; set; }
 
-        Context AppContext { get; }
-
         event EventHandler<ActivityEventArgs> ActivityStateChanged;
 
         void Init(Application application);
     }
 
-    public enum ActivityEvent
-    {
-        Created,
-        Resumed,
-        Paused,
-        Destroyed,
-        SaveInstanceState,
-        Started,
-        Stopped
-    }
-
     public class ActivityEventArgs : EventArgs
     {
-        public ActivityEventArgs(Activity activity, ActivityEvent ev)
-        {
-            Activity = activity;
-            Event = ev;
-        }
-
-        public Activity Activity { get; }
-
-        public ActivityEvent Event { get; }
     }
 
     internal class CurrentActivityImplementation : Java.Lang.Object, ICurrentActivity, Application.IActivityLifecycleCallbacks
@@ -57,8 +34,6 @@ namespace Plugin.CurrentActivity
             get => _activity != null && _activity.TryGetTarget(out var activity) ? activity : null;
             set => _activity = value == null ? null : new WeakReference<Activity>(value);
         }
-
-        public Context AppContext => _application ?? Application.Context;
 
         public event EventHandler<ActivityEventArgs> ActivityStateChanged;
 
@@ -73,28 +48,28 @@ namespace Plugin.CurrentActivity
             application.RegisterActivityLifecycleCallbacks(this);
         }
 
-        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => Raise(activity, ActivityEvent.Created, true);
+        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => Raise(activity, true);
 
-        public void OnActivityStarted(Activity activity) => Raise(activity, ActivityEvent.Started, true);
+        public void OnActivityStarted(Activity activity) => Raise(activity, true);
 
-        public void OnActivityResumed(Activity activity) => Raise(activity, ActivityEvent.Resumed, true);
+        public void OnActivityResumed(Activity activity) => Raise(activity, true);
 
-        public void OnActivityPaused(Activity activity) => Raise(activity, ActivityEvent.Paused, true);
+        public void OnActivityPaused(Activity activity) => Raise(activity, true);
 
-        public void OnActivityStopped(Activity activity) => Raise(activity, ActivityEvent.Stopped, false);
+        public void OnActivityStopped(Activity activity) => Raise(activity, false);
 
-        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) => Raise(activity, ActivityEvent.SaveInstanceState, false);
+        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) => Raise(activity, false);
 
-        public void OnActivityDestroyed(Activity activity) => Raise(activity, ActivityEvent.Destroyed, false);
+        public void OnActivityDestroyed(Activity activity) => Raise(activity, false);
 
-        private void Raise(Activity activity, ActivityEvent ev, bool becomesCurrent)
+        private void Raise(Activity activity, bool becomesCurrent)
         {
             if (becomesCurrent)
             {
                 Activity = activity;
             }
 
-            ActivityStateChanged?.Invoke(this, new ActivityEventArgs(activity, ev));
+            ActivityStateChanged?.Invoke(this, new ActivityEventArgs());
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Fusillade
 {
     public class RateLimitedHttpMessageHandler : DelegatingHandler
     {
-        public RateLimitedHttpMessageHandler(HttpMessageHandler handler, Priority basePriority, int priority = 0, long? maxBytesToRead = null)
+        public RateLimitedHttpMessageHandler(HttpMessageHandler handler, Priority basePriority)
             : base(handler)
         {
         }

@@ -7,14 +7,6 @@ namespace Android.Gms.Common
 {
     public class ConnectionResult : Java.Lang.Object
     {
-        public ConnectionResult(int errorCode)
-        {
-            ErrorCode = errorCode;
-        }
-
-        public int ErrorCode { get; }
-
-        public bool IsSuccess => ErrorCode == 0;
     }
 }
 
@@ -25,32 +17,10 @@ namespace Android.Gms.Common.Apis
     /// </summary>
     public class Api : Java.Lang.Object
     {
-        public Api(string name)
-        {
-            Name = name;
-        }
-
-        public string Name { get; }
     }
 
     public class GoogleApiClient : Java.Lang.Object
     {
-        private GoogleApiClient(Context context, System.Collections.Generic.List<Api> apis, FragmentActivity autoManageActivity, IOnConnectionFailedListener connectionFailedListener)
-        {
-            Context = context;
-            Apis = apis;
-            AutoManageActivity = autoManageActivity;
-            ConnectionFailedListener = connectionFailedListener;
-        }
-
-        public Context Context { get; }
-
-        public System.Collections.Generic.IReadOnlyList<Api> Apis { get; }
-
-        public FragmentActivity AutoManageActivity { get; }
-
-        public IOnConnectionFailedListener ConnectionFailedListener { get; }
-
         public interface IOnConnectionFailedListener
         {
             void OnConnectionFailed(ConnectionResult result);
@@ -58,30 +28,15 @@ namespace Android.Gms.Common.Apis
 
         public class Builder : Java.Lang.Object
         {
-            private readonly Context _context;
-            private readonly System.Collections.Generic.List<Api> _apis = new System.Collections.Generic.List<Api>();
-            private FragmentActivity _autoManageActivity;
-            private IOnConnectionFailedListener _connectionFailedListener;
-
             public Builder(Context context)
             {
-                _context = context;
             }
 
-            public Builder AddApi(Api api)
-            {
-                _apis.Add(api);
-                return this;
-            }
+            public Builder AddApi(Api api) => this;
 
-            public Builder EnableAutoManage(FragmentActivity activity, IOnConnectionFailedListener listener)
-            {
-                _autoManageActivity = activity;
-                _connectionFailedListener = listener;
-                return this;
-            }
+            public Builder EnableAutoManage(FragmentActivity activity, IOnConnectionFailedListener listener) => this;
 
-            public GoogleApiClient Build() => new GoogleApiClient(_context, _apis, _autoManageActivity, _connectionFailedListener);
+            public GoogleApiClient Build() => new GoogleApiClient();
         }
     }
 

@@ -20,7 +20,7 @@ namespace Com.Google.Android.Gms.Tapandpay
 
         public const string ExtraPushTokenizeRequest = "push_tokenize_request";
 
-        public static readonly Api TapAndPayApi = new Api("TapAndPay.API");
+        public static readonly Api TapAndPayApi = new Api();
 
         public static readonly TapAndPay mTapAndPay = new TapAndPay();
 
@@ -53,12 +53,6 @@ namespace Com.Google.Android.Gms.Tapandpay
 
     public class TokenStatus : Java.Lang.Object
     {
-        public TokenStatus(int tokenState, bool isSelected)
-        {
-            TokenState = tokenState;
-            IsSelected = isSelected;
-        }
-
         public int TokenState { get; }
 
         public bool IsSelected { get; }

@@ -26,7 +26,7 @@ namespace Xamarin.Forms.Platform.Android
             var header = new byte[24];
             using (var stream = File.OpenRead(file))
             {
-                stream.Read(header, 0, header.Length);
+                stream.ReadExactly(header, 0, header.Length);
             }
 
             int width = (header[16] << 24) | (header[17] << 16) | (header[18] << 8) | header[19];

@@ -73,6 +73,40 @@ namespace ValvaLor.Tests.Api
         public bool IsConnected { get; set; } = true;
     }
 
+    // Records the alerts asked for and whether a loading dialog is up.
+    public class TestDialogs : IUserDialogs
+    {
+        private readonly List<(string Message, string Title)> _alerts = new List<(string Message, string Title)>();
+
+        public IReadOnlyList<(string Message, string Title)> Alerts
+        {
+            get { lock (_alerts) return _alerts.ToArray(); }
+        }
+
+        public bool IsLoading { get; private set; }
+
+        public IDisposable Alert(string message)
+        {
+            AlertAsync(message);
+            return null;
+        }
+
+        public Task AlertAsync(string message, string title = null)
+        {
+            lock (_alerts)
+                _alerts.Add((message, title));
+            return Task.CompletedTask;
+        }
+
+        public IProgressDialog Loading()
+        {
+            IsLoading = true;
+            return null;
+        }
+
+        public void HideLoading() => IsLoading = false;
+    }
+
     /// <summary>
     /// Fills the Mvx container as the app does (settings from config.json, the core storage,
     /// texts and the 003 services) with the fake server as the platform handler.
@@ -80,7 +114,7 @@ namespace ValvaLor.Tests.Api
     public class ApiHarness
     {
         public FakeServer Server { get; } = new FakeServer();
-        public UserDialogs Dialogs { get; } = new UserDialogs();
+        public TestDialogs Dialogs { get; } = new TestDialogs();
         public TestConnectivity Connectivity { get; } = new TestConnectivity();
         public DeviceStore Store { get; } = new DeviceStore();
 

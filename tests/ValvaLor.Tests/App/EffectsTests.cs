@@ -84,5 +84,28 @@ namespace ValvaLor.Tests.App
             header[22] = (byte)(height >> 8); header[23] = (byte)height;
             return header;
         }
+
+        // What a renderer does for its element's effects: each platform effect gets the native
+        // container and control before Forms attaches it.
+        private class EffectControlProvider : IEffectControlProvider
+        {
+            private readonly Android.Views.ViewGroup _container;
+            private readonly NativeView _control;
+
+            public EffectControlProvider(Android.Views.ViewGroup container, NativeView control)
+            {
+                _container = container;
+                _control = control;
+            }
+
+            public void RegisterEffect(Effect effect)
+            {
+                if (effect is PlatformEffect platformEffect)
+                {
+                    platformEffect.SetContainer(_container);
+                    platformEffect.SetControl(_control);
+                }
+            }
+        }
     }
 }

@@ -95,7 +95,7 @@ namespace ValvaLor.Tests.Start
         public async Task Job2_Back_leaves_the_app_goes_to_the_first_tab_or_pops_the_page(int? tab, int pages, bool movedToBack)
         {
             using var s = new Started();
-            var tabs = new MvxTabbedPage<RootTabbedViewModel> { ViewModel = new RootTabbedViewModel { SelectedTabIndex = tab ?? 0 } };
+            var tabs = new MvxTabbedPage<RootTabbedViewModel> { BindingContext = new RootTabbedViewModel { SelectedTabIndex = tab ?? 0 } };
             var navigation = new NavigationPage(tabs);
             if (pages == 2)
                 await navigation.PushAsync(new ContentPage { BindingContext = new BaseViewModel() });

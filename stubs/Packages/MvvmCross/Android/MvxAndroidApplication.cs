@@ -5,16 +5,11 @@ using Android.Runtime;
 namespace MvvmCross.Platforms.Android.Views
 {
     /// <summary>
-    /// The application base: creating it only registers the setup.
+    /// The application base.
     /// </summary>
     public abstract class MvxAndroidApplication : global::Android.App.Application
     {
         protected MvxAndroidApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-            RegisterSetup();
-        }
-
-        protected virtual void RegisterSetup()
         {
         }
     }

@@ -9,10 +9,6 @@ namespace MvvmCross.Forms.Views
     /// </summary>
     public class MvxTabbedPage<TViewModel> : TabbedPage where TViewModel : class, IMvxViewModel
     {
-        public TViewModel ViewModel
-        {
-            get => BindingContext as TViewModel;
-            set => BindingContext = value;
-        }
+        public TViewModel ViewModel => BindingContext as TViewModel;
     }
 }

@@ -17,8 +17,6 @@ namespace MvvmCross.IoC
 
         void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom;
 
-        void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class;
-
         void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
     }
 }

@@ -51,9 +51,6 @@ namespace MvvmCross.IoC
         public void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom
             => _resolvers[typeof(TFrom)] = () => IoCConstruct(typeof(TTo));
 
-        public void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class
-            => _resolvers[typeof(TInterface)] = () => constructor();
-
         public void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
             => _resolvers[typeof(TInterface)] = Singleton(() => IoCConstruct(typeof(TType)));
 

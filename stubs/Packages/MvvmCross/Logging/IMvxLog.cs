@@ -5,8 +5,6 @@ namespace MvvmCross.Logging
 {
     public interface IMvxLog
     {
-        bool Log(MvxLogLevel logLevel, Func<string> messageFunc, Exception exception = null, params object[] formatParameters);
-
-        bool IsLogLevelEnabled(MvxLogLevel logLevel);
+        bool Log(MvxLogLevel logLevel, Func<string> messageFunc, Exception exception = null);
     }
 }

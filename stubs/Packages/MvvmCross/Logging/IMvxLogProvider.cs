@@ -1,14 +1,9 @@
-// Stand-in for MvvmCross (package MvvmCross 6.x): hands out logs by type or name.
-using System;
+// Stand-in for MvvmCross (package MvvmCross 6.x): hands out logs by type.
 
 namespace MvvmCross.Logging
 {
     public interface IMvxLogProvider
     {
-        IMvxLog GetLogFor(Type type);
-
         IMvxLog GetLogFor<T>();
-
-        IMvxLog GetLogFor(string name);
     }
 }

@@ -3,11 +3,8 @@ namespace MvvmCross.Logging
 {
     public enum MvxLogLevel
     {
-        Trace,
-        Debug,
         Info,
         Warn,
-        Error,
-        Fatal
+        Error
     }
 }

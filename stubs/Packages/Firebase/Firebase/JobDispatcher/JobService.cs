@@ -29,42 +29,8 @@ namespace Firebase.JobDispatcher {
 		{
 		}
 
-		static Delegate cb_onStartJob_Lcom_firebase_jobdispatcher_JobParameters_;
-#pragma warning disable 0169
-		static Delegate GetOnStartJob_Lcom_firebase_jobdispatcher_JobParameters_Handler ()
-		{
-			if (cb_onStartJob_Lcom_firebase_jobdispatcher_JobParameters_ == null)
-				cb_onStartJob_Lcom_firebase_jobdispatcher_JobParameters_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnStartJob_Lcom_firebase_jobdispatcher_JobParameters_);
-			return cb_onStartJob_Lcom_firebase_jobdispatcher_JobParameters_;
-		}
-
-		static bool n_OnStartJob_Lcom_firebase_jobdispatcher_JobParameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Firebase.JobDispatcher.JobService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Firebase.JobDispatcher.IJobParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.OnStartJob (p0);
-		}
-#pragma warning restore 0169
-
 		[Register ("onStartJob", "(Lcom/firebase/jobdispatcher/JobParameters;)Z", "GetOnStartJob_Lcom_firebase_jobdispatcher_JobParameters_Handler")]
 		public abstract bool OnStartJob (global::Firebase.JobDispatcher.IJobParameters p0);
-
-		static Delegate cb_onStopJob_Lcom_firebase_jobdispatcher_JobParameters_;
-#pragma warning disable 0169
-		static Delegate GetOnStopJob_Lcom_firebase_jobdispatcher_JobParameters_Handler ()
-		{
-			if (cb_onStopJob_Lcom_firebase_jobdispatcher_JobParameters_ == null)
-				cb_onStopJob_Lcom_firebase_jobdispatcher_JobParameters_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnStopJob_Lcom_firebase_jobdispatcher_JobParameters_);
-			return cb_onStopJob_Lcom_firebase_jobdispatcher_JobParameters_;
-		}
-
-		static bool n_OnStopJob_Lcom_firebase_jobdispatcher_JobParameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Firebase.JobDispatcher.JobService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Firebase.JobDispatcher.IJobParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.OnStopJob (p0);
-		}
-#pragma warning restore 0169
 
 		[Register ("onStopJob", "(Lcom/firebase/jobdispatcher/JobParameters;)Z", "GetOnStopJob_Lcom_firebase_jobdispatcher_JobParameters_Handler")]
 		public abstract bool OnStopJob (global::Firebase.JobDispatcher.IJobParameters p0);

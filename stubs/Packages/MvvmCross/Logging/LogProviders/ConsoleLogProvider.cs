@@ -5,11 +5,7 @@ namespace MvvmCross.Logging.LogProviders
 {
     public class ConsoleLogProvider : IMvxLogProvider
     {
-        public IMvxLog GetLogFor(Type type) => GetLogFor(type.FullName);
-
-        public IMvxLog GetLogFor<T>() => GetLogFor(typeof(T));
-
-        public IMvxLog GetLogFor(string name) => new ConsoleLog(name);
+        public IMvxLog GetLogFor<T>() => new ConsoleLog(typeof(T).FullName);
 
         private sealed class ConsoleLog : IMvxLog
         {
@@ -20,13 +16,9 @@ namespace MvvmCross.Logging.LogProviders
                 _name = name;
             }
 
-            public bool IsLogLevelEnabled(MvxLogLevel logLevel) => true;
-
-            public bool Log(MvxLogLevel logLevel, Func<string> messageFunc, Exception exception = null, params object[] formatParameters)
+            public bool Log(MvxLogLevel logLevel, Func<string> messageFunc, Exception exception = null)
             {
-                if (messageFunc == null)
-                    return true;
-                var message = formatParameters?.Length > 0 ? string.Format(messageFunc(), formatParameters) : messageFunc();
+                var message = messageFunc();
                 Console.Error.WriteLine($"{DateTime.Now:HH:mm:ss.fff} [{logLevel}] {_name}: {message}{(exception == null ? "" : " " + exception)}");
                 return true;
             }

@@ -7,7 +7,5 @@ namespace IO.Reactivex.Functions {
 
 	[Register ("io/reactivex/functions/Consumer", "", "IO.Reactivex.Functions.IConsumerInvoker")]
 	public partial interface IConsumer : IJavaObject, IDisposable {
-		[Register ("accept", "(Ljava/lang/Object;)V", "GetAccept_Ljava_lang_Object_Handler:IO.Reactivex.Functions.IConsumerInvoker, ValvaLor.Stubs.Packages")]
-		void Accept (global::Java.Lang.Object p0);
 	}
 }

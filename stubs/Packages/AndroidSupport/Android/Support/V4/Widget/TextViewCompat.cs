@@ -5,8 +5,6 @@ namespace Android.Support.V4.Widget
 {
     public static class TextViewCompat
     {
-        public const int AutoSizeTextTypeNone = 0;
-
         public const int AutoSizeTextTypeUniform = 1;
 
         public static void SetAutoSizeTextTypeWithDefaults(TextView textView, int autoSizeTextType)

@@ -1,5 +1,12 @@
-// Stand-in for namespaces of MvvmCross 6's Android and Forms packages (MvvmCross, MvvmCross.Forms)
-// that the app's files name in using lines but whose types they do not use.
+// Stand-in for namespaces of MvvmCross 6's packages (MvvmCross, MvvmCross.Forms) that the app's
+// files name in using lines but whose types they do not use.
+namespace MvvmCross.Base
+{
+    internal static class MvxBaseNamespace
+    {
+    }
+}
+
 namespace MvvmCross.Core
 {
     internal static class MvxCoreNamespace
