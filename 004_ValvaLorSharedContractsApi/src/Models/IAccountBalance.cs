@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IAccountBalance
     {
-        string Date { get; set; }
-        decimal Total { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IAccountHoldDetails
     {
-        string Id { get; set; }
-        DateTime? ExpirationDate { get; set; }
     }
 }

@@ -5,8 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IAccountKey
     {
-        string AccountIndexNumber { get; set; }
-        string Description { get; set; }
-        string Tag { get; set; }
     }
 }

@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IAddressComplianceDetail : IComplianceDetail
     {
-        long AddressPolicyExceptionFlag { get; set; }
-        long InvalidFieldIndicatorFlag { get; set; }
     }
 }

@@ -5,9 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IBSAQuestion
     {
-        int BSAQuestionId { get; set; }
-        string BSACategory { get; set; }
-        string BSAResponse { get; set; }
-        string BSAquestion { get; set; }
     }
 }

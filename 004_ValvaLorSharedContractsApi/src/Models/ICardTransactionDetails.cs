@@ -5,10 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface ICardTransactionDetails
     {
-        string CardNumber { get; set; }
-        string MerchantCategoryCode { get; set; }
-        short? Category { get; set; }
-        string CardTransactionTypeCoreXRef { get; set; }
-        IsoTransactionType IsoTransactionType { get; set; }
     }
 }

@@ -5,6 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface ICheckDetails
     {
-        long? Number { get; set; }
     }
 }

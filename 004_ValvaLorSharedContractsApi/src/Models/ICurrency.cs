@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface ICurrency
     {
-        decimal Amount { get; set; }
-        string CurrencyCode { get; set; }
     }
 }

@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface ICustomizableMessage
     {
-        string Code { get; set; }
-        string Text { get; set; }
     }
 }

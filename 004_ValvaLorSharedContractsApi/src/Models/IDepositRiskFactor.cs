@@ -5,10 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDepositRiskFactor
     {
-        string DepositRiskFactorDescription { get; set; }
-        bool IsConfirmable { get; set; }
-        bool IsFixable { get; set; }
-        string RiskSeverity { get; set; }
-        string[] AffectedFields { get; set; }
     }
 }

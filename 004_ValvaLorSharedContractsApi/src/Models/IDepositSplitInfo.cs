@@ -5,9 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDepositSplitInfo
     {
-        int SplitIndex { get; set; }
-        bool SupportsFixedAmounts { get; set; }
-        bool SupportsPercentage { get; set; }
-        bool SupportsRemainder { get; set; }
     }
 }

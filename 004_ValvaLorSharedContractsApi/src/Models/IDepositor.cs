@@ -5,12 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDepositor
     {
-        int? CustomerCreatedDepositorId { get; set; }
-        int? DepositorId { get; set; }
-        string Name { get; set; }
-        string PhoneNumber { get; set; }
-        string PlaceId { get; set; }
-        IMobileApiAddress Address { get; set; }
-        IDepositorNewSwitchTemplate SwitchTemplate { get; set; }
     }
 }

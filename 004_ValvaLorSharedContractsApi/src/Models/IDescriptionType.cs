@@ -5,8 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDescriptionType
     {
-        string Description { get; set; }
-        string Identifier { get; set; }
-        string Name { get; set; }
     }
 }

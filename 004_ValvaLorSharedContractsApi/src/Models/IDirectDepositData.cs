@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,15 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDirectDepositData
     {
-        int DirectDepositSwitchId { get; set; }
-        int DirectDepositStepId { get; set; }
-        int DirectDepositStatusId { get; set; }
-        IEnumerable<IDepositAccount> DepositAccounts { get; set; }
-        IDepositor Depositor { get; set; }
-        string DirectDepositSubmissionStatus { get; set; }
-        IDepositAccount FirstAccount { get; }
-        IDepositAccount LastAccount { get; }
-        bool HasSplittingSelected { get; }
-        bool IsPrintable { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,11 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IDirectDepositModelBase
     {
-        bool IsMock { get; set; }
-        int PersonId { get; set; }
-        string TimeStamp { get; set; }
-        string AppKey { get; set; }
-        bool Success { get; set; }
-        IEnumerable<IErrorInfo> ErrorList { get; set; }
     }
 }

@@ -5,6 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IEarnings
     {
-        decimal Interest { get; set; }
     }
 }

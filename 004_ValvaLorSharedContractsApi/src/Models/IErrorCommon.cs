@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,6 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IErrorCommon
     {
-        IEnumerable<IErrorInfo> ErrorList { get; set; }
     }
 }

@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IErrorInfo
     {
-        string Message { get; set; }
-        string StackTrace { get; set; }
     }
 }

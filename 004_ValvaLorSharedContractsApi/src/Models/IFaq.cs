@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,9 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IFaq
     {
-        string Question { get; set; }
-        string Answer { get; set; }
-        IEnumerable<IDictionary<string, string>> Tags { get; set; }
-        string Channels { get; set; }
     }
 }

@@ -5,8 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IFeatureStatus
     {
-        int FeatureId { get; set; }
-        string FeatureName { get; set; }
-        bool IsActive { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IFormPdf
     {
-        IEnumerable<IFormField> FormFields { get; set; }
-        string Name { get; set; }
     }
 }

@@ -5,7 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IHealth
     {
-        string CurrentVersion { get; set; }
-        bool DownForMaintenance { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
@@ -7,10 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IMerchant
     {
-        string MerchantId { get; set; }
-        string PayeeId { get; set; }
-        string MerchantName { get; set; }
-        bool GlobalMerchant { get; set; }
-        IEnumerable<string> AliasList { get; set; }
     }
 }

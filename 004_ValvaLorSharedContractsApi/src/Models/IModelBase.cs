@@ -5,6 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface IModelBase : IErrorCommon
     {
-        bool Success { get; set; }
     }
 }

@@ -5,10 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Models
     /// </summary>
     public interface INotificationCuiPanelUrl
     {
-        string pnlUrl { get; set; }
-        string pnlTitle { get; set; }
-        string pnlBody { get; set; }
-        string pnlText { get; set; }
-        string pnlType { get; set; }
     }
 }

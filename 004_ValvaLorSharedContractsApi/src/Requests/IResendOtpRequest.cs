@@ -5,6 +5,5 @@ namespace ValvaLor.Shared.Contracts.Api.Requests
     /// </summary>
     public interface IResendOtpRequest
     {
-        string Otp { get; set; }
     }
 }

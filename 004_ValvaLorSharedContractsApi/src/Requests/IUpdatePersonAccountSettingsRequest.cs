@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Models;
-
 namespace ValvaLor.Shared.Contracts.Api.Requests
 {
     /// <summary>
     /// New alert settings of one account.
     /// </summary>
-    public interface IUpdatePersonAccountSettingsRequest : IPersonAccountSettings
+    public interface IUpdatePersonAccountSettingsRequest
     {
     }
 }

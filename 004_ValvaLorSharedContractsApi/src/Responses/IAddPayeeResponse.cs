@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Models;
-
 namespace ValvaLor.Shared.Contracts.Api.Responses
 {
     /// <summary>
     /// The payee as the server stored it.
     /// </summary>
-    public interface IAddPayeeResponse : IPayee, IResponseBase
+    public interface IAddPayeeResponse : IResponseBase
     {
     }
 }

@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Models;
-
 namespace ValvaLor.Shared.Contracts.Api.Responses
 {
     /// <summary>
     /// The balance summary of one account.
     /// </summary>
-    public interface IBalanceSummaryResponse : IAccount, IResponseBase
+    public interface IBalanceSummaryResponse : IResponseBase
     {
     }
 }

@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Models;
-
 namespace ValvaLor.Shared.Contracts.Api.Responses
 {
     /// <summary>
     /// One payee.
     /// </summary>
-    public interface IGetPayeeResponse : IPayee, IResponseBase
+    public interface IGetPayeeResponse : IResponseBase
     {
     }
 }

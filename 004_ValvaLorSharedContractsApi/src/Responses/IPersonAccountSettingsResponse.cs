@@ -1,11 +1,9 @@
-using ValvaLor.Shared.Contracts.Api.Models;
-
 namespace ValvaLor.Shared.Contracts.Api.Responses
 {
     /// <summary>
     /// The alert settings of one account.
     /// </summary>
-    public interface IPersonAccountSettingsResponse : IPersonAccountSettings, IResponseBase
+    public interface IPersonAccountSettingsResponse : IResponseBase
     {
     }
 }

@@ -31,7 +31,7 @@ namespace ValvaLor.Tests.Api
             var request = Server.Single();
             Assert.Equal(("GET", "/v2/accounts", "Bearer access-1"), (request.Method, request.Path, request.Authorization));
             var account = Assert.Single(result.Results);
-            Assert.Equal(("5550001", 12.5m, HttpStatusCode.OK), (account.Name, account.AvailableBalance, result.StatusCode));
+            Assert.Equal(("5550001", 12.5m, HttpStatusCode.OK), (account.Name, ((Account)account).AvailableBalance, result.StatusCode));
         }
 
         [Fact]
@@ -43,7 +43,7 @@ namespace ValvaLor.Tests.Api
 
             Assert.Equal("/v2/accounts/7/transactions?offset=20&limit=10", Server.Single().Path);
             var details = Assert.Single(result.Results).PostedTransactionDetails;
-            Assert.Equal(("Savings", 101L), (details.TransferDetails.ToAccountName, details.CheckDetails.Number.Value));
+            Assert.Equal(("Savings", 101L), (details.TransferDetails.ToAccountName, ((CheckDetails)details.CheckDetails).Number.Value));
         }
 
         [Fact]
@@ -67,12 +67,12 @@ namespace ValvaLor.Tests.Api
         {
             var service = _api.Get<IAccountService>();
             Server.Reply("{\"PayeeId\":5,\"PayeeName\":\"Power Co\",\"MailingAddress\":{\"CityName\":\"Springfield\"},\"RecurringPayment\":{\"Amount\":{\"Amount\":40.0},\"SchedulingInfo\":{\"Frequency\":\"3\"}}}");
-            var payee = await service.GetPayee(5);
+            var payee = (ValvaLor.Shared.Api.Responses.GetPayeeResponse)await service.GetPayee(5);
             Server.Reply("[]");
             await service.GetPayments();
 
             Assert.Equal(new[] { "GET /v2/payees/5", "GET /v2/payments?paymentStatusFilter=All" }, Server.Received.Select(r => r.Method + " " + r.Path));
-            Assert.Equal(("Springfield", 40.0m, (Frequency)3), (payee.MailingAddress.CityName, payee.RecurringPayment.Amount.Amount, payee.RecurringPayment.SchedulingInfo.Frequency));
+            Assert.Equal(("Springfield", 40.0m, (Frequency)3), (((Address)payee.MailingAddress).CityName, ((Currency)payee.RecurringPayment.Amount).Amount, payee.RecurringPayment.SchedulingInfo.Frequency));
         }
 
         [Fact]
@@ -97,7 +97,7 @@ namespace ValvaLor.Tests.Api
             Assert.Equal(("POST", "/v2/rdc/upload"), (Server.Received[0].Method, Server.Received[0].Path));
             Assert.Contains("\"CheckImageSide\":1", Server.Received[0].Body);
             Assert.Equal("/v2/rdc/evaluate", Server.Received[1].Path);
-            Assert.Equal((125.5m, "Blurry"), (evaluation.OcrAmount, Assert.Single(evaluation.DepositRiskFactors).DepositRiskFactorDescription));
+            Assert.Equal((125.5m, "Blurry"), (evaluation.OcrAmount, ((DepositRiskFactor)Assert.Single(evaluation.DepositRiskFactors)).DepositRiskFactorDescription));
         }
 
         [Fact]
@@ -147,7 +147,7 @@ namespace ValvaLor.Tests.Api
             var form = await service.PrintDepositForm(4);
 
             Assert.Equal(new[] { "PUT /v2/directdeposit/deposits/session", "GET /v2/directdeposit/deposits/print/4" }, Server.Received.Select(r => r.Method + " " + r.Path));
-            Assert.Equal("Checking - #6789", session.DirectDepositData.FirstAccount.DisplayAccount);
+            Assert.Equal("Checking - #6789", ((DepositorAccount)((DirectDepositData)session.DirectDepositData).FirstAccount).DisplayAccount);
             Assert.Equal(new byte[] { 1, 2, 3 }, form.PdfFileContent);
         }
 
@@ -182,7 +182,7 @@ namespace ValvaLor.Tests.Api
 
             var request = Server.Single();
             Assert.Equal(("localhost:5001", "/content/talvozo/en/faq.appdata.json/?channels=servicing", null), (request.Host, request.Path, request.Authorization));
-            Assert.Equal("In Cards.", Assert.Single(result.Results).Answer);
+            Assert.Equal("In Cards.", ((Faq)Assert.Single(result.Results)).Answer);
         }
 
         [Fact]
@@ -197,7 +197,7 @@ namespace ValvaLor.Tests.Api
             Assert.Equal(new[] { "POST /v2/devices/register ", "PUT /v2/devices?latitude=40.5&longitude=-75.25 Device device-1", "GET /v2/health Bearer access-1" },
                 Server.Received.Select(r => $"{r.Method} {r.Path} {r.Authorization}"));
             Assert.Contains("\"DeviceModel\":\"Pixel\"", Server.Received[0].Body);
-            Assert.Equal("2.3", health.Api.CurrentVersion);
+            Assert.Equal("2.3", ((ValvaLor.Shared.Api.Responses.ApiHealth)health.Api).CurrentVersion);
         }
 
         [Fact]
@@ -275,7 +275,7 @@ namespace ValvaLor.Tests.Api
             var perk = await _api.Get<IPerkService>().GetCurrentPersonPerk();
 
             Assert.Equal("/v2/partner/currentPerk", Server.Single().Path);
-            Assert.Equal(("Bonus", 1.25m, 100m), (Assert.Single(perk.Transactions).Type, perk.Earnings.Interest, perk.InstantFunding.Amount));
+            Assert.Equal(("Bonus", 1.25m, 100m), (Assert.Single(perk.Transactions).Type, ((Earnings)perk.Earnings).Interest, perk.InstantFunding.Amount));
         }
 
         [Fact]
@@ -299,7 +299,7 @@ namespace ValvaLor.Tests.Api
             var settings = await _api.Get<IUserService>().GetPersonSettings();
 
             Assert.Equal(("GET", "/v2/persons/settings"), (Server.Single().Method, Server.Single().Path));
-            Assert.Equal(("ann@example.com", "Springfield"), (settings.PrimaryEmail, settings.PhysicalAddress.CityName));
+            Assert.Equal(("ann@example.com", "Springfield"), (settings.PrimaryEmail, ((Address)settings.PhysicalAddress).CityName));
         }
     }
 }

@@ -88,7 +88,7 @@ namespace ValvaLor.Tests.Api
             var status = await _api.Get<IDeviceService>().GetAppVersionStatus();
 
             Assert.Equal(new[] { "/v2/merchants", "/v2/devices/applicationversionstatus" }, Server.Received.Select(r => r.Path));
-            Assert.Equal("Power Co", Assert.Single(merchants.Results).MerchantName);
+            Assert.Equal("Power Co", ((ValvaLor.Shared.Api.Models.Merchant)Assert.Single(merchants.Results)).MerchantName);
             Assert.NotNull(status);
         }
     }

@@ -16,19 +16,18 @@ namespace ValvaLor.Tests.Contracts
             public Frequency Frequency { get; set; }
 
             [JsonConverter(typeof(StringEnumValueConverter))]
-            public CheckImageSide? Side { get; set; }
+            public CheckImageSide Side { get; set; }
         }
 
         [Theory]
         [InlineData("{\"Frequency\":\"3\",\"Side\":\"1\"}", 3, CheckImageSide.Back)]
         [InlineData("{\"Frequency\":2,\"Side\":\"Front\"}", 2, CheckImageSide.Front)]
-        [InlineData("{\"Frequency\":\"0\",\"Side\":null}", 0, null)]
-        public void StringEnumValueConverter_reads_values_and_names_and_writes_values_as_strings(string json, int frequency, CheckImageSide? side)
+        public void StringEnumValueConverter_reads_values_and_names_and_writes_values_as_strings(string json, int frequency, CheckImageSide side)
         {
             var read = JsonConvert.DeserializeObject<Scheduled>(json);
 
             Assert.Equal(((Frequency)frequency, side), (read.Frequency, read.Side));
-            Assert.Equal($"{{\"Frequency\":\"{frequency}\",\"Side\":{(side == null ? "null" : $"\"{(int)side}\"")}}}", JsonConvert.SerializeObject(read));
+            Assert.Equal($"{{\"Frequency\":\"{frequency}\",\"Side\":\"{(int)side}\"}}", JsonConvert.SerializeObject(read));
         }
 
         [Fact]

@@ -12,26 +12,17 @@ namespace ValvaLor.Shared.Contracts.Converter
     {
         public override bool CanConvert(Type objectType)
         {
-            return (Nullable.GetUnderlyingType(objectType) ?? objectType).IsEnum;
+            return objectType.IsEnum;
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            if (value == null)
-            {
-                writer.WriteNull();
-                return;
-            }
             writer.WriteValue(Convert.ToInt64(value, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            var enumType = Nullable.GetUnderlyingType(objectType) ?? objectType;
-            var text = Convert.ToString(reader.Value, CultureInfo.InvariantCulture);
-            if (string.IsNullOrEmpty(text))
-                return enumType == objectType ? Activator.CreateInstance(enumType) : null;
-            return Enum.Parse(enumType, text, true);
+            return Enum.Parse(objectType, Convert.ToString(reader.Value, CultureInfo.InvariantCulture), true);
         }
     }
 }
