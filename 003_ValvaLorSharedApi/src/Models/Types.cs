@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using ValvaLor.Shared.Contracts.Api.Models;
+using ValvaLor.Shared.Api.Helpers;
+using Newtonsoft.Json;
 
 namespace ValvaLor.Shared.Api.Models
 {
@@ -14,6 +16,7 @@ namespace ValvaLor.Shared.Api.Models
         public IEnumerable<ITextType> AddressTypes { get; set; }
         public IEnumerable<ITextType> CardStatuses { get; set; }
         public IEnumerable<ITextType> CardTypes { get; set; }
+        [JsonConverter(typeof(ConcreteConverter<IEnumerable<DescriptionType>>))]
         public IEnumerable<IDescriptionType> Labels { get; set; }
         public IEnumerable<ITextType> PaymentStatuses { get; set; }
         public IEnumerable<ITextType> PaymentTypes { get; set; }
