@@ -1,7 +1,7 @@
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
-    /// One compliance detail; DetailType names its kind.
+    /// One compliance detail.
     /// </summary>
     public interface IComplianceDetail
     {
