@@ -1,10 +1,9 @@
 namespace ValvaLor.Shared.Contracts.Api.Models
 {
     /// <summary>
-    /// One compliance detail; DetailType names its kind.
+    /// One compliance detail.
     /// </summary>
     public interface IComplianceDetail
     {
-        string DetailType { get; }
     }
 }
