@@ -56,18 +56,18 @@ namespace ValvaLor.Droid
         {
             var activity = new MainActivity();
             CrossCurrentActivity.Current.Activity = activity;
-            Call(activity, "onCreate", "(Landroid/os/Bundle;)V", new JValue(savedInstanceState));
-            Call(activity, "onResume", "()V");
+            Call(activity.Handle, "onCreate", "(Landroid/os/Bundle;)V", new JValue(savedInstanceState));
+            Call(activity.Handle, "onResume", "()V");
             Looper.MainLooper.RunPending();
             return activity;
         }
 
         /// <summary>
-        /// Android calls an activity's lifecycle and result methods from its Java side: here through JNI too.
+        /// Android calls an object's lifecycle, result and listener methods from its Java side: here through JNI too.
         /// </summary>
-        public static void Call(Java.Lang.Object peer, string method, string signature, params JValue[] args)
+        public static void Call(IntPtr handle, string method, string signature, params JValue[] args)
         {
-            JNIEnv.CallVoidMethod(peer.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(peer.Handle), method, signature), args);
+            JNIEnv.CallVoidMethod(handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(handle), method, signature), args);
         }
 
         /// <summary>

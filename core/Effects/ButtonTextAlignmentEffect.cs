@@ -3,15 +3,11 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Effects
 {
     /// <summary>
-    /// Aligns a button's text as its TextAlignment property says.
+    /// The alignment of a button's text, read by the button text alignment effect.
     /// </summary>
-    public class ButtonTextAlignmentEffect : RoutingEffect
+    public static class ButtonTextAlignmentEffect
     {
         public static readonly BindableProperty TextAlignmentProperty =
             BindableProperty.CreateAttached("TextAlignment", typeof(ButtonTextAlignment), typeof(ButtonTextAlignmentEffect), ButtonTextAlignment.Left);
-
-        public ButtonTextAlignmentEffect() : base("ValvaLor.ButtonTextAlignmentEffect")
-        {
-        }
     }
 }

@@ -3,16 +3,12 @@ using Xamarin.Forms;
 namespace ValvaLor.Core.Effects
 {
     /// <summary>
-    /// Sets a picker's font from FontName, "asset path#family".
+    /// A picker's font, "asset path#family", read by the picker font effect.
     /// </summary>
-    public class PickerFontEffect : RoutingEffect
+    public static class PickerFontEffect
     {
         public static readonly BindableProperty FontNameProperty =
             BindableProperty.CreateAttached("FontName", typeof(string), typeof(PickerFontEffect), null);
-
-        public PickerFontEffect() : base("ValvaLor.PickerFontEffect")
-        {
-        }
 
         public static string GetFontName(BindableObject view) => (string)view.GetValue(FontNameProperty);
     }

@@ -9,7 +9,7 @@ namespace ValvaLor.Core.Services
 {
     /// <summary>
     /// Receives the outcome of Google Pay's add-card flow: a new token is registered with the
-    /// server for this device, and the status is handed on to whoever waits for it.
+    /// server for this device, and the outcome is handed on to whoever waits for it.
     /// </summary>
     public class GooglePayService
     {
@@ -27,8 +27,6 @@ namespace ValvaLor.Core.Services
             _deviceStore = deviceStore;
         }
 
-        public WalletStatus Status { get; private set; } = WalletStatus.NotSupported;
-
         /// <summary>
         /// Raised with ProvisionSuccess or ProvisionFailed when the flow ends.
         /// </summary>
@@ -36,7 +34,7 @@ namespace ValvaLor.Core.Services
 
         public void ProvisonFailed()
         {
-            SetStatus(WalletStatus.ProvisionFailed);
+            ProvisionCompleted?.Invoke(this, WalletStatus.ProvisionFailed);
         }
 
         public async Task ProvisionSuccess(string tokenId)
@@ -49,13 +47,7 @@ namespace ValvaLor.Core.Services
             };
             await _cardService.AddToken(request).ConfigureAwait(false);
 
-            SetStatus(WalletStatus.ProvisionSuccess);
-        }
-
-        private void SetStatus(WalletStatus status)
-        {
-            Status = status;
-            ProvisionCompleted?.Invoke(this, status);
+            ProvisionCompleted?.Invoke(this, WalletStatus.ProvisionSuccess);
         }
     }
 }

@@ -16,7 +16,6 @@ namespace ValvaLor.Core.StateMachine
                 { (LoginState.LoggedIn, LoginTrigger.SetSoftLogin), LoginState.SetSoftLogin },
                 { (LoginState.LoggedIn, LoginTrigger.RequireHardLogin), LoginState.RequireHardLogin },
                 { (LoginState.SetSoftLogin, LoginTrigger.SetSoftLoginTriggered), LoginState.SoftLogin },
-                { (LoginState.SoftLogin, LoginTrigger.LoggedIn), LoginState.LoggedIn },
                 { (LoginState.RequireHardLogin, LoginTrigger.RequireHardLoginTriggered), LoginState.LoggedOut },
             };
 
@@ -24,12 +23,7 @@ namespace ValvaLor.Core.StateMachine
 
         public void Trigger(LoginTrigger trigger, object parameter, string source)
         {
-            LoginState next;
-            if (trigger == LoginTrigger.Logout)
-            {
-                next = LoginState.LoggedOut;
-            }
-            else if (!Transitions.TryGetValue((Current, trigger), out next))
+            if (!Transitions.TryGetValue((Current, trigger), out var next))
             {
                 throw new InvalidOperationException($"{trigger} is not permitted in {Current} (from {source}).");
             }

@@ -6,7 +6,6 @@ namespace ValvaLor.Core.StateMachine
         SetSoftLogin,
         SetSoftLoginTriggered,
         RequireHardLogin,
-        RequireHardLoginTriggered,
-        Logout
+        RequireHardLoginTriggered
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -9,15 +8,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using MvvmCross;
-using MvvmCross.Localization;
-using MvvmCross.Logging;
-using MvvmCross.Logging.LogProviders;
 using Plugin.Connectivity.Abstractions;
-using ValvaLor.Core.Services;
-using ValvaLor.Core.Storage;
-using ValvaLor.Shared.Api.Services;
-using ValvaLor.Shared.Contracts.Api;
-using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Droid;
 using ValvaLor.Shared.Contracts.Config;
 using ValvaLor.Shared.Contracts.Storage;
 using Xunit;
@@ -74,43 +66,25 @@ namespace ValvaLor.Tests.Api
     }
 
     /// <summary>
-    /// Fills the Mvx container as the app does (settings from config.json, the core storage,
-    /// texts and the 003 services) with the fake server as the platform handler.
+    /// Fills the Mvx container with the app's setup (settings from config.json) and the fake
+    /// server as the platform handler; dialogs and connectivity are the test's, and the device
+    /// is signed in.
     /// </summary>
     public class ApiHarness
     {
         public FakeServer Server { get; } = new FakeServer();
         public UserDialogs Dialogs { get; } = new UserDialogs();
         public TestConnectivity Connectivity { get; } = new TestConnectivity();
-        public DeviceStore Store { get; } = new DeviceStore();
 
         public ApiHarness()
         {
-            Store.SaveValue(Store.Keys.AccessToken, "access-1");
-            Store.SaveValue(Store.Keys.DeviceToken, "device-1");
-
+            Setup.Initialize(Config.Load(Setup.ConfigPath), Server);
             var ioc = Mvx.IoCProvider;
-            ioc.RegisterSingleton<IHttpConfig>(new HttpConfig(Config.Load(Path.Combine(AppContext.BaseDirectory, "config.json")), Server));
-            ioc.RegisterSingleton<IDeviceStore>(Store);
-            ioc.RegisterSingleton<IBlobCache>(new BlobCache());
-            ioc.RegisterSingleton<IMvxTextProvider>(new JsonTextProvider());
             ioc.RegisterSingleton<IUserDialogs>(Dialogs);
-            ioc.RegisterSingleton<IMvxLogProvider>(new ConsoleLogProvider());
             ioc.RegisterSingleton<IConnectivity>(Connectivity);
-            ioc.LazyConstructAndRegisterSingleton<IAccountService, AccountService>();
-            ioc.LazyConstructAndRegisterSingleton<IAtmService, AtmService>();
-            ioc.LazyConstructAndRegisterSingleton<ICardService, CardService>();
-            ioc.LazyConstructAndRegisterSingleton<IClickSwitchService, ClickSwitchService>();
-            ioc.LazyConstructAndRegisterSingleton<IContentService, ContentService>();
-            ioc.LazyConstructAndRegisterSingleton<IDeviceService, DeviceService>();
-            ioc.LazyConstructAndRegisterSingleton<IFunctionalLoggingService, FunctionalLoggingService>();
-            ioc.LazyConstructAndRegisterSingleton<IHealthService, HealthService>();
-            ioc.LazyConstructAndRegisterSingleton<ILoginService, LoginService>();
-            ioc.LazyConstructAndRegisterSingleton<IPerkService, PerkService>();
-            ioc.LazyConstructAndRegisterSingleton<IRdcService, RdcService>();
-            ioc.LazyConstructAndRegisterSingleton<IRepowerService, RepowerService>();
-            ioc.LazyConstructAndRegisterSingleton<ISupportService, SupportService>();
-            ioc.LazyConstructAndRegisterSingleton<IUserService, UserService>();
+            var store = ioc.Resolve<IDeviceStore>();
+            store.SaveValue(store.Keys.AccessToken, "access-1");
+            store.SaveValue(store.Keys.DeviceToken, "device-1");
         }
 
         public T Get<T>() where T : class => Mvx.IoCProvider.Resolve<T>();

@@ -7,6 +7,7 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using ValvaLor.Core.Behaviors;
 using ValvaLor.Core.Effects;
+using ValvaLor.Tests.Start;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -57,10 +58,9 @@ namespace ValvaLor.Tests.App
         [MemberData(nameof(Effects))]
         public void AttachesToTheNativeControlAndDetaches(string name, Func<Android.Content.Context, (Element, NativeView)> make, Action<NativeView> attached, Func<NativeView, object> kept)
         {
-            GC.KeepAlive(typeof(ValvaLor.Shared.Droid.Effects.AutoResizeEffect));
-            var context = AppHost.StartActivity();
-            AppHost.ShipFile("Resources/drawable/iconsliderbuttonthumb.png", PngHeader(120, 40));
-            AppHost.ShipFile("Assets/Fonts/Brand.ttf", Encoding.ASCII.GetBytes("font"));
+            using var s = new Started();
+            var context = s.Activity;
+            Started.ShipFile("Assets/Fonts/Brand.ttf", Encoding.ASCII.GetBytes("font"));
             var (element, control) = make(context);
             var before = kept?.Invoke(control);
             element.EffectControlProvider = new EffectControlProvider(new FrameLayout(context), control);
@@ -73,16 +73,6 @@ namespace ValvaLor.Tests.App
             element.Effects.Remove(effect);
             Assert.False(effect.IsAttached);
             Assert.Same(before, kept?.Invoke(control));
-        }
-
-        // The start of a PNG file: signature and IHDR with the image's size.
-        private static byte[] PngHeader(int width, int height)
-        {
-            var header = new byte[24];
-            new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52 }.CopyTo(header, 0);
-            header[18] = (byte)(width >> 8); header[19] = (byte)width;
-            header[22] = (byte)(height >> 8); header[23] = (byte)height;
-            return header;
         }
     }
 }

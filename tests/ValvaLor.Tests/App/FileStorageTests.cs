@@ -3,7 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using ValvaLor.Core.Helpers;
-using ValvaLor.Shared.Droid.Services;
+using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Tests.Start;
 using Xunit;
 
 namespace ValvaLor.Tests.App
@@ -23,7 +24,8 @@ namespace ValvaLor.Tests.App
         [InlineData(DirectoryType.Cache, null)]
         public void WritesAndReadsBackWithoutByteOrderMark(DirectoryType type, string folder)
         {
-            var storage = new FileStorage(AppHost.StartActivity());
+            using var s = new Started();
+            var storage = s.Get<IFileStorage>();
             var options = new Options { DirectoryType = type, FolderName = folder };
             var name = $"note-{Guid.NewGuid():N}.txt";
             if (type == DirectoryType.PublicData)
@@ -48,8 +50,9 @@ namespace ValvaLor.Tests.App
         [Fact]
         public void ReadsAssetsAndRefusesToWriteThem()
         {
-            AppHost.ShipFile("Assets/faq/intro.html", Encoding.UTF8.GetBytes("<p>FAQ</p>"));
-            var storage = new FileStorage(AppHost.StartActivity());
+            Started.ShipFile("Assets/faq/intro.html", Encoding.UTF8.GetBytes("<p>FAQ</p>"));
+            using var s = new Started();
+            var storage = s.Get<IFileStorage>();
             var assets = new Options { DirectoryType = DirectoryType.Assets };
 
             Assert.Equal("<p>FAQ</p>", storage.ReadAsString("faq/intro.html", assets));

@@ -1,9 +1,8 @@
-using System.Collections.Generic;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using ValvaLor.Shared.Contracts.Config;
-using ValvaLor.Shared.Droid.Services;
+using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Tests.Start;
 using Xunit;
 
 namespace ValvaLor.Tests.App
@@ -11,37 +10,11 @@ namespace ValvaLor.Tests.App
     [Collection("Mvx")]
     public class PlatformServiceTests
     {
-        private class FileProviderService : IFileProviderService
-        {
-            public string Authorities { get; set; } = "com.valvalor.fileprovider";
-        }
-
-        private static readonly Config Config = new Config
-        {
-            ExternalApps = new Config.ExternalAppsSettings
-            {
-                CashAppId = "com.squareup.cash", CashUrl = "https://cash.app",
-                VenmoAppId = "com.venmo", VenmoUrl = "https://venmo.com"
-            }
-        };
-
-        private static List<Intent> Record(string activityOrAction)
-        {
-            var started = new List<Intent>();
-            Activity.SetResultAnswer(activityOrAction, (Intent intent, out Intent data) =>
-            {
-                started.Add(intent);
-                data = null;
-                return Result.Ok;
-            });
-            return started;
-        }
-
         [Fact]
         public void ScreenSizeIsInDensityIndependentPixels()
         {
-            AppHost.StartActivity(1080, 2160, 480);
-            var service = new PlatformService(new FileProviderService(), Config);
+            using var s = new Started(1080, 2160, 480);
+            var service = s.Get<IPlatformService>();
 
             Assert.Equal((360d, 720d), service.GetScreenSize());
             Assert.Equal(3d, service.GetDensity());
@@ -50,17 +23,17 @@ namespace ValvaLor.Tests.App
         [Fact]
         public void LaunchesAnInstalledAppElseOpensItsStorePage()
         {
-            AppHost.StartActivity();
-            var service = new PlatformService(new FileProviderService(), Config);
+            using var s = new Started();
+            var service = s.Get<IPlatformService>();
             PackageManager.SetInstalledPackage("com.squareup.cash", "com.squareup.cash.MainActivity");
-            var cashStarted = Record("com.squareup.cash.MainActivity");
-            var viewed = Record(Intent.ActionView);
+            var cashStarted = s.Answer("com.squareup.cash.MainActivity", Result.Ok, null);
+            var viewed = s.Answer(Intent.ActionView, Result.Ok, null);
 
             Assert.True(service.LaunchCashApp());
             Assert.True(service.LaunchVenmo());
 
             Assert.Single(cashStarted);
-            Assert.Equal("https://venmo.com", Assert.Single(viewed).Data.ToString());
+            Assert.Equal("https://play.google.com/store/apps/details?id=com.venmo", Assert.Single(viewed).Data.ToString());
         }
 
         [Theory]
@@ -69,17 +42,16 @@ namespace ValvaLor.Tests.App
         [InlineData("export.csv", "application/octet-stream")]
         public void SharesAFileThroughTheFileProvider(string fileName, string mimeType)
         {
-            AppHost.StartActivity();
-            var service = new PlatformService(new FileProviderService(), Config);
-            var chooser = Record(Intent.ActionChooser);
+            using var s = new Started();
+            var chooser = s.Answer(Intent.ActionChooser, Result.Ok, null);
 
-            service.Show("Share", "Your file", "/data/files/" + fileName).Wait();
+            s.Get<IPlatformService>().Show("Share", "Your file", "/data/files/" + fileName).Wait();
 
             var started = Assert.Single(chooser);
             Assert.Equal(ActivityFlags.ClearTop | ActivityFlags.NewTask, started.Flags);
             var send = (Intent)started.GetParcelableExtra(Intent.ExtraIntent);
             Assert.Equal(mimeType, send.Type);
-            Assert.Equal("content://com.valvalor.fileprovider/root/data/files/" + fileName, send.GetParcelableExtra(Intent.ExtraStream).ToString());
+            Assert.Equal("content://valvalor.droid.fileprovider/root/data/files/" + fileName, send.GetParcelableExtra(Intent.ExtraStream).ToString());
         }
     }
 }

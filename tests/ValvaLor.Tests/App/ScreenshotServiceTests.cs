@@ -1,7 +1,8 @@
 using System.Linq;
 using Android.Graphics;
 using Android.Views;
-using ValvaLor.Shared.Droid.Services;
+using ValvaLor.Core.Interfaces.Services;
+using ValvaLor.Tests.Start;
 using Xunit;
 
 namespace ValvaLor.Tests.App
@@ -14,9 +15,9 @@ namespace ValvaLor.Tests.App
         {
             byte[] Shoot(Color background)
             {
-                var activity = AppHost.StartActivity(64, 48, 160);
-                activity.FindViewById<ViewGroup>(Android.Resource.Id.Content).SetBackgroundColor(background);
-                return new ScreenshotService().GetScreenshot();
+                using var s = new Started(64, 48, 160);
+                s.Activity.FindViewById<ViewGroup>(Android.Resource.Id.Content).SetBackgroundColor(background);
+                return s.Get<IScreenshotService>().GetScreenshot();
             }
 
             var red = Shoot(Color.Argb(255, 200, 0, 0));

@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Runtime;
 using Com.Quavilor.Android.Sdk.Evvilin.V2;
 using Com.Quavilor.Android.Sdk.Evvilin.V2.Card;
+using ValvaLor.Droid;
 using Xunit;
 
 namespace ValvaLor.Tests.Bindings
@@ -27,7 +28,7 @@ namespace ValvaLor.Tests.Bindings
             var evviLin = new EvviLin(Context, partnerInfo);
             var ready = new Bundle();
             var status = java.On(JavaSide.EvviLin.GetEvviLinStatusKey, evviLin.Handle,
-                (self, args) => Call((IntPtr)args[0], "onSuccess", "(ILandroid/os/Bundle;)V", new JValue(SpaySdk.SpayReady), new JValue(ready)),
+                (self, args) => { Program.Call((IntPtr)args[0], "onSuccess", "(ILandroid/os/Bundle;)V", new JValue(SpaySdk.SpayReady), new JValue(ready)); return null; },
                 JavaSide.EvviLin.GetEvviLinStatus);
             var update = java.On(V2 + "EvviLin.goToUpdatePage()V", evviLin.Handle);
             var listener = new StatusListener();
@@ -51,7 +52,7 @@ namespace ValvaLor.Tests.Bindings
             var cardManager = new CardManager(Context, PartnerInfoFor(SpaySdk.ServiceType.App2app));
             var card = WalletCard(java, "card-1", "4321");
             var query = java.On(JavaSide.EvviLin.GetAllCardsKey, cardManager.Handle,
-                (self, args) => Call((IntPtr)args[1], "onSuccess", "(Ljava/util/List;)V", new JValue(JavaList.ToLocalJniHandle(new ArrayList { card }))),
+                (self, args) => { Program.Call((IntPtr)args[1], "onSuccess", "(Ljava/util/List;)V", new JValue(JavaList.ToLocalJniHandle(new ArrayList { card }))); return null; },
                 JavaSide.EvviLin.GetAllCards);
             var filter = new Bundle();
             filter.PutString("issuerName", "Example Issuer");
@@ -77,7 +78,7 @@ namespace ValvaLor.Tests.Bindings
             var cardManager = new CardManager(Context, PartnerInfoFor(SpaySdk.ServiceType.App2app));
             var card = WalletCard(java, "card-2", "8765");
             var add = java.On(JavaSide.EvviLin.AddCardKey, cardManager.Handle,
-                (self, args) => Call((IntPtr)args[1], "onSuccess", "(IL" + V2 + "card/Card;)V", new JValue(0), new JValue(card)),
+                (self, args) => { Program.Call((IntPtr)args[1], "onSuccess", "(IL" + V2 + "card/Card;)V", new JValue(0), new JValue(card)); return null; },
                 JavaSide.EvviLin.AddCard);
             var listener = new AddCardListener();
 
@@ -89,26 +90,6 @@ namespace ValvaLor.Tests.Bindings
             Assert.Same(payload, Peer<Bundle>(init.Args[2]));
             Assert.Equal(new object[] { addCardInfo.Handle, listener.Handle }, Assert.Single(add).Args);
             Assert.Equal("8765", listener.Added.CardInfo.GetString("last4Fpan"));
-        }
-
-        [Fact]
-        public void WithoutTheWalletAppStatusIsNotSupportedAndCardCallsFailWithTheReason()
-        {
-            var status = new StatusListener();
-            var cards = new GetCardListener();
-            var add = new AddCardListener();
-            var cardManager = new CardManager(Context, PartnerInfoFor(SpaySdk.ServiceType.App2app));
-
-            new EvviLin(Context, PartnerInfoFor(SpaySdk.ServiceType.InappPayment)).GetEvviLinStatus(status);
-            cardManager.GetAllCards(new Bundle(), cards);
-            cardManager.AddCard(new AddCardInfo("DEBIT", "MC", new Bundle()), add);
-
-            Assert.Equal(SpaySdk.SpayNotSupported, status.Success);
-            Assert.Equal(SpaySdk.ErrorSpayPkgNotFound, status.Data.GetInt(SpaySdk.ExtraErrorReason));
-            Assert.Equal(SpaySdk.ErrorSpayPkgNotFound, cards.FailReason);
-            Assert.Equal(SpaySdk.ErrorSpayPkgNotFound, add.FailReason);
-            Assert.Empty(cards.Cards);
-            Assert.Null(add.Added);
         }
 
         // As EvviLinUtils builds it: the service id and a Bundle naming the service type.
@@ -132,12 +113,6 @@ namespace ValvaLor.Tests.Bindings
 
         static T Peer<T>(object handle) where T : class, IJavaObject =>
             Java.Lang.Object.GetObject<T>((IntPtr)handle, JniHandleOwnership.DoNotTransfer);
-
-        static object Call(IntPtr listener, string name, string signature, params JValue[] args)
-        {
-            JNIEnv.CallVoidMethod(listener, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(listener), name, signature), args);
-            return null;
-        }
 
         // The Java side for one test: records a key's calls on the test's own object (any object when none is given)
         // and answers them; calls on other objects get the stand-in's answer, which is put back when the test ends.

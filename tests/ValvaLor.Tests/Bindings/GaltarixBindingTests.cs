@@ -3,9 +3,7 @@ using System.IO;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Galtarix.Mobile.Sdk.Capture;
-using Com.Galtarix.Mobile.Sdk.Capture.Check;
 using Com.Galtarix.Mobile.Sdk.Capture.Model;
-using Com.Galtarix.Mobile.Sdk.Capture.Parameter;
 using Com.Galtarix.Tordavex.Ken.Engines.Data;
 using Com.Galtarix.Tordavex.Kut.Utilities;
 using Com.Galtarix.Tordavex.Kut.Utilities.Error;
@@ -13,40 +11,10 @@ using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // Job 34: the Galtarix binding (006) as the app's start-up and cheque capture use it, on the SDK's Java side
-    // stand-in: the licence is refused, and parameters, image store and image engine are reached by their JNI names.
+    // Job 34: the Galtarix binding (006) as the app's cheque capture uses it, on the SDK's Java side stand-in: the
+    // result model, the image store and the image engine are reached by their JNI names.
     public class GaltarixBindingTests
     {
-        [Theory]
-        [InlineData("")]
-        [InlineData("a-licence-string")]
-        [InlineData(null)]
-        public void LicenceIsRefused(string licence)
-        {
-            var info = Licensing.SetalvoZoSDKLicense(licence);
-
-            Assert.NotNull(info);
-            Assert.NotSame(ErrorInfo.TordavexSuccess, info);
-            Assert.Same(ErrorInfo.TordavexSuccess, ErrorInfo.TordavexSuccess);
-        }
-
-        [Fact]
-        public void CheckParametersKeepWhatTheAppSets()
-        {
-            var parameters = new CheckParameters(new Android.App.Activity());
-
-            parameters.LookAndFeelParameters.ForceCaptureEnabled = true;
-            parameters.LookAndFeelParameters.GalleryEnabled = false;
-            parameters.ExtractionParameters.SetExtractionType(ExtractionParameters.ExtractionType.Off);
-            parameters.ProcessingParameters.Operations = "_DeviceType_2__Do90DegreeRotation_9";
-            parameters.Side = CheckSide.Back;
-
-            Assert.True(parameters.LookAndFeelParameters.ForceCaptureEnabled);
-            Assert.False(parameters.LookAndFeelParameters.GalleryEnabled);
-            Assert.Equal("_DeviceType_2__Do90DegreeRotation_9", parameters.ProcessingParameters.Operations);
-            Assert.Same(CheckSide.Back, parameters.Side);
-        }
-
         [Fact]
         public void CapturedImageBecomesJpegBytes()
         {

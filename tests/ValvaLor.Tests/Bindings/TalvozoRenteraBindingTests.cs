@@ -5,6 +5,7 @@ using Com.Talvozo.Rentera.Sdk;
 using Com.Talvozo.Rentera.Sdk.Impl;
 using Com.Talvozo.Rentera.Sdk.Impl.Configuration;
 using Com.Talvozo.Rentera.Sdk.Impl.Inbound.Logout;
+using ValvaLor.Droid;
 using Xunit;
 
 namespace ValvaLor.Tests.Bindings
@@ -18,10 +19,6 @@ namespace ValvaLor.Tests.Bindings
 
         static IAgent NewAgent() => Java.Lang.Object.GetObject<IAgent>(JNIEnv.AllocObject(Sdk + "impl/AgentImpl"), JniHandleOwnership.TransferLocalRef);
 
-        // The Java side calling a listener it was given.
-        static void Answer(object listener, string method, string signature, params JValue[] args) =>
-            JNIEnv.CallVoidMethod((IntPtr)listener, JNIEnv.GetMethodID(JNIEnv.GetObjectClass((IntPtr)listener), method, signature), args);
-
         [Fact]
         public void AgentCallsReachJavaAndTheAnswerReachesTheListeners()
         {
@@ -31,8 +28,8 @@ namespace ValvaLor.Tests.Bindings
             JNIEnv.RegisterHandler(Sdk + "impl/AgentImpl.logout" + Listeners + "L" + Sdk + "AsyncCall;", (self, a) =>
             {
                 seen = a;
-                Answer(a[2], "onReport", "(Ljava/lang/String;)V", new JValue(JNIEnv.NewString("logout")));
-                Answer(a[0], "onSuccess", "()V");
+                Program.Call((IntPtr)a[2], "onReport", "(Ljava/lang/String;)V", new JValue(JNIEnv.NewString("logout")));
+                Program.Call((IntPtr)a[0], "onSuccess", "()V");
                 return JNIEnv.AllocObject(Sdk + "AsyncCall");
             });
 
@@ -55,7 +52,7 @@ namespace ValvaLor.Tests.Bindings
                 + "Agent$DatListener;L" + Sdk + "ErrorListener;L" + Sdk + "Agent$RemListener;)L" + Sdk + "AsyncCall;", (self, a) =>
             {
                 seen = a;
-                Answer(a[4], "onError", "(L" + Sdk + "AgentException;)V", new JValue(new AgentException("no carrier token")));
+                Program.Call((IntPtr)a[4], "onError", "(L" + Sdk + "AgentException;)V", new JValue(new AgentException("no carrier token")));
                 return IntPtr.Zero;
             });
 

@@ -59,7 +59,7 @@ namespace ValvaLor.Tests.Start
             var request = (HttpWebRequest)WebRequest.Create("https://elsewhere.example/");
             var certificateCheck = ServicePointManager.ServerCertificateValidationCallback;
             var activity = new MainActivity();
-            Program.Call(activity, "onCreate", "(Landroid/os/Bundle;)V", new JValue((Bundle)null));
+            Program.Call(activity.Handle, "onCreate", "(Landroid/os/Bundle;)V", new JValue((Bundle)null));
 
             Assert.Equal("Galtarix license is invalid", e.Message);
             Assert.Contains("logged-1", errors.ToString());
@@ -82,7 +82,7 @@ namespace ValvaLor.Tests.Start
             login.Trigger(LoginTrigger.LoggedIn, null, "test");
             login.Trigger(pending, null, "test");
 
-            Program.Call(s.Activity, lifecycle, "()V");
+            Program.Call(s.Activity.Handle, lifecycle, "()V");
 
             Assert.Equal(expected, login.Current);
         }
@@ -161,6 +161,8 @@ namespace ValvaLor.Tests.Start
             s.Server.Reply("{\"ModelEncryptionKeyAndroidPayload\":\"opc-5\",\"CardholderName\":\"Ann Lee\",\"PhoneNumber\":\"5550100\",\"CardDisplayName\":\"Debit 1234\"," +
                 "\"BillingAddress\":{\"Line1\":\"1 Main St\",\"Line2\":\"Apt 2\",\"City\":\"Austin\",\"CountrySubdivision\":\"TX\",\"PostalCode\":\"78701\",\"CountryCode\":\"US\"}}");
             var started = s.Answer(TapAndPay.ActionPushTokenize, Result.Canceled, null);
+            WalletStatus? outcome = null;
+            s.Get<GooglePayService>().ProvisionCompleted += (_, status) => outcome = status;
 
             await s.Get<IWalletService>().AddCardToGooglePay(new ApiCardResponse { CardId = 5, CardLastFourNumber = "1234" });
             Looper.MainLooper.RunPending();
@@ -172,7 +174,7 @@ namespace ValvaLor.Tests.Start
             Assert.Equal(("opc-5", 3, 3, "Debit 1234", "1234"), (Encoding.ASCII.GetString(request.OpaquePaymentCard), request.Network, request.TokenServiceProvider, request.DisplayName, request.LastDigits));
             var a = request.UserAddress;
             Assert.Equal(("1 Main St", "Apt 2", "Austin", "TX", "78701", "US", "Ann Lee", "5550100"), (a.Address1, a.Address2, a.Locality, a.AdministrativeArea, a.PostalCode, a.CountryCode, a.Name, a.PhoneNumber));
-            Assert.Equal(WalletStatus.ProvisionFailed, s.Get<GooglePayService>().Status);
+            Assert.Equal(WalletStatus.ProvisionFailed, outcome);
         }
 
         [Fact]

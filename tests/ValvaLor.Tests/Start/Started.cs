@@ -1,35 +1,32 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Android.App;
 using Android.Content;
+using Android.Views;
 using Com.Google.Android.Gms.Tapandpay;
-using MvvmCross;
 using ValvaLor.Droid;
-using ValvaLor.Shared.Contracts.Config;
 using ValvaLor.Tests.Api;
 
 namespace ValvaLor.Tests.Start
 {
     /// <summary>
-    /// The app started as Program starts it, behind the licence check: the application, the
-    /// setup (the fake server as the API's handler) and MainActivity in front.
+    /// The app started as Program starts it, behind the licence check: the setup (the fake server
+    /// as the API's handler), the application and MainActivity in front, on a screen given in
+    /// pixels and dpi (by default the stand-in device's).
     /// </summary>
-    internal sealed class Started : IDisposable
+    internal sealed class Started : ApiHarness, IDisposable
     {
         public const string CaptureActivity = "com/galtarix/mobile/sdk/capture/check/CheckWorkflowActivity";
 
-        public FakeServer Server { get; } = new FakeServer();
-
         public MainActivity Activity { get; }
 
-        public Started()
+        public Started(int widthPixels = 1080, int heightPixels = 1920, int densityDpi = 420)
         {
             Program.CreateApplication();
-            Setup.Initialize(Config.Load(Setup.ConfigPath), Server);
+            ((IWindowManager)Application.Context.GetSystemService(Context.WindowService)).DefaultDisplay.SetMetrics(widthPixels, heightPixels, densityDpi);
             Activity = Program.StartActivity();
         }
-
-        public T Get<T>() where T : class => Mvx.IoCProvider.Resolve<T>();
 
         /// <summary>The test's answer to the activity (or action) started for a result; gives the intents that start it.</summary>
         public List<Intent> Answer(string activityOrAction, Result result, Intent answer)
@@ -42,6 +39,14 @@ namespace ValvaLor.Tests.Start
                 return result;
             });
             return started;
+        }
+
+        /// <summary>A file beside the app, as an Android build packs its assets.</summary>
+        public static void ShipFile(string relativePath, byte[] content)
+        {
+            var path = Path.Combine(AppContext.BaseDirectory, relativePath);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, content);
         }
 
         // Back to the stand-ins' own answers: no Google Pay, no camera (Canceled).

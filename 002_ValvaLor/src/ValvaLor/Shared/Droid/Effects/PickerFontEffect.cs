@@ -50,7 +50,7 @@ namespace ValvaLor.Shared.Droid.Effects
 
         protected override void OnDetached()
         {
-            if (Control is EditText picker && _oldTypeface != null)
+            if (Control is EditText picker)
                 picker.SetTypeface(_oldTypeface, TypefaceStyle.Normal);
         }
     }
