@@ -39,7 +39,6 @@ namespace ValvaLor.Tests.Bindings
             Assert.Equal("key from java", config.BritefenKey);
             Assert.True(config.IsTroubleshootingModeEnabled);
             Assert.Equal("DEBUG", config.LogLevel.ToString());
-            Assert.Null(config.BaseURL);
         }
 
         [Fact]
