@@ -1,24 +1,23 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Newtonsoft.Json;
 using ValvaLor.Shared.Contracts.Storage;
 
 namespace ValvaLor.Core.Storage
 {
     /// <summary>
-    /// Keeps each object as JSON under its key, with an optional expiry (none when expiresIn is
-    /// null). An object is read back as the type asked for, so it must be read as a type that
-    /// JSON can build.
+    /// Keeps each object itself under its key, in memory, with an optional expiry (none when
+    /// expiresIn is null). An object is read back as the type asked for, an interface it
+    /// implements included.
     /// </summary>
     public class BlobCache : IBlobCache
     {
-        private readonly ConcurrentDictionary<string, (string Json, DateTimeOffset? Expires)> _entries =
-            new ConcurrentDictionary<string, (string Json, DateTimeOffset? Expires)>();
+        private readonly ConcurrentDictionary<string, (object Value, DateTimeOffset? Expires)> _entries =
+            new ConcurrentDictionary<string, (object Value, DateTimeOffset? Expires)>();
 
         public void InsertObject<T>(string key, T value, TimeSpan? expiresIn = null)
         {
-            _entries[key] = (JsonConvert.SerializeObject(value), DateTimeOffset.UtcNow + expiresIn);
+            _entries[key] = (value, DateTimeOffset.UtcNow + expiresIn);
         }
 
         public T GetObject<T>(string key)
@@ -38,7 +37,7 @@ namespace ValvaLor.Core.Storage
                 _entries.TryRemove(key, out _);
                 return false;
             }
-            value = JsonConvert.DeserializeObject<T>(entry.Json);
+            value = (T)entry.Value;
             return true;
         }
 

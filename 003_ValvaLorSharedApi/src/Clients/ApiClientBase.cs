@@ -67,7 +67,7 @@ namespace ValvaLor.Shared.Api.Clients
             var refitSettings = new RefitSettings
             {
                 HttpMessageHandlerFactory = () => handler,
-                AuthorizationHeaderValueGetter = (request, ct) => new ValueTask<string>(GetAuthorizationToken()),
+                AuthorizationHeaderValueGetter = (request, ct) => new ValueTask<string>(GetAuthorizationToken(request)),
                 ContentSerializer = new NewtonsoftJsonContentSerializer(new JsonSerializerSettings
                 {
                     Error = (sender, args) =>
@@ -81,9 +81,11 @@ namespace ValvaLor.Shared.Api.Clients
             return RestService.For<TEndpoint>(url, refitSettings);
         }
 
-        private Task<string> GetAuthorizationToken()
+        private Task<string> GetAuthorizationToken(HttpRequestMessage request)
         {
-            return Task.FromResult(_deviceStore.AccessToken);
+            // A "Device" call (made before sign-in, too) carries the device token; any other
+            // scheme the access token.
+            return Task.FromResult(request.Headers.Authorization?.Scheme == "Device" ? _deviceStore.DeviceToken : _deviceStore.AccessToken);
         }
 
         internal TEndpoint GetRestApiClient(Priority priority)

@@ -321,7 +321,7 @@ namespace ValvaLor.Shared.Api.Services
         {
             // Merchants are kept in the blob cache under the fixed key "GetMerchants". Any other
             // code that uses this key shares or replaces the entry.
-            if (_cache.TryGetObject<GetMerchantsResponse>("GetMerchants", out GetMerchantsResponse result))
+            if (_cache.TryGetObject<IGetMerchantsResponse>("GetMerchants", out IGetMerchantsResponse result))
                 return result;
 
             var response = await ResilientExecute(async ct => await _client.GetMerchants(priority, ct), cancellationToken).ConfigureAwait(false);

@@ -75,7 +75,7 @@ namespace ValvaLor.Shared.Api.Services
         {
             // The version status is cached under a fixed key for six hours, so at most one request
             // per expiry window reaches the back end unless the cache entry is evicted earlier.
-            if(_cache.TryGetObject("GetAppVersionStatus", out AppVersionStatusResponse response))
+            if(_cache.TryGetObject("GetAppVersionStatus", out Contracts.Api.Responses.IAppVersionStatusResponse response))
             {
                 return response;
             }

@@ -9,6 +9,7 @@ using ValvaLor.Shared.Api.Requests;
 using ValvaLor.Shared.Contracts.Api.Models;
 using ValvaLor.Shared.Contracts.Api.Requests;
 using ValvaLor.Shared.Contracts.Api.Services;
+using ValvaLor.Shared.Contracts.Storage;
 using Xunit;
 
 namespace ValvaLor.Tests.Api
@@ -22,16 +23,20 @@ namespace ValvaLor.Tests.Api
         private FakeServer Server => _api.Server;
 
         [Fact]
-        public async Task Job11_Accounts_drop_blocked_ones_and_name_unnamed_ones_by_number()
+        public async Task Job11_Accounts_drop_blocked_ones_and_name_unnamed_ones_by_number_and_types_list_their_texts()
         {
             Server.Reply("[{\"Id\":1,\"AccountNumber\":\"5550001\",\"Name\":\"\",\"Type\":1,\"AvailableBalance\":12.5},{\"Id\":2,\"Blocked\":true}]");
-
             var result = await _api.Get<IAccountService>().GetAccounts();
+            Server.Reply("[{\"AndroidVersion\":\"2.3\",\"AccountTypes\":[{\"Id\":1,\"ISOLanguageCode\":\"en\",\"Name\":\"Checking\"}]}]");
+            var types = await _api.Get<IAccountService>().GetTypes();
 
-            var request = Server.Single();
+            var request = Server.Received[0];
             Assert.Equal(("GET", "/v2/accounts", "Bearer access-1"), (request.Method, request.Path, request.Authorization));
+            Assert.Equal("/v2/types", Server.Received[1].Path);
             var account = Assert.Single(result.Results);
             Assert.Equal(("5550001", 12.5m, HttpStatusCode.OK), (account.Name, ((Account)account).AvailableBalance, result.StatusCode));
+            var text = Assert.Single(types.Types.AccountTypes);
+            Assert.Equal((1, "en", "Checking"), (text.Id, text.ISOLanguageCode, text.Name));
         }
 
         [Fact]
@@ -186,15 +191,16 @@ namespace ValvaLor.Tests.Api
         }
 
         [Fact]
-        public async Task Job24_Device_registers_without_a_token_updates_with_the_device_token_and_health_is_read()
+        public async Task Job24_Before_sign_in_device_registers_without_a_token_updates_with_the_device_token_and_health_is_read()
         {
+            _api.Get<IDeviceStore>().Logout();
             var device = new RegisterDeviceRequest { DeviceModel = "Pixel", AppVersion = "1.0", Latitude = 40.5, Longitude = -75.25 };
             await _api.Get<IDeviceService>().RegisterDevice(device);
             await _api.Get<IDeviceService>().UpdateDevice(device);
             Server.Reply("{\"Api\":{\"CurrentVersion\":\"2.3\",\"DownForMaintenance\":false}}");
             var health = await _api.Get<IHealthService>().GetHealth();
 
-            Assert.Equal(new[] { "POST /v2/devices/register ", "PUT /v2/devices?latitude=40.5&longitude=-75.25 Device device-1", "GET /v2/health Bearer access-1" },
+            Assert.Equal(new[] { "POST /v2/devices/register ", "PUT /v2/devices?latitude=40.5&longitude=-75.25 Device device-1", "GET /v2/health " },
                 Server.Received.Select(r => $"{r.Method} {r.Path} {r.Authorization}"));
             Assert.Contains("\"DeviceModel\":\"Pixel\"", Server.Received[0].Body);
             Assert.Equal("2.3", ((ValvaLor.Shared.Api.Responses.ApiHealth)health.Api).CurrentVersion);
@@ -288,17 +294,22 @@ namespace ValvaLor.Tests.Api
 
             Assert.Equal("/v2/support/categories", Server.Single().Path);
             Assert.Equal(new[] { "Cards", "Deposits" }, categories.Results);
-            Assert.NotNull(posted);
+            Assert.Equal((null, null, (HttpStatusCode)0), (posted.Code, posted.Message, posted.StatusCode));
         }
 
         [Fact]
-        public async Task Job32_Profile_settings_are_read_with_their_addresses()
+        public async Task Job32_Profile_settings_are_read_with_their_addresses_and_an_application_setting_is_written_back_whole()
         {
+            var service = _api.Get<IUserService>();
             Server.Reply("{\"PrimaryEmail\":\"ann@example.com\",\"PhysicalAddress\":{\"CityName\":\"Springfield\",\"ZipCode\":\"12345\"}}");
+            var settings = await service.GetPersonSettings();
+            Server.Reply("[{\"SettingId\":3,\"Value\":\"on\"}]");
+            var appSettings = await service.GetPersonApplicationSettings();
+            Server.Reply("{}");
+            await service.UpdatePersonApplicationSetting(new UpdatePersonApplicationSettingRequest { Setting = Assert.Single(appSettings.Results) });
 
-            var settings = await _api.Get<IUserService>().GetPersonSettings();
-
-            Assert.Equal(("GET", "/v2/persons/settings"), (Server.Single().Method, Server.Single().Path));
+            Assert.Equal(new[] { "GET /v2/persons/settings", "GET /v2/persons/application/settings", "PUT /v2/persons/application/settings" }, Server.Received.Select(r => r.Method + " " + r.Path));
+            Assert.Equal("{\"SettingId\":3,\"Value\":\"on\"}", Server.Received[2].Body);
             Assert.Equal(("ann@example.com", "Springfield"), (settings.PrimaryEmail, ((Address)settings.PhysicalAddress).CityName));
         }
     }

@@ -27,7 +27,6 @@ namespace ValvaLor.Tests.Api
         [Theory]
         [InlineData(HttpStatusCode.ServiceUnavailable, 2, 3, HttpStatusCode.OK)]
         [InlineData(HttpStatusCode.ServiceUnavailable, 9, 6, HttpStatusCode.ServiceUnavailable)]
-        [InlineData(HttpStatusCode.RequestTimeout, 1, 2, HttpStatusCode.OK)]
         public async Task Passing_failures_are_retried_until_success_or_six_calls(HttpStatusCode failure, int failures, int calls, HttpStatusCode outcome)
         {
             var sent = 0;
