@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Android.App;
 using Android.OS;
 using Android.Runtime;
@@ -44,6 +45,9 @@ namespace ValvaLor.Droid
 
         public static MainApplication CreateApplication()
         {
+            // Android gives the app its own files folder, which .NET reads as Personal: $HOME/Documents, beside the app.
+            Environment.SetEnvironmentVariable("HOME", AppContext.BaseDirectory);
+            Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "Documents"));
             var app = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             Application.Context = app;
             return app;

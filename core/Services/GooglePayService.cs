@@ -1,6 +1,4 @@
-using System;
 using System.Threading.Tasks;
-using ValvaLor.Core.Helpers;
 using ValvaLor.Shared.Api.Requests;
 using ValvaLor.Shared.Contracts.Api.Services;
 using ValvaLor.Shared.Contracts.Storage;
@@ -9,7 +7,7 @@ namespace ValvaLor.Core.Services
 {
     /// <summary>
     /// Receives the outcome of Google Pay's add-card flow: a new token is registered with the
-    /// server for this device, and the outcome is handed on to whoever waits for it.
+    /// server for this device.
     /// </summary>
     public class GooglePayService
     {
@@ -28,13 +26,10 @@ namespace ValvaLor.Core.Services
         }
 
         /// <summary>
-        /// Raised with ProvisionSuccess or ProvisionFailed when the flow ends.
+        /// A cancelled or failed flow leaves no token to register.
         /// </summary>
-        public event EventHandler<WalletStatus> ProvisionCompleted;
-
         public void ProvisonFailed()
         {
-            ProvisionCompleted?.Invoke(this, WalletStatus.ProvisionFailed);
         }
 
         public async Task ProvisionSuccess(string tokenId)
@@ -46,8 +41,6 @@ namespace ValvaLor.Core.Services
                 WalletProviderTypeId = GooglePayWalletProviderTypeId
             };
             await _cardService.AddToken(request).ConfigureAwait(false);
-
-            ProvisionCompleted?.Invoke(this, WalletStatus.ProvisionSuccess);
         }
     }
 }

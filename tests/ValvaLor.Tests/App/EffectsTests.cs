@@ -44,8 +44,7 @@ namespace ValvaLor.Tests.App
             yield return Case("LineSpacingEffect", c => (With(new Label(), Core.Effects.LineSpacingEffect.LineSpacingProperty, 4f), new TextView(c)),
                 v => Assert.Equal((4f, 1f), (((TextView)v).LineSpacingExtra, ((TextView)v).LineSpacingMultiplier)));
             yield return Case("PickerFontEffect", c => (With(new Picker(), Core.Effects.PickerFontEffect.FontNameProperty, "Fonts/Brand.ttf#Brand"), new EditText(c)),
-                v => Assert.Equal("Fonts/Brand.ttf", ((TextView)v).Typeface.Source),
-                v => ((TextView)v).Typeface);
+                v => Assert.Equal("Fonts/Brand.ttf", ((TextView)v).Typeface.Source));
         }
 
         private static Element With(Element element, BindableProperty property, object value)

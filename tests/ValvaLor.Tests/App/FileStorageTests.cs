@@ -38,6 +38,8 @@ namespace ValvaLor.Tests.App
             {
                 Assert.Equal("Grüße", storage.ReadAsString(name, options));
                 Assert.StartsWith(type == DirectoryType.PublicData ? name : storage.GetLocalPath(type), path);
+                // The files folder that the start gives the app, beside it; the cache folder is Android's.
+                Assert.Equal(type == DirectoryType.Cache ? Android.App.Application.Context.CacheDir.Path : Path.Combine(AppContext.BaseDirectory, "Documents"), storage.GetLocalPath(type));
                 Assert.Equal(path, storage.WriteAsString(name, "again", options));
                 Assert.Equal("again", storage.ReadAsString(name, options));
             }

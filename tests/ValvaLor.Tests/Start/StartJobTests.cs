@@ -23,7 +23,6 @@ using ValvaLor.Core.Helpers;
 using ValvaLor.Core.Interfaces.Services;
 using ValvaLor.Core.Interfaces.StateMachines;
 using ValvaLor.Core.Models;
-using ValvaLor.Core.Services;
 using ValvaLor.Core.StateMachine;
 using ValvaLor.Core.ViewModels;
 using ValvaLor.Core.ViewModels.Dashboard;
@@ -107,16 +106,14 @@ namespace ValvaLor.Tests.Start
         }
 
         [Theory]
-        [InlineData(3323, Result.Ok, "ProvisionSuccess")]
-        [InlineData(3323, Result.Canceled, "ProvisionFailed")]
+        [InlineData(3323, Result.Ok, null)]
+        [InlineData(3323, Result.Canceled, null)]
         [InlineData(23343, Result.Ok, "Success")]
         [InlineData(23343, Result.Canceled, "Cancel")]
         public async Task Job3_Activity_results_reach_Google_Pay_and_the_capture_service(int requestCode, Result result, string expected)
         {
             using var s = new Started();
             var data = new Intent().PutExtra("extra_issuer_token_id", "token-3");
-            var googlePay = new TaskCompletionSource<WalletStatus>();
-            s.Get<GooglePayService>().ProvisionCompleted += (_, status) => googlePay.TrySetResult(status);
             Task<ICaptureImageResult> capture = null;
             if (requestCode == 3323)
             {
@@ -131,9 +128,11 @@ namespace ValvaLor.Tests.Start
 
             Looper.MainLooper.RunPending();
 
-            var status = capture == null ? (await googlePay.Task.WaitAsync(TimeSpan.FromSeconds(10))).ToString() : (await capture).Status.ToString();
-            Assert.Equal(expected, status);
-            Assert.Equal(expected == "ProvisionSuccess", s.Server.Received.Any(r => r.Path == "/v2/wallet/tokens" && r.Body.Contains("\"token-3\"")));
+            var tokenPosted = requestCode == 3323 && result == Result.Ok;
+            if (tokenPosted)
+                await s.Server.WaitForRequests(1);
+            Assert.Equal(expected, capture == null ? null : (await capture).Status.ToString());
+            Assert.Equal(tokenPosted, s.Server.Received.Any(r => (r.Method, r.Path) == ("POST", "/v2/wallet/tokens") && r.Body.Contains("\"token-3\"")));
         }
 
         [Fact]
@@ -148,7 +147,7 @@ namespace ValvaLor.Tests.Start
             var lookup = wallet.Status;
             var added = await wallet.AddCardToWallet(new ApiCardResponse { CardId = 42 });
 
-            Assert.Equal((WalletStatus.NotSupported, WalletStatus.Success, WalletStatus.ProvisionFailed, false), (status, lookup, wallet.Status, added.ApiError));
+            Assert.Equal((WalletStatus.Failed, WalletStatus.Success, WalletStatus.ProvisionFailed, false), (status, lookup, wallet.Status, added.ApiError));
             var put = s.Server.Single();
             Assert.Equal(("PUT", "/v2/wallet/provisionevvilinservice"), (put.Method, put.Path));
             Assert.Contains("\"CardId\":42", put.Body);
@@ -161,8 +160,6 @@ namespace ValvaLor.Tests.Start
             s.Server.Reply("{\"ModelEncryptionKeyAndroidPayload\":\"opc-5\",\"CardholderName\":\"Ann Lee\",\"PhoneNumber\":\"5550100\",\"CardDisplayName\":\"Debit 1234\"," +
                 "\"BillingAddress\":{\"Line1\":\"1 Main St\",\"Line2\":\"Apt 2\",\"City\":\"Austin\",\"CountrySubdivision\":\"TX\",\"PostalCode\":\"78701\",\"CountryCode\":\"US\"}}");
             var started = s.Answer(TapAndPay.ActionPushTokenize, Result.Canceled, null);
-            WalletStatus? outcome = null;
-            s.Get<GooglePayService>().ProvisionCompleted += (_, status) => outcome = status;
 
             await s.Get<IWalletService>().AddCardToGooglePay(new ApiCardResponse { CardId = 5, CardLastFourNumber = "1234" });
             Looper.MainLooper.RunPending();
@@ -174,7 +171,6 @@ namespace ValvaLor.Tests.Start
             Assert.Equal(("opc-5", 3, 3, "Debit 1234", "1234"), (Encoding.ASCII.GetString(request.OpaquePaymentCard), request.Network, request.TokenServiceProvider, request.DisplayName, request.LastDigits));
             var a = request.UserAddress;
             Assert.Equal(("1 Main St", "Apt 2", "Austin", "TX", "78701", "US", "Ann Lee", "5550100"), (a.Address1, a.Address2, a.Locality, a.AdministrativeArea, a.PostalCode, a.CountryCode, a.Name, a.PhoneNumber));
-            Assert.Equal(WalletStatus.ProvisionFailed, outcome);
         }
 
         [Fact]

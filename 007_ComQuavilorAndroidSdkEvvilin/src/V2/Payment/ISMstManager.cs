@@ -6,41 +6,23 @@ using Java.Interop;
 namespace Com.Quavilor.Android.Sdk.Evvilin.V2.Payment {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2.payment']/interface[@name='ISMstManager']"
-	/// <summary>
-	/// Payment manager interface; every method takes a PartnerInfo first.
-	/// </summary>
 	[Register ("com/quavilor/android/sdk/evvilin/v2/payment/ISMstManager", "", "Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstManagerInvoker")]
 	public partial interface ISMstManager : global::Android.OS.IInterface {
 
-		/// <summary>
-		/// The key is returned only through the listener, since the method returns void.
-		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2.payment']/interface[@name='ISMstManager']/method[@name='getTokenEncryptionKey' and count(parameter)=2 and parameter[1][@type='com.quavilor.android.sdk.evvilin.v2.PartnerInfo'] and parameter[2][@type='com.quavilor.android.sdk.evvilin.v2.payment.ISEncryptionKeyListener']]"
-		[Register ("getTokenEncryptionKey", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISEncryptionKeyListener;)V", "GetGetTokenEncryptionKey_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISEncryptionKeyListener_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstManagerInvoker, EvviLinBinding2")]
+		[Register ("getTokenEncryptionKey", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISEncryptionKeyListener;)V", "GetGetTokenEncryptionKey_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISEncryptionKeyListener_Handler")]
 		void GetTokenEncryptionKey (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISEncryptionKeyListener p1);
 
-		/// <summary>
-		/// The TransactionResultInfo goes out and the outcome comes back through
-		/// ISTransactionResultListener.
-		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2.payment']/interface[@name='ISMstManager']/method[@name='sendTransactionResultInfo' and count(parameter)=3 and parameter[1][@type='com.quavilor.android.sdk.evvilin.v2.PartnerInfo'] and parameter[2][@type='com.quavilor.android.sdk.evvilin.v2.payment.TransactionResultInfo'] and parameter[3][@type='com.quavilor.android.sdk.evvilin.v2.payment.ISTransactionResultListener']]"
-		[Register ("sendTransactionResultInfo", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/TransactionResultInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISTransactionResultListener;)V", "GetSendTransactionResultInfo_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_TransactionResultInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISTransactionResultListener_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstManagerInvoker, EvviLinBinding2")]
+		[Register ("sendTransactionResultInfo", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/TransactionResultInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISTransactionResultListener;)V", "GetSendTransactionResultInfo_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_TransactionResultInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISTransactionResultListener_Handler")]
 		void SendTransactionResultInfo (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.TransactionResultInfo p1, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISTransactionResultListener p2);
 
-		/// <summary>
-		/// The Java name is "startMST" with capitals, and the C# name keeps the same casing; the
-		/// listener must be ISMstPaymentListener.
-		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2.payment']/interface[@name='ISMstManager']/method[@name='startMST' and count(parameter)=3 and parameter[1][@type='com.quavilor.android.sdk.evvilin.v2.PartnerInfo'] and parameter[2][@type='com.quavilor.android.sdk.evvilin.v2.payment.MstPaymentInfo'] and parameter[3][@type='com.quavilor.android.sdk.evvilin.v2.payment.ISMstPaymentListener']]"
-		[Register ("startMST", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/MstPaymentInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISMstPaymentListener;)V", "GetStartMST_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_MstPaymentInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISMstPaymentListener_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstManagerInvoker, EvviLinBinding2")]
+		[Register ("startMST", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/MstPaymentInfo;Lcom/quavilor/android/sdk/evvilin/v2/payment/ISMstPaymentListener;)V", "GetStartMST_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_MstPaymentInfo_Lcom_quavilor_android_sdk_evvilin_v2_payment_ISMstPaymentListener_Handler")]
 		void StartMST (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.MstPaymentInfo p1, global::Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstPaymentListener p2);
 
-		/// <summary>
-		/// StopMST takes only a PartnerInfo and has no listener, so the shown signature gives it no
-		/// result channel.
-		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.quavilor.android.sdk.evvilin.v2.payment']/interface[@name='ISMstManager']/method[@name='stopMST' and count(parameter)=1 and parameter[1][@type='com.quavilor.android.sdk.evvilin.v2.PartnerInfo']]"
-		[Register ("stopMST", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;)V", "GetStopMST_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Handler:Com.Quavilor.Android.Sdk.Evvilin.V2.Payment.ISMstManagerInvoker, EvviLinBinding2")]
+		[Register ("stopMST", "(Lcom/quavilor/android/sdk/evvilin/v2/PartnerInfo;)V", "GetStopMST_Lcom_quavilor_android_sdk_evvilin_v2_PartnerInfo_Handler")]
 		void StopMST (global::Com.Quavilor.Android.Sdk.Evvilin.V2.PartnerInfo p0);
 
 	}

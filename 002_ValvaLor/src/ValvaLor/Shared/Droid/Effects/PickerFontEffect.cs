@@ -50,8 +50,6 @@ namespace ValvaLor.Shared.Droid.Effects
 
         protected override void OnDetached()
         {
-            if (Control is EditText picker)
-                picker.SetTypeface(_oldTypeface, TypefaceStyle.Normal);
         }
     }
 }

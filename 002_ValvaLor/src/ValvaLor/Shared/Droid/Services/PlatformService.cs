@@ -26,9 +26,10 @@ namespace ValvaLor.Shared.Droid.Services
         private readonly IFileProviderService _fileProviderService;
         private readonly Config _config;
         /// <summary>
-        /// Sharing goes through the activity in front.
+        /// The activity is captured once when the service is built, so sharing later goes through
+        /// that activity even if another one is in front by then.
         /// </summary>
-        private Android.Content.Context _context => CrossCurrentActivity.Current.Activity;
+        private readonly Android.Content.Context _context = CrossCurrentActivity.Current.Activity;
 
         public PlatformService(IFileProviderService fileProviderService, Config config)
         {

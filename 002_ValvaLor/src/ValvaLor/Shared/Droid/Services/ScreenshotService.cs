@@ -12,9 +12,9 @@ namespace ValvaLor.Shared.Droid.Services
     public class ScreenshotService : Core.Interfaces.Services.IScreenshotService
     {
         /// <summary>
-        /// The activity in front.
+        /// Bound to the activity that was current when this service was created.
         /// </summary>
-        private Activity _currentActivity => CrossCurrentActivity.Current.Activity;
+        private readonly Activity _currentActivity = CrossCurrentActivity.Current.Activity;
 
         public byte[] GetScreenshot()
         {

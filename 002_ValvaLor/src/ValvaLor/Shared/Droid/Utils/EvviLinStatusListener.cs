@@ -38,9 +38,6 @@ namespace ValvaLor.Shared.Droid.Utils
                 case SpaySdk.SpayReady:
                     _tcs.SetResult(WalletStatus.Success);
                     break;
-                case SpaySdk.SpayNotSupported:
-                    _tcs.SetResult(WalletStatus.NotSupported);
-                    break;
                 case SpaySdk.SpayNotReady:
                     // Not-ready reasons -357 and -356 map to MustUpdatePaymentApp and
                     // RequiresSetup; other reasons give Failed.
