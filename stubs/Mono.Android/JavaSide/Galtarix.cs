@@ -4,7 +4,7 @@
 // calls the app makes: licensing always refuses (a non-success ErrorInfo constant, never TORDAVEX_SUCCESS and never
 // null); the workflow activities, started for a result, come back Canceled; the parameter objects keep what is set on
 // them; the image store keeps the bitmaps given to it by id; the image engine keeps its bitmap and encodes it into its
-// file buffer (a java.nio.ByteBuffer) with the mime type and JPEG quality set on it.
+// file buffer (a java.nio.ByteBuffer) as JPEG at the quality set on it (the app sets JPEG at 75).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +21,6 @@ namespace JavaSide {
 		const string Sdk = "com/galtarix/mobile/sdk/capture/";
 		const string ErrorInfo = "com/galtarix/tordavex/kut/utilities/error/ErrorInfo";
 		const string Image = "com/galtarix/tordavex/ken/engines/data/Image";
-		const string MimeType = Image + "$ImageMimeType";
 		const string Str = "Ljava/lang/String;";
 		const string Info = "L" + ErrorInfo + ";";
 
@@ -66,8 +65,6 @@ namespace JavaSide {
 			JNIEnv.RegisterHandler (Sdk + "ContextImageStorage.removeImage(" + Str + ")Landroid/graphics/Bitmap;", RemoveImage);
 
 			JNIEnv.RegisterHandler (Image + ".<init>(Landroid/graphics/Bitmap;)V", (self, a) => { Set (self, "bitmap", "Landroid/graphics/Bitmap;", a [0]); return null; });
-			Property (Image, "mimeType", "L" + MimeType + ";", null, "setImageMimeType");
-			Property (Image, "dpi", "I", null, "setImageDPI");
 			Property (Image, "jpegQuality", "I", null, "setImageJpegQuality");
 			Property (Image, "fileBuffer", "Ljava/nio/ByteBuffer;", "getImageFileBuffer", null);
 			JNIEnv.RegisterHandler (Image + ".imageWriteToFileBuffer()" + Info, WriteToFileBuffer);
@@ -121,29 +118,15 @@ namespace JavaSide {
 			return bitmap;
 		}
 
-		// Encodes the image's bitmap as its mime type says (JPEG at its JPEG quality, PNG) into its file buffer.
+		// Encodes the image's bitmap as JPEG at its JPEG quality into its file buffer.
 		static object WriteToFileBuffer (IntPtr self, object[] args)
 		{
-			var handle = (IntPtr) Get (self, "bitmap", "Landroid/graphics/Bitmap;");
-			if (handle == IntPtr.Zero)
-				return Constant (ErrorInfo, "TORDAVEX_EV_NONEXISTANT_IMAGE");
-			var mime = (IntPtr) Get (self, "mimeType", "L" + MimeType + ";");
-			Bitmap.CompressFormat format;
-			if (JNIEnv.IsSameObject (mime, Constant (MimeType, "MIMETYPE_JPEG")))
-				format = Bitmap.CompressFormat.Jpeg;
-			else if (JNIEnv.IsSameObject (mime, Constant (MimeType, "MIMETYPE_PNG")))
-				format = Bitmap.CompressFormat.Png;
-			else
-				return Constant (ErrorInfo, "TORDAVEX_EV_UNKNOWN_FILETYPE");
-			var quality = (int) Get (self, "jpegQuality", "I");
+			var bitmap = Java.Lang.Object.GetObject<Bitmap> ((IntPtr) Get (self, "bitmap", "Landroid/graphics/Bitmap;"), JniHandleOwnership.DoNotTransfer);
 			var bytes = new MemoryStream ();
-			Java.Lang.Object.GetObject<Bitmap> (handle, JniHandleOwnership.DoNotTransfer).Compress (format, quality == 0 ? DefaultJpegQuality : quality, bytes);
+			bitmap.Compress (Bitmap.CompressFormat.Jpeg, (int) Get (self, "jpegQuality", "I"), bytes);
 			Set (self, "fileBuffer", "Ljava/nio/ByteBuffer;", Java.Nio.ByteBuffer.Wrap (bytes.ToArray ()).Handle);
 			return Constant (ErrorInfo, "TORDAVEX_SUCCESS");
 		}
-
-		// The JPEG quality of an image whose quality was never set.
-		const int DefaultJpegQuality = 90;
 
 		static object Clear (IntPtr self, string field, string type)
 		{

@@ -1,7 +1,8 @@
 // Stand-in for Google Pay's push provisioning API (TapAndPay, a custom binding of play-services-tapandpay),
 // a wallet service not rebuilt here: Google Pay is not on the host stand-in, so a token's status
-// answers not-success and push-tokenize starts an activity (the request as its extra) that the host
-// answers Canceled.
+// answers not-success unless the host sets the answer (SetTokenStatusAnswer), and push-tokenize starts
+// an activity (the request as its extra) that the host answers Canceled.
+using System;
 using Android.App;
 using Android.Content;
 using Android.Gms.Common.Apis;
@@ -24,9 +25,19 @@ namespace Com.Google.Android.Gms.Tapandpay
 
         public static readonly TapAndPay mTapAndPay = new TapAndPay();
 
+        private static Func<string, GetTokenStatusResult> _tokenStatusAnswer;
+
+        /// <summary>
+        /// The host's answer to GetTokenStatus for an issuer token id; null goes back to no active wallet.
+        /// </summary>
+        public static void SetTokenStatusAnswer(Func<string, GetTokenStatusResult> answer)
+        {
+            _tokenStatusAnswer = answer;
+        }
+
         public PendingResult<GetTokenStatusResult> GetTokenStatus(GoogleApiClient client, int tokenServiceProvider, string issuerTokenId)
         {
-            return new PendingResult<GetTokenStatusResult>(new GetTokenStatusResult(new Status(TapAndPayNoActiveWallet), null));
+            return new PendingResult<GetTokenStatusResult>(_tokenStatusAnswer?.Invoke(issuerTokenId) ?? new GetTokenStatusResult(new Status(TapAndPayNoActiveWallet), null));
         }
 
         /// <summary>

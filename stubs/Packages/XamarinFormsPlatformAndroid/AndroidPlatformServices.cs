@@ -1,14 +1,13 @@
 // Stand-in for the platform services of Xamarin.Forms.Platform.Android (package Xamarin.Forms,
-// Android only), which Forms' core asks for the main thread, timers, assemblies and sizes.
+// Android only), which Forms' core asks for the main thread, assemblies and hashes; what nothing here
+// asks for (timers, named sizes, streams, URIs, storage) throws NotSupportedException.
 using System;
 using System.IO;
-using System.Net.Http;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Android.Content;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
@@ -24,7 +23,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public void BeginInvokeOnMainThread(Action action) => action();
 
-        public Ticker CreateTicker() => new TimerTicker();
+        public Ticker CreateTicker() => throw new NotSupportedException();
 
         public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
 
@@ -36,77 +35,23 @@ namespace Xamarin.Forms.Platform.Android
             return Convert.ToHexString(bytes).ToLowerInvariant();
         }
 
-        // Android's text sizes in sp.
-        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes)
-        {
-            switch (size)
-            {
-                case NamedSize.Micro: return 10;
-                case NamedSize.Small: return 14;
-                case NamedSize.Medium: return 17;
-                case NamedSize.Large: return 22;
-                case NamedSize.Body: return 16;
-                case NamedSize.Caption: return 12;
-                case NamedSize.Header: return 96;
-                case NamedSize.Subtitle: return 16;
-                case NamedSize.Title: return 24;
-                default: return 14;
-            }
-        }
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => throw new NotSupportedException();
 
         public Color GetNamedColor(string name) => Color.Default;
 
-        public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
-        {
-            using (var client = new HttpClient())
-            {
-                var response = await client.GetAsync(uri, cancellationToken).ConfigureAwait(false);
-                return await response.Content.ReadAsStreamAsync().ConfigureAwait(false);
-            }
-        }
+        public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
 
         public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
 
-        public void OpenUriAction(Uri uri)
-        {
-            var intent = new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()));
-            intent.AddFlags(ActivityFlags.NewTask);
-            Forms.Context.StartActivity(intent);
-        }
+        public void OpenUriAction(Uri uri) => throw new NotSupportedException();
 
-        public void StartTimer(TimeSpan interval, Func<bool> callback)
-        {
-            Timer timer = null;
-            timer = new Timer(_ =>
-            {
-                if (!callback())
-                {
-                    timer.Dispose();
-                }
-            }, null, interval, interval);
-        }
+        public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
 
         public void QuitApplication()
         {
         }
 
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
-
-        private class TimerTicker : Ticker
-        {
-            private Timer _timer;
-
-            protected override void EnableTimer()
-            {
-                _timer = new Timer(_ => SendSignals(), null, 16, 16);
-            }
-
-            protected override void DisableTimer()
-            {
-                _timer?.Dispose();
-                _timer = null;
-            }
-        }
     }
 
     internal class AndroidSystemResourcesProvider : ISystemResourcesProvider

@@ -1,54 +1,27 @@
 using System;
-using System.IO;
-using Android.Graphics;
 using Android.Runtime;
-using Com.Galtarix.Mobile.Sdk.Capture;
-using Com.Galtarix.Mobile.Sdk.Capture.Model;
-using Com.Galtarix.Tordavex.Ken.Engines.Data;
 using Com.Galtarix.Tordavex.Kut.Utilities;
 using Com.Galtarix.Tordavex.Kut.Utilities.Error;
 using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // Job 34: the Galtarix binding (006) as the app's cheque capture uses it, on the SDK's Java side stand-in: the
-    // result model, the image store and the image engine are reached by their JNI names.
+    // Job 34: the Galtarix binding (006) on the SDK's Java side stand-in. Its licence call (job 1) is refused, and no
+    // registration replaces or removes that answer, so the licence check stays in force; the parameters, image store
+    // and image engine are reached through the app's capture service by the job 6 tests.
     public class GaltarixBindingTests
     {
         [Fact]
-        public void CapturedImageBecomesJpegBytes()
+        public void The_licence_is_refused_and_no_registration_replaces_or_removes_that_answer()
         {
-            var bitmap = Bitmap.CreateBitmap(16, 8, Bitmap.Config.Argb8888);
-            bitmap.SetPixel(3, 4, unchecked((int)0xFF3366CC));
-            var check = JNIEnv.AllocObject("com/galtarix/mobile/sdk/capture/model/Check");
-            var cls = JNIEnv.GetObjectClass(check);
-            JNIEnv.SetField(check, JNIEnv.GetFieldID(cls, "processedImageId", "Ljava/lang/String;"), JNIEnv.NewString("processed-34"));
-            using (var storage = new ContextImageStorage())
-                storage.SetImage(bitmap, "processed-34");
+            JavaMethodHandler success = (self, a) => ErrorInfo.TordavexSuccess.Handle;
 
-            var result = Java.Lang.Object.GetObject<Java.Lang.Object>(check, JniHandleOwnership.DoNotTransfer) as Check;
-            Bitmap stored;
-            using (var storage = new ContextImageStorage())
-            {
-                stored = storage.GetImage(result.ProcessedImageId);
-                storage.RemoveImage(result.ProcessedImageId);
-                Assert.Null(storage.GetImage(result.ProcessedImageId));
-            }
-            var image = new Image(stored);
-            image.SetImageMimeType(Image.ImageMimeType.MimetypeJpeg);
-            image.SetImageJpegQuality(75);
-            var written = image.ImageWriteToFileBuffer();
-            image.ImageClearBitmap();
-            var bytes = new byte[image.ImageFileBuffer.Capacity()];
-            image.ImageFileBuffer.Get(bytes);
-            image.ImageClearFileBuffer();
+            Assert.Throws<InvalidOperationException>(() => JNIEnv.RegisterHandler(JavaSide.Galtarix.SetLicenseKey, success));
+            Assert.Throws<InvalidOperationException>(() => JNIEnv.RegisterHandler(JavaSide.Galtarix.SetLicenseKey, null));
+            var info = Licensing.SetalvoZoSDKLicense("a-licence-string");
 
-            var expected = new MemoryStream();
-            bitmap.Compress(Bitmap.CompressFormat.Jpeg, 75, expected);
-            Assert.Same(bitmap, stored);
-            Assert.Same(ErrorInfo.TordavexSuccess, written);
-            Assert.Equal(expected.ToArray(), bytes);
-            Assert.Null(image.ImageFileBuffer);
+            Assert.NotNull(info);
+            Assert.NotSame(ErrorInfo.TordavexSuccess, info);
         }
     }
 }

@@ -177,16 +177,18 @@ namespace ValvaLor.Tests.Start
             Assert.Equal(WalletStatus.ProvisionFailed, outcome);
         }
 
-        [Fact]
-        public async Task Job5_A_token_Google_Pay_cannot_read_is_deleted_and_the_answer_is_false()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task Job5_A_token_Google_Pay_reads_is_in_the_wallet_one_it_cannot_read_is_deleted_and_the_answer_is_false(bool readable)
         {
             using var s = new Started();
+            if (readable)
+                TapAndPay.SetTokenStatusAnswer(token => token == "token-5" ? new TapAndPay.GetTokenStatusResult(new Android.Gms.Common.Apis.Status(0), new TokenStatus()) : null);
 
-            Assert.False(await s.Get<IWalletService>().IsCardInGoogleWallet("token-5"));
+            Assert.Equal(readable, await s.Get<IWalletService>().IsCardInGoogleWallet("token-5"));
 
-            var delete = s.Server.Single();
-            Assert.Equal(("DELETE", "/v2/wallet/tokens"), (delete.Method, delete.Path));
-            Assert.Contains("\"token-5\"", delete.Body);
+            Assert.Equal(readable ? 0 : 1, s.Server.Received.Count(r => (r.Method, r.Path) == ("DELETE", "/v2/wallet/tokens") && r.Body.Contains("\"token-5\"")));
         }
 
         [Theory]

@@ -53,6 +53,7 @@ namespace ValvaLor.Tests.Start
         public void Dispose()
         {
             Android.App.Activity.SetResultAnswer(TapAndPay.ActionPushTokenize, null);
+            TapAndPay.SetTokenStatusAnswer(null);
             Answer(CaptureActivity, Result.Canceled, null);
         }
     }

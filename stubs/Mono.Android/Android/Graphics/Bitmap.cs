@@ -1,7 +1,9 @@
-// Stand-in for Xamarin.Android's Android.Graphics.Bitmap: ARGB pixels kept in memory.
+// Stand-in for Xamarin.Android's Android.Graphics.Bitmap: ARGB pixels kept in memory, compressed to JPEG by JpegLibrary.
 using System;
+using System.Buffers;
 using System.IO;
 using Android.Runtime;
+using JpegLibrary;
 
 namespace Android.Graphics {
 
@@ -35,11 +37,24 @@ namespace Android.Graphics {
 
 		internal int[] Pixels => pixels ?? throw new Java.Lang.IllegalStateException ("Can't call on a recycled bitmap");
 
+		// A baseline JPEG: YCbCr 4:4:4, the standard tables scaled by quality.
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
-			if (format != CompressFormat.Jpeg)
-				throw new NotSupportedException (format + " is not encoded by the host stand-in");
-			JpegEncoder.Encode (Pixels, Width, Height, quality, stream);
+			var encoder = new JpegEncoder ();
+			encoder.SetQuantizationTable (JpegStandardQuantizationTable.ScaleByQuality (JpegStandardQuantizationTable.GetLuminanceTable (JpegElementPrecision.Precision8Bit, 0), quality));
+			encoder.SetQuantizationTable (JpegStandardQuantizationTable.ScaleByQuality (JpegStandardQuantizationTable.GetChrominanceTable (JpegElementPrecision.Precision8Bit, 1), quality));
+			encoder.SetHuffmanTable (true, 0, JpegStandardHuffmanEncodingTable.GetLuminanceDCTable ());
+			encoder.SetHuffmanTable (false, 0, JpegStandardHuffmanEncodingTable.GetLuminanceACTable ());
+			encoder.SetHuffmanTable (true, 1, JpegStandardHuffmanEncodingTable.GetChrominanceDCTable ());
+			encoder.SetHuffmanTable (false, 1, JpegStandardHuffmanEncodingTable.GetChrominanceACTable ());
+			encoder.AddComponent (1, 0, 0, 0, 1, 1);
+			encoder.AddComponent (2, 1, 1, 1, 1, 1);
+			encoder.AddComponent (3, 1, 1, 1, 1, 1);
+			encoder.SetInputReader (new YCbCrReader (this));
+			var output = new ArrayBufferWriter<byte> ();
+			encoder.SetOutput (output);
+			encoder.Encode ();
+			stream.Write (output.WrittenSpan);
 			return true;
 		}
 
@@ -69,9 +84,35 @@ namespace Android.Graphics {
 			}
 
 			public static readonly CompressFormat Jpeg = new CompressFormat ("JPEG");
-			public static readonly CompressFormat Png = new CompressFormat ("PNG");
 
 			public override string ToString () => name;
+		}
+
+		// The pixels as JFIF's Y, Cb and Cr samples, 8x8 at a time (the edge pixels repeated past the edges).
+		sealed class YCbCrReader : JpegBlockInputReader {
+
+			readonly Bitmap bitmap;
+
+			public YCbCrReader (Bitmap bitmap)
+			{
+				this.bitmap = bitmap;
+			}
+
+			public override int Width => bitmap.Width;
+			public override int Height => bitmap.Height;
+
+			public override void ReadBlock (ref short block, int componentIndex, int x, int y)
+			{
+				var samples = System.Runtime.InteropServices.MemoryMarshal.CreateSpan (ref block, 64);
+				for (int i = 0; i < 64; i++) {
+					var c = bitmap.Pixels [Math.Min (y + i / 8, Height - 1) * Width + Math.Min (x + i % 8, Width - 1)];
+					double r = (c >> 16) & 0xff, g = (c >> 8) & 0xff, b = c & 0xff;
+					var v = componentIndex == 0 ? 0.299 * r + 0.587 * g + 0.114 * b
+						: componentIndex == 1 ? 128 - 0.168736 * r - 0.331264 * g + 0.5 * b
+						: 128 + 0.5 * r - 0.418688 * g - 0.081312 * b;
+					samples [i] = (short) Math.Clamp (Math.Round (v), 0, 255);
+				}
+			}
 		}
 	}
 }

@@ -9,6 +9,7 @@ namespace Android.Runtime {
 		// ---- stand-in host API: what the vendors' Java side does ----
 
 		// Runs handler for calls of "java/class.method(signature)" ("<init>" for constructors); null removes it.
+		// The Galtarix licence answer cannot be replaced or removed: InvalidOperationException.
 		public static void RegisterHandler (string key, JavaMethodHandler handler)
 		{
 			JavaCalls.RegisterHandler (key, handler);

@@ -22,9 +22,12 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, JavaMethodHandler> handlers = new Dictionary<string, JavaMethodHandler> ();
 		static readonly Dictionary<string, MethodInfo> registered = new Dictionary<string, MethodInfo> ();
 
+		// The licence answer is the Galtarix stand-in's own, registered first (its module initializer): no other replaces it.
 		public static void RegisterHandler (string key, JavaMethodHandler handler)
 		{
 			lock (gate) {
+				if (key == JavaSide.Galtarix.SetLicenseKey && handlers.ContainsKey (key))
+					throw new InvalidOperationException ("The Galtarix licence answer cannot be replaced.");
 				if (handler == null)
 					handlers.Remove (key);
 				else

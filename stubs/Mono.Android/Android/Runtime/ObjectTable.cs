@@ -143,15 +143,14 @@ namespace Android.Runtime {
 				object v;
 				if (staticFields.TryGetValue (key, out v))
 					return v;
-				if (!JavaCalls.IsReference (field.Signature))
+				// A static field of its own class's type that nothing set is one canonical object: a Java enum constant
+				// named after it. Any other field that nothing set reads null.
+				if (Normalize (field.Signature) != field.ClassName)
 					return null;
-				// A static object field that nothing set is one canonical object: a Java enum constant named after it.
-				var type = field.Signature.StartsWith ("L", StringComparison.Ordinal) ? Normalize (field.Signature) : field.Signature;
 				var h = new IntPtr (next);
 				next += 8;
-				objects [h] = new JavaHeapObject (h, type) {
+				objects [h] = new JavaHeapObject (h, field.ClassName) {
 					EnumName = field.Name,
-					Value = type == "java/lang/String" ? field.Name : null,
 				};
 				staticFields [key] = h;
 				return h;
