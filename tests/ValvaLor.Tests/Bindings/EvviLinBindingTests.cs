@@ -42,7 +42,8 @@ namespace ValvaLor.Tests.Bindings
             Assert.Equal(new object[] { Context.Handle, partnerInfo.Handle }, Assert.Single(evviLinInits, c => c.Self == evviLin.Handle).Args);
             Assert.Equal(listener.Handle, (IntPtr)Assert.Single(status).Args[0]);
             Assert.Single(update);
-            Assert.Equal(((int?)SpaySdk.SpayReady, ready), (listener.Success, listener.Data));
+            Assert.Equal(SpaySdk.SpayReady, listener.Success);
+            Assert.Same(ready, listener.Data);
         }
 
         [Fact]

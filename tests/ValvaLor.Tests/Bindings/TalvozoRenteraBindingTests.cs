@@ -47,12 +47,13 @@ namespace ValvaLor.Tests.Bindings
             var agent = NewAgent();
             var listener = new Listener();
             var activity = new Android.App.Activity();
+            var error = new AgentException("no carrier token");
             object[] seen = null;
             JNIEnv.RegisterHandler(Sdk + "impl/AgentImpl.getDat(Landroid/app/Activity;L" + Sdk + "impl/inbound/dat/DatType;ZL" + Sdk
                 + "Agent$DatListener;L" + Sdk + "ErrorListener;L" + Sdk + "Agent$RemListener;)L" + Sdk + "AsyncCall;", (self, a) =>
             {
                 seen = a;
-                Program.Call((IntPtr)a[4], "onError", "(L" + Sdk + "AgentException;)V", new JValue(new AgentException("no carrier token")));
+                Program.Call((IntPtr)a[4], "onError", "(L" + Sdk + "AgentException;)V", new JValue(error));
                 return IntPtr.Zero;
             });
 
@@ -61,7 +62,7 @@ namespace ValvaLor.Tests.Bindings
             Assert.Null(call);
             Assert.Equal(new object[] { activity.Handle, IntPtr.Zero, true, listener.Handle, listener.Handle, listener.Handle }, seen);
             Assert.Equal(new[] { "error no carrier token" }, listener.Events);
-            Assert.IsType<AgentException>(listener.Error);
+            Assert.Same(error, listener.Error);
         }
 
         [Fact]

@@ -15,12 +15,12 @@ namespace Android.Runtime {
 	}
 
 	// Runs a Java call: the handler registered for "class.method(signature)", else the app peer's [Register]ed
-	// member (an ACW calling back into C#), else java.lang.Object's own behaviour, else the default value.
+	// member through its connector (an ACW calling back into C#), else java.lang.Object's own behaviour, else the default value.
 	internal static class JavaCalls {
 
 		static readonly object gate = new object ();
 		static readonly Dictionary<string, JavaMethodHandler> handlers = new Dictionary<string, JavaMethodHandler> ();
-		static readonly Dictionary<string, MethodInfo> registered = new Dictionary<string, MethodInfo> ();
+		static readonly Dictionary<string, KeyValuePair<MethodInfo, Delegate>> registered = new Dictionary<string, KeyValuePair<MethodInfo, Delegate>> ();
 
 		public static void RegisterHandler (string key, JavaMethodHandler handler)
 		{
@@ -159,7 +159,9 @@ namespace Android.Runtime {
 			return o.ClassName.Replace ('/', '.') + "@" + IdentityHashCode (o.Handle).ToString ("x");
 		}
 
-		// An app peer (ACW) whose own code implements the called [Register]ed member gets the call.
+		// An app peer (ACW) whose own code implements the called [Register]ed member gets the call, as Android gives it:
+		// the n_… method that the member's connector names turns the JNI values into managed ones and calls the member.
+		// Only where the connector names no type or method found here is the member called by reflection.
 		static bool TryInvokeManaged (JavaHeapObject o, string nonvirtualClass, JavaMember m, object[] args, out object result)
 		{
 			result = null;
@@ -171,19 +173,28 @@ namespace Android.Runtime {
 				return false;
 			if (nonvirtualClass != null && nonvirtualClass != PeerTypes.GetJniName (type))
 				return false;
-			var method = FindRegistered (type, m.Name, m.Signature);
+			var found = FindRegistered (type, m.Name, m.Signature);
+			var method = found.Key;
 			if (method == null)
 				return false;
 			var impl = Implementation (type, method);
 			if (impl == null || PeerTypes.IsJavaSideType (impl.DeclaringType))
 				return false;
-			var ps = method.GetParameters ();
-			var values = new object [ps.Length];
-			for (int i = 0; i < ps.Length; i++)
-				values [i] = FromJava (i < args.Length ? args [i] : null, ps [i].ParameterType);
 			object r;
 			try {
-				r = method.Invoke (peer, values);
+				if (found.Value != null) {
+					var values = new object [args.Length + 2];
+					values [0] = IntPtr.Zero;
+					values [1] = o.Handle;
+					args.CopyTo (values, 2);
+					r = found.Value.DynamicInvoke (values);
+				} else {
+					var ps = method.GetParameters ();
+					var values = new object [ps.Length];
+					for (int i = 0; i < ps.Length; i++)
+						values [i] = FromJava (i < args.Length ? args [i] : null, ps [i].ParameterType);
+					r = method.Invoke (peer, values);
+				}
 			} catch (TargetInvocationException e) {
 				throw e.InnerException ?? e;
 			}
@@ -191,15 +202,17 @@ namespace Android.Runtime {
 			return true;
 		}
 
-		static MethodInfo FindRegistered (Type type, string name, string signature)
+		// The [Register]ed member of a type or its bases and interfaces, and the delegate its connector gives (or null).
+		static KeyValuePair<MethodInfo, Delegate> FindRegistered (Type type, string name, string signature)
 		{
 			var key = type.AssemblyQualifiedName + "|" + name + signature;
 			lock (gate) {
-				MethodInfo cached;
+				KeyValuePair<MethodInfo, Delegate> cached;
 				if (registered.TryGetValue (key, out cached))
 					return cached;
 			}
 			MethodInfo found = null;
+			RegisterAttribute register = null;
 			var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			var types = new List<Type> ();
 			for (var t = type; t != null; t = t.BaseType)
@@ -210,6 +223,7 @@ namespace Android.Runtime {
 					var r = (RegisterAttribute) Attribute.GetCustomAttribute (mi, typeof (RegisterAttribute), false);
 					if (r != null && r.Name == name && r.Signature == signature) {
 						found = mi;
+						register = r;
 						break;
 					}
 				}
@@ -219,15 +233,33 @@ namespace Android.Runtime {
 					var r = (RegisterAttribute) Attribute.GetCustomAttribute (pi, typeof (RegisterAttribute), false);
 					if (r != null && r.Name == name && r.Signature == signature) {
 						found = signature.StartsWith ("()", StringComparison.Ordinal) ? pi.GetGetMethod (true) : pi.GetSetMethod (true);
+						register = r;
 						break;
 					}
 				}
 				if (found != null)
 					break;
 			}
+			var result = new KeyValuePair<MethodInfo, Delegate> (found, found == null ? null : Connector (found.DeclaringType, register.Connector));
 			lock (gate)
-				registered [key] = found;
-			return found;
+				registered [key] = result;
+			return result;
+		}
+
+		// "GetXHandler" (a static method of the member's own type) or "GetXHandler:Full.Type.Name, Assembly": the type
+		// is found by its name in any loaded assembly, whatever assembly the connector names. Null where none is found.
+		static Delegate Connector (Type declaringType, string connector)
+		{
+			if (string.IsNullOrEmpty (connector))
+				return null;
+			var parts = connector.Split (new [] { ':' }, 2);
+			var type = declaringType;
+			if (parts.Length == 2) {
+				var name = parts [1].Split (',') [0].Trim ().Replace ('/', '+');
+				type = AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name, false)).FirstOrDefault (t => t != null);
+			}
+			var handler = type == null ? null : type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			return handler == null ? null : (Delegate) handler.Invoke (null, null);
 		}
 
 		static MethodInfo Implementation (Type type, MethodInfo method)

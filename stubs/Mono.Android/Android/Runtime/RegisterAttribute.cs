@@ -15,10 +15,12 @@ namespace Android.Runtime {
 			: this (name)
 		{
 			Signature = signature;
+			Connector = connector;
 		}
 
 		public string Name { get; private set; }
 		public string Signature { get; set; }
+		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 }
