@@ -30,6 +30,7 @@ using ValvaLor.Droid;
 using ValvaLor.Interfaces.Services;
 using ValvaLor.Shared.Api.Responses;
 using ValvaLor.Shared.Droid;
+using ValvaLor.Tests.Api;
 using Xamarin.Forms;
 using Xunit;
 
@@ -185,6 +186,23 @@ namespace ValvaLor.Tests.Start
             Assert.Equal(readable, await s.Get<IWalletService>().IsCardInGoogleWallet("token-5"));
 
             Assert.Equal(readable ? 0 : 1, s.Server.Received.Count(r => (r.Method, r.Path) == ("DELETE", "/v2/wallet/tokens") && r.Body.Contains("\"token-5\"")));
+        }
+
+        [Fact]
+        public async Task Job4_and_5_Wallet_calls_for_two_cards_at_once_each_get_their_own_answer()
+        {
+            using var s = new Started();
+            var release = new TaskCompletionSource<bool>();
+            s.Server.Respond = async _ => { await release.Task; return FakeServer.Json("{\"ModelEncryptionKeyAndroidPayload\":\"payload\"}"); };
+            var wallet = s.Get<IWalletService>();
+
+            var checks = Task.WhenAll(wallet.IsCardInGoogleWallet("token-a"), wallet.IsCardInGoogleWallet("token-b"));
+            var adds = Task.WhenAll(wallet.AddCardToWallet(new ApiCardResponse { CardId = 1 }), wallet.AddCardToWallet(new ApiCardResponse { CardId = 2 }));
+            await s.Server.WaitForRequests(4);
+            release.SetResult(true);
+
+            Assert.Equal(new[] { false, false }, await checks.WaitAsync(TimeSpan.FromSeconds(10)));
+            Assert.Equal(new[] { false, false }, (await adds.WaitAsync(TimeSpan.FromSeconds(10))).Select(a => a.ApiError));
         }
 
         [Theory]

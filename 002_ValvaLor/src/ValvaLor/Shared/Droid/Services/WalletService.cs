@@ -104,13 +104,14 @@ namespace ValvaLor.Shared.Droid.Services
             var cardRequest = Mvx.IoCProvider.Resolve<IRetrieveCardInfoForAndroidRequest>();
             cardRequest.CardId = card.CardId;
 
-            AddToWallet_tcs = new TaskCompletionSource<Core.Helpers.WalletStatus>();
+            var addToWallet = new TaskCompletionSource<Core.Helpers.WalletStatus>();
+            AddToWallet_tcs = addToWallet;
             var response = await _cardService.RetrieveCardDataForQuavilor(cardRequest);
             if (response.StatusCode == Contracts.Api.Responses.ResponseStatusCode.Ok)
             {
-                var listener = new EvviLinAddCardListener(AddToWallet_tcs);
+                var listener = new EvviLinAddCardListener(addToWallet);
                 EvviLinUtils.AddCard(response.ModelEncryptionKeyAndroidPayload, listener);
-                _evviLinStatus = await AddToWallet_tcs.Task;
+                _evviLinStatus = await addToWallet.Task;
                 ApiResponse.ApiError = false;
                 ApiResponse.ApiErrorMessage = response.Message;
                 return ApiResponse;
@@ -123,7 +124,7 @@ namespace ValvaLor.Shared.Droid.Services
 
         /// <summary>
         /// These are static, so overlapping calls from any instance replace each other's pending
-        /// source.
+        /// source; each call completes and awaits the source it made.
         /// </summary>
         static TaskCompletionSource<Core.Helpers.WalletStatus> AddToWallet_tcs;
         static TaskCompletionSource<Core.Helpers.WalletStatus> GetCards_tcs;
@@ -133,7 +134,8 @@ namespace ValvaLor.Shared.Droid.Services
         public async Task<bool> IsCardInGoogleWallet(string tokenId)
         {
            
-                GetCardFromWallet = new TaskCompletionSource<bool>();
+                var cardFromWallet = new TaskCompletionSource<bool>();
+                GetCardFromWallet = cardFromWallet;
                 // The result callback completes the pending source, and the method waits on it
                 // below.
                 TapAndPay.mTapAndPay.GetTokenStatus(_googleApiClient, 3, tokenId).SetResultCallback(async result =>
@@ -142,7 +144,7 @@ namespace ValvaLor.Shared.Droid.Services
                     {
                         var state = result.TokenStatus.TokenState;
                         var selected = result.TokenStatus.IsSelected;
-                        GetCardFromWallet.SetResult(true);
+                        cardFromWallet.SetResult(true);
                     }
                     else
                     {
@@ -151,11 +153,11 @@ namespace ValvaLor.Shared.Droid.Services
                         var request = new DeleteWalletTokenRequest { token = tokenId };
                         Contracts.Api.Services.ICardService service = _cardService;
                         var response = await service.DeleteToken(request);
-                        GetCardFromWallet.SetResult(false);
+                        cardFromWallet.SetResult(false);
                     }
                 });
 
-                return await GetCardFromWallet.Task;
+                return await cardFromWallet.Task;
         }
 
         public async Task AddCardToGooglePay(Contracts.Api.Responses.IApiCardResponse card)
