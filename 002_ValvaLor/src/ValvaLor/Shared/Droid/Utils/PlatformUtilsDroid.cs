@@ -21,12 +21,24 @@ namespace ValvaLor.Shared.Droid.Utils
 
         public override Assembly GetEntryAssembly()
         {
-            // SingleOrDefault throws if more than one loaded type derives from DroidAppBase and
-            // gives null if none does. GetTypes can throw on assemblies that fail to load.
+            // FirstOrDefault takes the first loaded type that derives from DroidAppBase and
+            // gives null if none does. Types that fail to load are skipped.
             return AppDomain.CurrentDomain.GetAssemblies()?
-                    .SelectMany(a => a.GetTypes().Where(t => t.IsSubclassOf(typeof(DroidAppBase))))?
-                    .SingleOrDefault()?
+                    .SelectMany(a => GetLoadableTypes(a).Where(t => t.IsSubclassOf(typeof(DroidAppBase))))?
+                    .FirstOrDefault()?
                     .Assembly;
+        }
+
+        private static System.Type[] GetLoadableTypes(Assembly a)
+        {
+            try
+            {
+                return a.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null).ToArray();
+            }
         }
 
         public override Assembly GetAssembly()
