@@ -15,8 +15,8 @@ using Plugin.Connectivity.Abstractions;
 namespace ValvaLor.Shared.Api.Services
 {
 	/// <summary>
-	/// Wraps each mobile deposit API call in the base class retry path; the methods only pick a
-	/// default priority and pass the request through unchanged.
+	/// Wraps each mobile deposit API call in the base class resilient path, the deposit transaction without
+	/// retries; the methods only pick a default priority and pass the request through unchanged.
 	/// </summary>
 	public class RdcService : ServiceBase, IRdcService
 	{
@@ -38,7 +38,7 @@ namespace ValvaLor.Shared.Api.Services
 		/// </summary>
 		public async Task<IDoDepositTransactionResponse> DoDepositTransaction(Contracts.Api.Requests.IDoDepositTransactionRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default)
 		{
-			return await ResilientExecute(ct => _client.DoDepositTransaction(request, priority, ct), cancellationToken).ConfigureAwait(false);
+			return await ResilientExecute(ct => _client.DoDepositTransaction(request, priority, ct), cancellationToken, retry: false).ConfigureAwait(false);
 		}
 
 		public async Task<IRdcResponseBase> EmailReceipt(Contracts.Api.Requests.IEmailReceiptRequest request, Priority priority = Priority.Speculative, CancellationToken cancellationToken = default)
@@ -81,8 +81,8 @@ namespace ValvaLor.Shared.Api.Services
 		}
 
 		/// <summary>
-		/// Every call here goes through the same retry wrapper, so a repeated upload or deposit
-		/// request can reach the server more than once.
+		/// Every call here except the deposit transaction is retried by the same wrapper, so a
+		/// repeated upload request can reach the server more than once.
 		/// </summary>
 		public async Task<IRdcResponseBase> UploadCheckImage(Contracts.Api.Requests.ICheckUploadRequest request, Priority priority = Priority.Explicit, CancellationToken cancellationToken = default)
 		{

@@ -37,7 +37,8 @@ namespace ValvaLor.Shared.Api.Services
 
         public async Task<TResult> ResilientExecute<TResult>(
             Func<CancellationToken, Task<TResult>> f,
-            CancellationToken cancellationToken)
+            CancellationToken cancellationToken,
+            bool retry = true)
             where TResult : IResponseBase, new()
         {
             TResult result = default(TResult);
@@ -46,9 +47,9 @@ namespace ValvaLor.Shared.Api.Services
             {
                 try
                 {
-                    // Only ApiExceptions with a listed status are retried, up to five more times,
-                    // so a call can run six times. Other failures go straight to the catch blocks.
-                    result = await _httpStatusRetryPolicy.ExecuteAsync(ct => f(ct), cancellationToken).ConfigureAwait(false);
+                    // Unless retry is false, ApiExceptions with a listed status are retried, up to five
+                    // more times, so a call can run six times. Other failures go straight to the catch blocks.
+                    result = await (retry ? _httpStatusRetryPolicy.ExecuteAsync(ct => f(ct), cancellationToken) : f(cancellationToken)).ConfigureAwait(false);
                     // A null result still reports OK, so callers always get an object back
                     // whenever the call succeeds.
                     if (result == null) result = new TResult();

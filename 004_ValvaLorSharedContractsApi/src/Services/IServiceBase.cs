@@ -14,10 +14,11 @@ namespace ValvaLor.Shared.Contracts.Api.Services
 
         /// <summary>
         /// The result must be a response type with a parameterless constructor, so the wrapper can
-        /// build a response of its own.
+        /// build a response of its own. A call that must not reach the server twice passes retry false.
         /// </summary>
         Task<TResult> ResilientExecute<TResult>(
             Func<CancellationToken, Task<TResult>> f,
-            CancellationToken cancellationToken) where TResult : IResponseBase, new();
+            CancellationToken cancellationToken,
+            bool retry = true) where TResult : IResponseBase, new();
     }
 }

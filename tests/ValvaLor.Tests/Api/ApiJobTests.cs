@@ -105,6 +105,19 @@ namespace ValvaLor.Tests.Api
             Assert.Equal((125.5m, "Blurry"), (evaluation.OcrAmount, ((DepositRiskFactor)Assert.Single(evaluation.DepositRiskFactors)).DepositRiskFactorDescription));
         }
 
+        [Theory]
+        [InlineData(HttpStatusCode.OK)]
+        [InlineData(HttpStatusCode.GatewayTimeout)]
+        public async Task Job16_A_deposit_is_sent_once_and_answers_with_its_status(HttpStatusCode status)
+        {
+            Server.Reply("{}", status);
+
+            var result = await _api.Get<IRdcService>().DoDepositTransaction(new DoDepositTransactionRequest { Amount = 125.5m });
+
+            Assert.Equal(("POST", "/v2/rdc/deposit"), (Server.Single().Method, Server.Single().Path));
+            Assert.Equal(status, result.StatusCode);
+        }
+
         [Fact]
         public async Task Job17_Cards_are_listed_and_one_is_disabled()
         {
