@@ -259,13 +259,12 @@ namespace Com.Galtarix.Tordavex.Ken.Engines.Ocr
 						__h => __h.OcrFailedHandler += value);
 			}
 			// Removing a handler only detaches the delegate. Once __IsEmpty reports no handlers
-			// left, the helper would unregister through the lambda below, which throws
-			// NotSupportedException.
+			// left, the helper unregisters the implementor through RemoveListener.
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener, global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListenerImplementor> (
 						ref weak_implementor_AddOcrListener,
 						global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListenerImplementor.__IsEmpty,
-						(global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener __v) => { throw new System.NotSupportedException ("Cannot unregister from Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener.AddOcrListener"); },
+						RemoveListener,
 						__h => __h.OcrFailedHandler -= value);
 			}
 		}
@@ -289,7 +288,7 @@ namespace Com.Galtarix.Tordavex.Ken.Engines.Ocr
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener, global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListenerImplementor> (
 						ref weak_implementor_AddOcrListener,
 						global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListenerImplementor.__IsEmpty,
-						(global::Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener __v) => { throw new System.NotSupportedException ("Cannot unregister from Com.Galtarix.Tordavex.Ken.Engines.Ocr.IOcrEventListener.AddOcrListener"); },
+						RemoveListener,
 						__h => __h.OcrSucceededHandler -= value);
 			}
 		}
