@@ -1,4 +1,4 @@
-// Stand-in for the Xamarin binding of OkHttp3's okhttp3.Route (an opaque Java object here): only what 006_Com names.
+// Stand-in for the Xamarin binding of OkHttp3's okhttp3.Route (an opaque Java object here): only what Com.Galtarix names.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Xamarin binding of Retrofit2's retrofit2.Response (an opaque Java object here): only what 006_Com names.
+// Stand-in for the Xamarin binding of Retrofit2's retrofit2.Response (an opaque Java object here): only what Com.Galtarix names.
 using System;
 using Android.Runtime;
 
