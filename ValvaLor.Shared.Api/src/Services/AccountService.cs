@@ -83,7 +83,7 @@ namespace ValvaLor.Shared.Api.Services
                     StatusCode = _accountResponseCache.StatusCode,
                     Message = _accountResponseCache.Message,
                     Code = _accountResponseCache.Code,
-                    Params = (Dictionary<string, object>)_accountResponseCache.Params,
+                    Params = _accountResponseCache.Params,
                     Results = _accountResponseCache.Results
                 };
 
