@@ -217,8 +217,7 @@ namespace ValvaLor.Shared.Api.Clients
         {
             var client = GetRestApiClient(priority);
             var results = await client.GetPayments(paymentStatusFilter, payeeId, cancellationToken).ConfigureAwait(false);
-            var response = new GetPaymentsResponse { Results = results };
-            return response;
+            return new GetPaymentsResponse { Results = results };
         }
 
         /// <summary>

@@ -104,9 +104,7 @@ namespace ValvaLor.Shared.Api.Clients
             var result = await client.PrintDepositForm(directDepositId, cancellationToken).ConfigureAwait(false);
             // The second await has no ConfigureAwait(false), so reading the body may resume on the
             // captured context.
-            var response = new DirectDepositPrintPdfResponse {PdfFileContent = await result.Content.ReadAsByteArrayAsync()};
-
-            return response;
+            return new DirectDepositPrintPdfResponse {PdfFileContent = await result.Content.ReadAsByteArrayAsync()};
         }
 
         /// <summary>
@@ -117,9 +115,7 @@ namespace ValvaLor.Shared.Api.Clients
         {
             var client = GetRestApiClient(priority);
             var result = await client.SubmitPrintDepositForm(request, cancellationToken).ConfigureAwait(false);
-            var response = new DirectDepositPrintPdfResponse {PdfFileContent = await result.Content.ReadAsByteArrayAsync()};
-
-            return response;
+            return new DirectDepositPrintPdfResponse {PdfFileContent = await result.Content.ReadAsByteArrayAsync()};
         }
     }
 }

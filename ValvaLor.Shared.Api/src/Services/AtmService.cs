@@ -35,16 +35,14 @@ namespace ValvaLor.Shared.Api.Services
         {
             // The caller's token is passed to ResilientExecute, and the lambda uses the ct it
             // receives, so cancelling stops both the retry loop and the request in flight.
-            var response = await ResilientExecute(async (ct) => { return await _client.GetAtmLocations(latitude, longitude, maxLocations, isFree, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetAtmLocations(latitude, longitude, maxLocations, isFree, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IAtmLocationsResponse> GetAtmLocationsByAddress(string address, int maxLocations, bool isFree = false, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Same retry and cancellation path as the coordinate lookup, with the address string
             // in place of latitude and longitude.
-            var response = await ResilientExecute(async (ct) => { return await _client.GetAtmLocationsByAddress(address, maxLocations, isFree, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetAtmLocationsByAddress(address, maxLocations, isFree, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -34,119 +34,102 @@ namespace ValvaLor.Shared.Api.Services
             // No cancellation token or priority is accepted here: ResilientExecute gets its
             // default token, and the ct handed to the lambda is not passed on to the client, so
             // this fetch cannot be cancelled by the caller.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.GetCards(); }, default(CancellationToken)).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.GetCards(); }, default(CancellationToken)).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> UpdateCardStatus(IUpdateCardStatusRequest request, long cardId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // cardId travels separately from the request body, so the two must refer to the same
             // card; this layer does not check that.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.UpdateCardStatus(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.UpdateCardStatus(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IRetrieveCardInfoForAppleResponse> RetrieveCardDataForApple(IRetrieveCardInfoForAppleRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Apple, Android and Quavilor wallet provisioning each have their own client call;
             // Quavilor reuses the Android request and response types.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForApple(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForApple(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IRetrieveCardInfoForAndroidResponse> RetrieveCardDataForAndroid(IRetrieveCardInfoForAndroidRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForAndroid(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForAndroid(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IRetrieveCardInfoForAndroidResponse> RetrieveCardDataForQuavilor(IRetrieveCardInfoForAndroidRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForQuavilor(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.RetrieveCardInfoForQuavilor(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IGetWalletTokenResponse> GetToken(IGetWalletTokenRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Wallet token calls go through the retry policy like every other call, so a token add
             // or delete whose reply was lost may reach the server more than once.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.GetToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.GetToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> AddToken(IAddWalletTokenRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.AddToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.AddToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> DeleteToken(IDeleteWalletTokenRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.DeleteToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.DeleteToken(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> EnableCard(ICardStatusRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Only request.CardId is sent; a null request throws here before any call is
             // attempted.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.Enable(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.Enable(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> DisableCard(ICardStatusRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.Disable(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.Disable(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> ReportLost(ICardStatusRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Lost, stolen and damaged reports differ only in which client call is made; each
             // sends just the card id.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.ReportLost(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.ReportLost(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> ReportStolen(ICardStatusRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.ReportStolen(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.ReportStolen(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> ReportDamaged(ICardStatusRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.ReportDamaged(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.ReportDamaged(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> Replace(IReplaceCardRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Replace reads only CardId from the request; no other field of IReplaceCardRequest is
             // passed to the client.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.Replace(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.Replace(request.CardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> Activate(IActivateCardRequest request, long cardId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Physical and virtual activation send the full request body along with a separate
             // cardId.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.Activate(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.Activate(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> ActivateVirtual(IActivateVirtualCardRequest request, long cardId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.ActivateVirtual(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.ActivateVirtual(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> ChangePin(IChangePinRequest request, long cardId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // The PIN change request is retried on failure like the other card calls.
-            var response = await ResilientExecute(async (ct) => { return await _cardApiClient.ChangePin(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _cardApiClient.ChangePin(request, cardId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
     }
 }

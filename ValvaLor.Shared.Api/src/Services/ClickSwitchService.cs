@@ -35,8 +35,7 @@ namespace ValvaLor.Shared.Api.Services
         public async Task<IDirectDepositAddSessionResponse> AddDirectDepositSession(IDirectDepositAddSessionRequest request = null, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // request defaults to null, and a null request is passed to the client unchanged.
-            var response = await ResilientExecute(async (ct) => { return await _client.AddSession(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.AddSession(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositUpdateSessionResponse> UpdateDirectDepositSession(IDirectDepositUpdateSessionRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
@@ -49,8 +48,7 @@ namespace ValvaLor.Shared.Api.Services
             {
                 // Retries happen while the lock is held, so a slow or failing update delays every
                 // other pending update until its retries finish.
-                var response = await ResilientExecute(async (ct) => { return await _client.UpdateSession(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-                return response;
+                return await ResilientExecute(async (ct) => { return await _client.UpdateSession(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
             }
         }
 
@@ -58,65 +56,55 @@ namespace ValvaLor.Shared.Api.Services
         {
             // Reading the session is not locked, so a read can run during an update and see the
             // state from before it.
-            var response = await ResilientExecute(async (ct) => { return await _client.GetSession(priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetSession(priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositCreateNewDepositorResponse> CreateNewDepositor(IDirectDepositCreateNewDepositorRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.CreateNewDepositor(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.CreateNewDepositor(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositEnrollCustomerResponse> EnrollCustomer(Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.EnrollCustomer(priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.EnrollCustomer(priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IFindDepositorResponse> FindDepositorByName(IFindDepositorRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.FindDepositorByName(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.FindDepositorByName(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<ISaveDirectDepositResponse> SaveDirectDeposit(ISaveDirectDepositRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Saving a direct deposit is retried on failure like the other calls.
-            var response = await ResilientExecute(async (ct) => { return await _client.SaveDirectDeposit(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.SaveDirectDeposit(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositCustomerStatusResponse> GetCustomerStatus(Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.GetCustomerStatus(priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetCustomerStatus(priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositGetDepositsResponse> GetDeposits(Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.GetDeposits(priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetDeposits(priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IResponseBase> CancelDirectDeposit(long directDepositId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.CancelDirectDeposit(directDepositId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.CancelDirectDeposit(directDepositId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositPrintPdfResponse> PrintDepositForm(long directDepositId, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Fetches the form for an existing deposit by id; SubmitPrintDepositForm instead
             // builds one from an unsaved save request.
-            var response = await ResilientExecute(async (ct) => { return await _client.PrintDepositForm(directDepositId, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.PrintDepositForm(directDepositId, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<IDirectDepositPrintPdfResponse> SubmitPrintDepositForm(ISaveDirectDepositRequest request, Priority priority = Priority.UserInitiated, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var response = await ResilientExecute(async (ct) => { return await _client.SubmitPrintDepositForm(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.SubmitPrintDepositForm(request, priority, ct); }, cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -32,8 +32,7 @@ namespace ValvaLor.Shared.Api.Services
         {
             // The caller's token flows through ResilientExecute into the client call, so
             // cancelling ends both the retries and the request.
-            var response = await ResilientExecute(async (ct) => { return await _client.GetFaqs(priority,ct); }, cancellationToken).ConfigureAwait(false);
-            return response;
+            return await ResilientExecute(async (ct) => { return await _client.GetFaqs(priority,ct); }, cancellationToken).ConfigureAwait(false);
         }
     }
 }

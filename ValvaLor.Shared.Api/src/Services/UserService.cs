@@ -65,8 +65,7 @@ namespace ValvaLor.Shared.Api.Services
                 {
                     // A missing entry shows up as KeyNotFoundException rather than null, so the
                     // catch block is the fetch path.
-                    var cachedPerson = _cache.GetObject<PersonResponse>(nameof(GetPerson));
-                    return cachedPerson;
+                    return _cache.GetObject<PersonResponse>(nameof(GetPerson));
                 }
                 catch (KeyNotFoundException)
                 {
