@@ -4,8 +4,8 @@ using Android.OS;
 namespace ValvaLor.Droid
 {
     /// <summary>
-    /// The launcher activity: it hosts the Forms application (the first commit holds no Forms
-    /// pages, so it starts without one).
+    /// The launcher activity: it hosts the Forms application, an empty one, as the app's Forms
+    /// pages are not part of this code.
     /// </summary>
     [Activity(MainLauncher = true)]
     public class MainActivity : ValvaLor.Shared.Droid.MainActivityBase

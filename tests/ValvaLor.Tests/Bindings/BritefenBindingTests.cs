@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // Job 35: the Britefen binding (001) creates and calls its Java side through the stand-in; handlers stand in
+    // Job 35: the Britefen binding (Com.Britefen.Android) creates and calls its Java side through the stand-in; handlers stand in
     // for the SDK's Java code, see the JNI class, method, signature and arguments, and their answers come back.
     public class BritefenBindingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // Job 34: the Galtarix binding (006) on the SDK's Java side stand-in. Its licence call (job 1) is refused, and no
+    // Job 34: the Galtarix binding (Com.Galtarix) on the SDK's Java side stand-in. Its licence call (job 1) is refused, and no
     // registration replaces or removes that answer, so the licence check stays in force; the parameters, image store
     // and image engine are reached through the app's capture service by the job 6 tests.
     public class GaltarixBindingTests

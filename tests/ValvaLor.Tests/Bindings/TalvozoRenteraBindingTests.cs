@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ValvaLor.Tests.Bindings
 {
-    // Job 36: the Talvozo Rentera binding (005). AgentImpl and the call classes call their Java side through the
+    // Job 36: the Talvozo Rentera binding (Com.Talvozo.Rentera). AgentImpl and the call classes call their Java side through the
     // stand-in; handlers stand in for the SDK's Java code and answer through the app's listeners.
     public class TalvozoRenteraBindingTests
     {

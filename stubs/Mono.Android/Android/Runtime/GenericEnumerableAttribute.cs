@@ -1,4 +1,4 @@
-// Stand-in for an Android.Runtime attribute that 007 names on a returned list (element type of the list).
+// Stand-in for an Android.Runtime attribute that Com.Quavilor.Android.Sdk.Evvilin names on a returned list (element type of the list).
 using System;
 
 namespace Android.Runtime {

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Android's Java.Util.Concurrent.TimeUnit (an opaque enum here: 006 only passes it on).
+// Stand-in for Xamarin.Android's Java.Util.Concurrent.TimeUnit (an opaque enum here: Com.Galtarix only passes it on).
 using System;
 using Android.Runtime;
 
