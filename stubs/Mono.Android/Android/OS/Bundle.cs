@@ -44,7 +44,7 @@ namespace Android.OS {
 			var j = v as Java.Lang.Object;
 			if (j != null)
 				return j;
-			return GetObject<Java.Lang.Object> (JavaCalls.ToJava (v is IJavaObject ? (object) ((IJavaObject) v).Handle : v), JniHandleOwnership.TransferLocalRef);
+			return GetObject<Java.Lang.Object> (JavaCalls.ToJava (v), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public void PutString (string key, string value) { Map [key] = value; }

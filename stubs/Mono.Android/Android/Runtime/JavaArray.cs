@@ -30,7 +30,7 @@ namespace Android.Runtime {
 			set {
 				var a = Items;
 				var type = a.GetType ().GetElementType ();
-				a.SetValue (type.IsInstanceOfType (value) || value == null ? (object) value : JavaCalls.FromJava (JavaCalls.ToJava (value), type), index);
+				a.SetValue (type.IsInstanceOfType (value) || value == null ? value : JavaCalls.FromJava (JavaCalls.ToJava (value), type), index);
 			}
 		}
 
