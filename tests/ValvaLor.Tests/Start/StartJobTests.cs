@@ -30,6 +30,7 @@ using ValvaLor.Droid;
 using ValvaLor.Interfaces.Services;
 using ValvaLor.Shared.Api.Responses;
 using ValvaLor.Shared.Droid;
+using ValvaLor.Shared.Droid.Services;
 using ValvaLor.Tests.Api;
 using Xamarin.Forms;
 using Xunit;
@@ -40,8 +41,6 @@ namespace ValvaLor.Tests.Start
     [Collection("Mvx")]
     public class StartJobTests
     {
-        private const string Results = "(IILandroid/content/Intent;)V";
-
         [Fact]
         public void Job1_StartUp_runs_its_steps_up_to_the_licence_and_ends_in_GaltarixLicenseException()
         {
@@ -116,7 +115,7 @@ namespace ValvaLor.Tests.Start
             using var s = new Started();
             var data = new Intent().PutExtra("extra_issuer_token_id", "token-3");
             Task<ICaptureImageResult> capture = null;
-            if (requestCode == 3323)
+            if (requestCode == WalletService.REQUEST_CODE_PUSH_TOKENIZE)
             {
                 s.Answer(TapAndPay.ActionPushTokenize, result, data);
                 TapAndPay.mTapAndPay.PushTokenize(null, s.Activity, null, requestCode);
@@ -129,7 +128,7 @@ namespace ValvaLor.Tests.Start
 
             Looper.MainLooper.RunPending();
 
-            var tokenPosted = requestCode == 3323 && result == Result.Ok;
+            var tokenPosted = requestCode == WalletService.REQUEST_CODE_PUSH_TOKENIZE && result == Result.Ok;
             if (tokenPosted)
                 await s.Server.WaitForRequests(1);
             Assert.Equal(expected, capture == null ? null : (await capture).Status.ToString());
