@@ -100,7 +100,7 @@ namespace ValvaLor.Shared.Droid.Services
         /// </summary>
         public async Task<ApiErrorResponse> AddCardToWallet(Contracts.Api.Responses.IApiCardResponse card)
         {
-            var ApiResponse = new ApiErrorResponse();
+            var result = new ApiErrorResponse();
             var cardRequest = Mvx.IoCProvider.Resolve<IRetrieveCardInfoForAndroidRequest>();
             cardRequest.CardId = card.CardId;
 
@@ -112,13 +112,13 @@ namespace ValvaLor.Shared.Droid.Services
                 var listener = new EvviLinAddCardListener(addToWallet);
                 EvviLinUtils.AddCard(response.ModelEncryptionKeyAndroidPayload, listener);
                 _evviLinStatus = await addToWallet.Task;
-                ApiResponse.ApiError = false;
-                ApiResponse.ApiErrorMessage = response.Message;
-                return ApiResponse;
+                result.ApiError = false;
+                result.ApiErrorMessage = response.Message;
+                return result;
             }
-            ApiResponse.ApiError = true;
-            ApiResponse.ApiErrorMessage = response.Message;
-            return ApiResponse;
+            result.ApiError = true;
+            result.ApiErrorMessage = response.Message;
+            return result;
         }
 
 
@@ -151,8 +151,7 @@ namespace ValvaLor.Shared.Droid.Services
                         // When the token cannot be read from Google Pay, the server is asked to
                         // delete it before false is returned.
                         var request = new DeleteWalletTokenRequest { token = tokenId };
-                        Contracts.Api.Services.ICardService service = _cardService;
-                        var response = await service.DeleteToken(request);
+                        var response = await _cardService.DeleteToken(request);
                         cardFromWallet.SetResult(false);
                     }
                 });
@@ -169,7 +168,6 @@ namespace ValvaLor.Shared.Droid.Services
                 var currentActivity = CrossCurrentActivity.Current.Activity;
                 var mainActivity = currentActivity as MainActivityBase;
 
-                var ApiResponse = new ApiErrorResponse();
                 var cardRequest = Mvx.IoCProvider.Resolve<IRetrieveCardInfoForAndroidRequest>();
                 cardRequest.CardId = card.CardId;
 
@@ -178,13 +176,13 @@ namespace ValvaLor.Shared.Droid.Services
                 // Any status other than Ok shows the generic error and stops before tokenization.
                 if (response.StatusCode != Contracts.Api.Responses.ResponseStatusCode.Ok)
                 {
-                    var TextGenericsGenericAPIError = _textProvider.GetText("Shared", "GenericAPIError");
-                    _userDialogs.Alert(TextGenericsGenericAPIError);
+                    var genericApiErrorText = _textProvider.GetText("Shared", "GenericAPIError");
+                    _userDialogs.Alert(genericApiErrorText);
                     return;
                 }
                 // The payload string is sent to Google Pay as ASCII bytes, the opaque payment card
                 // data.
-                byte[] ChunkOne = Encoding.ASCII.GetBytes(response.ModelEncryptionKeyAndroidPayload);
+                byte[] opaquePaymentCard = Encoding.ASCII.GetBytes(response.ModelEncryptionKeyAndroidPayload);
                 UserAddress BillingAddress = UserAddress.NewBuilder()
                     .SetAddress1(response.BillingAddress.Line1)
                     .SetAddress2(response.BillingAddress.Line2)
@@ -196,8 +194,8 @@ namespace ValvaLor.Shared.Droid.Services
                     .SetPostalCode(response.BillingAddress.PostalCode)
                     .Build();
 
-                PushTokenizeRequest MCRequest = new PushTokenizeRequest.Builder()
-                    .SetOpaquePaymentCard(ChunkOne)
+                PushTokenizeRequest pushTokenizeRequest = new PushTokenizeRequest.Builder()
+                    .SetOpaquePaymentCard(opaquePaymentCard)
                     .SetNetwork(3)
                     .SetTokenServiceProvider(3)
                     .SetDisplayName(response.CardDisplayName)
@@ -208,7 +206,7 @@ namespace ValvaLor.Shared.Droid.Services
                 // Opens Google Pay's add-card flow; its outcome comes back to the main activity
                 // under REQUEST_CODE_PUSH_TOKENIZE, not to this method.
                 TapAndPay.mTapAndPay.PushTokenize(
-                    _googleApiClient, mainActivity, MCRequest, REQUEST_CODE_PUSH_TOKENIZE);
+                    _googleApiClient, mainActivity, pushTokenizeRequest, REQUEST_CODE_PUSH_TOKENIZE);
             }
         }
     }
