@@ -37,12 +37,13 @@ namespace ValvaLor.Shared.Droid.Utils
 
         void IAddCardListener.OnFail(int errorCode, Bundle errorData)
         {
-            // -500 maps to AlreadyBelongsToWallet; every other reason maps to ProvisionFailed.
+            // ErrorCardAlreadyRegistered maps to AlreadyBelongsToWallet; every other reason maps to
+            // ProvisionFailed.
             Reason = errorData.GetInt(SpaySdk.ExtraErrorReason);
 
             switch (Reason)
             {
-                case -500:
+                case CardManager.ErrorCardAlreadyRegistered:
                     _tcs.SetResult(WalletStatus.AlreadyBelongsToWallet);
                     break;
                 default:

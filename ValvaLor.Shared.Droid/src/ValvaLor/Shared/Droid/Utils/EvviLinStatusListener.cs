@@ -39,15 +39,15 @@ namespace ValvaLor.Shared.Droid.Utils
                     _tcs.SetResult(WalletStatus.Success);
                     break;
                 case SpaySdk.SpayNotReady:
-                    // Not-ready reasons -357 and -356 map to MustUpdatePaymentApp and
-                    // RequiresSetup; other reasons give Failed.
+                    // Not-ready reasons ErrorSpayAppNeedToUpdate and ErrorSpaySetupNotCompleted map
+                    // to MustUpdatePaymentApp and RequiresSetup; other reasons give Failed.
                     int failReason = bundle.GetInt(EvviLin.ExtraErrorReason);
                     switch (failReason)
                     {
-                        case -357:
+                        case SpaySdk.ErrorSpayAppNeedToUpdate:
                             _tcs.SetResult(WalletStatus.MustUpdatePaymentApp);
                             break;
-                        case -356:
+                        case SpaySdk.ErrorSpaySetupNotCompleted:
                             _tcs.SetResult(WalletStatus.RequiresSetup);
                             break;
                         default:
