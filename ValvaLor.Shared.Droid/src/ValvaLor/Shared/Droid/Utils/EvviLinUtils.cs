@@ -24,13 +24,13 @@ namespace ValvaLor.Shared.Droid.Utils
         /// </summary>
         public static void GetEvviLinStatus(IStatusListener listener)
         {
-            var evviLin = PrepareEvviLin();;
+            var evviLin = PrepareEvviLin();
             evviLin.GetEvviLinStatus(listener);
         }
 
         public static void UpdateEvviLin()
         {
-            var evviLin = PrepareEvviLin();;
+            var evviLin = PrepareEvviLin();
             evviLin.GoToUpdatePage();
         }
 
