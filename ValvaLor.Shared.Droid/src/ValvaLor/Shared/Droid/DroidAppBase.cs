@@ -82,7 +82,7 @@ namespace ValvaLor.Shared.Droid
             {
                 if (Mvx.IoCProvider.TryResolve(out IMvxLogProvider logProvider))
                 {
-                    logProvider.GetLogFor<DroidAppBase>().ErrorException(args.Exception.Message, (Exception)args.Exception);
+                    logProvider.GetLogFor<DroidAppBase>().ErrorException(args.Exception.Message, args.Exception);
                 }
             };
         }

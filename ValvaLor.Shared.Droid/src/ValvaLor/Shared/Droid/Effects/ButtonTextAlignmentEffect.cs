@@ -44,7 +44,7 @@ namespace ValvaLor.Shared.Droid.Effects
                     }
                 }
 
-                ((Android.Widget.Button)Control).Gravity = Android.Views.GravityFlags.Left;
+                btn.Gravity = Android.Views.GravityFlags.Left;
 
             }
         }

@@ -16,7 +16,7 @@ namespace ValvaLor.Shared.Droid.Effects
                 float lineSpacing = ValvaLor.Core.Effects.LineSpacingEffect.GetLineSpacing(Element);
                 // Line spacing is additive: 1.0 keeps the normal multiplier, and the value is
                 // extra pixels per line, so 4 means 4 px more.
-                textView.SetLineSpacing((float) lineSpacing, 1.0f);
+                textView.SetLineSpacing(lineSpacing, 1.0f);
                 // Requests a new layout so the height is measured again with the new spacing.
                 textView.RequestLayout();
             }
