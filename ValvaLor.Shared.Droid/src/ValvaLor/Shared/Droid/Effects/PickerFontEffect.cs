@@ -32,8 +32,8 @@ namespace ValvaLor.Shared.Droid.Effects
 
                 // Only the part before '#' is used as the asset path, e.g. "Fonts/A.ttf#A" loads
                 // "Fonts/A.ttf".
-                string[] x = fontName.Split('#');
-                string fontPath = x[0];
+                string[] fontNameParts = fontName.Split('#');
+                string fontPath = fontNameParts[0];
 
                 if (!string.IsNullOrEmpty(fontPath))
                 {
@@ -41,7 +41,7 @@ namespace ValvaLor.Shared.Droid.Effects
                     // CreateFromAsset throw.
                     Typeface newTypeface = Typeface.CreateFromAsset(
                         Android.App.Application.Context.Assets
-                        , $"{fontPath}");
+                        , fontPath);
 
                     picker.SetTypeface(newTypeface, TypefaceStyle.Normal);
                 }

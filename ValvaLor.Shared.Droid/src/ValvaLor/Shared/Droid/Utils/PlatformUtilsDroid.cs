@@ -49,8 +49,7 @@ namespace ValvaLor.Shared.Droid.Utils
         public override string GetDefaultNamespace()
         {
             // Throws a null reference when no DroidAppBase subclass is found.
-            var des =  GetEntryAssembly().GetName();
-            return des.Name;
+            return GetEntryAssembly().GetName().Name;
         }
     }
 }
