@@ -57,11 +57,11 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Async
                 try
                 {
                     JValue* __args = stackalloc JValue[5];
-                    __args[0] = new JValue((IJavaObject)__self);
-                    __args[1] = new JValue((IJavaObject)p1);
+                    __args[0] = new JValue(__self);
+                    __args[1] = new JValue(p1);
                     __args[2] = new JValue(p2);
-                    __args[3] = new JValue((IJavaObject)p3);
-                    __args[4] = new JValue((IJavaObject)p4);
+                    __args[3] = new JValue(p3);
+                    __args[4] = new JValue(p4);
                     // A managed subclass has its own Java peer type, so it is created by name with
                     // a signature built from the declaring type, not through the cached
                     // constructor id of this class.
@@ -428,8 +428,8 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Async
             try
             {
                 JValue* __args = stackalloc JValue[3];
-                __args[0] = new JValue((IJavaObject)p0);
-                __args[1] = new JValue((IJavaObject)p1);
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
                 __args[2] = new JValue(p2);
                 JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_addOnTaskCompletedListener_Lcom_galtarix_tordavex_kut_utilities_async_TaskRunner_TaskCompletedListener_Ljava_util_concurrent_Callable_Z, __args);
             }
@@ -466,7 +466,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Async
             {
                 JValue* __args = stackalloc JValue[2];
                 __args[0] = new JValue(p0);
-                __args[1] = new JValue((IJavaObject)p1);
+                __args[1] = new JValue(p1);
                 // Same split as IsTerminated: a virtual call only for an exact TaskRunner, a
                 // nonvirtual call on ThresholdClass for subclasses, so an override that calls base
                 // does not loop back into itself.
@@ -491,8 +491,8 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Async
             try
             {
                 JValue* __args = stackalloc JValue[2];
-                __args[0] = new JValue((IJavaObject)p0);
-                __args[1] = new JValue((IJavaObject)p1);
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
                 JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_removeOnTaskCompletedListener_Lcom_galtarix_tordavex_kut_utilities_async_TaskRunner_TaskCompletedListener_Ljava_util_concurrent_Callable_, __args);
             }
             finally
@@ -592,7 +592,7 @@ namespace Com.Galtarix.Tordavex.Kut.Utilities.Async
             try
             {
                 JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue((IJavaObject)p0);
+                __args[0] = new JValue(p0);
                 // The virtual and nonvirtual paths must keep the same signature string, or the
                 // lookup on ThresholdClass returns a different or missing method.
                 if (((global::Java.Lang.Object)this).GetType() == ThresholdType)
