@@ -62,9 +62,9 @@ namespace Com.Galtarix.Mobile.Sdk.Capture.Bill {
 		{
 			// The local reference is promoted to a global one and then released, because local
 			// references end with the current JNI frame.
-			IntPtr test_class = JNIEnv.GetObjectClass (Handle);
-			this.class_ref    = JNIEnv.NewGlobalRef (test_class);
-			JNIEnv.DeleteLocalRef (test_class);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref    = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_onExtractionComplete_Lcom_dalrevia_capture_extraction_ExtractorResponse_;
