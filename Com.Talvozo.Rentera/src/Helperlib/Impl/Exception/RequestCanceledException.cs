@@ -1,0 +1,64 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Talvozo.Rentera.Helperlib.Impl.Exception
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl.exception']/class[@name='RequestCanceledException']"
+	[global::Android.Runtime.Register ("com/talvozo/rentera/helperlib/impl/exception/RequestCanceledException", DoNotGenerateAcw=true)]
+	public class RequestCanceledException : global::Com.Talvozo.Rentera.Helperlib.Impl.Exception.IAMException {
+		/// <summary>
+		/// Shadows the inherited class_ref; RequestCanceledException sits under IAMException in the
+		/// hierarchy.
+		/// </summary>
+		internal static new System.IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RequestCanceledException (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{}
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl.exception']/class[@name='RequestCanceledException']/constructor[@name='RequestCanceledException' and count(parameter)=0]"
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe RequestCanceledException () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.talvozo.rentera.helperlib.impl.exception']/class[@name='RequestCanceledException']/constructor[@name='RequestCanceledException' and count(parameter)=1 and parameter[1][@type='java.lang.Throwable']]"
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Throwable;)V", "")]
+		public unsafe RequestCanceledException (global::Java.Lang.Throwable throwable) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", this.GetType (), __args);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
+		}
+
+		/// <summary>
+		/// Java class name here must stay in step with the Register attribute on the class.
+		/// </summary>
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/talvozo/rentera/helperlib/impl/exception/RequestCanceledException", typeof (RequestCanceledException));
+	}
+}
