@@ -55,7 +55,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 			// CreateDelegate wraps n_GetBrass so that a managed exception is passed to Java
 			// instead of unwinding through native frames.
 			if (cb_getBrass == null)
-				cb_getBrass = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetBrass));
+				cb_getBrass = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetBrass));
 			return cb_getBrass;
 		}
 #pragma warning restore 0169
@@ -88,7 +88,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetGetNameHandler ()
 		{
 			if (cb_getName == null)
-				cb_getName = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetName));
+				cb_getName = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetName));
 			return cb_getName;
 		}
 #pragma warning restore 0169
@@ -115,7 +115,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetGetSitSesHandler ()
 		{
 			if (cb_getSitSes == null)
-				cb_getSitSes = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetSitSes));
+				cb_getSitSes = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetSitSes));
 			return cb_getSitSes;
 		}
 #pragma warning restore 0169
@@ -143,7 +143,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetGetWebviewHandler ()
 		{
 			if (cb_getWebview == null)
-				cb_getWebview = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetWebview));
+				cb_getWebview = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetWebview));
 			return cb_getWebview;
 		}
 #pragma warning restore 0169
@@ -221,7 +221,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetBuildHandler ()
 		{
 			if (cb_build == null)
-				cb_build = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_Build));
+				cb_build = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_Build));
 			return cb_build;
 		}
 #pragma warning restore 0169
@@ -250,7 +250,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetSetBrass_Ljava_lang_String_Handler ()
 		{
 			if (cb_setBrass_Ljava_lang_String_ == null)
-				cb_setBrass_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetBrass_Ljava_lang_String_));
+				cb_setBrass_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetBrass_Ljava_lang_String_));
 			return cb_setBrass_Ljava_lang_String_;
 		}
 #pragma warning restore 0169
@@ -291,7 +291,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetSetName_Ljava_lang_String_Handler ()
 		{
 			if (cb_setName_Ljava_lang_String_ == null)
-				cb_setName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetName_Ljava_lang_String_));
+				cb_setName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetName_Ljava_lang_String_));
 			return cb_setName_Ljava_lang_String_;
 		}
 #pragma warning restore 0169
@@ -328,7 +328,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetSetSitSes_Ljava_lang_String_Handler ()
 		{
 			if (cb_setSitSes_Ljava_lang_String_ == null)
-				cb_setSitSes_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetSitSes_Ljava_lang_String_));
+				cb_setSitSes_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetSitSes_Ljava_lang_String_));
 			return cb_setSitSes_Ljava_lang_String_;
 		}
 #pragma warning restore 0169
@@ -364,7 +364,7 @@ namespace Com.Talvozo.Rentera.Sdk.Impl.Util {
 		static Delegate GetSetWebView_Ljava_lang_String_Handler ()
 		{
 			if (cb_setWebView_Ljava_lang_String_ == null)
-				cb_setWebView_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetWebView_Ljava_lang_String_));
+				cb_setWebView_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_SetWebView_Ljava_lang_String_));
 			return cb_setWebView_Ljava_lang_String_;
 		}
 #pragma warning restore 0169
