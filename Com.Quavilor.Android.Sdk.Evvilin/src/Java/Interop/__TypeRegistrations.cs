@@ -33,7 +33,8 @@ namespace Java.Interop {
 		static Type Lookup (string[] mappings, string javaType)
 		{
 			// Each mapping entry has the form "java/Name$Stub:Managed.Name", with the Java name
-			// before the colon and the managed name after it.
+			// before the colon and the managed name after it. The runtime searches a table by
+			// halves, so its entries stay in ordinal order of their Java names.
 			var t = TypeManager.LookupTypeMapping (mappings, javaType);
 			if (t == null) return null;
 			return Type.GetType (t);
@@ -67,8 +68,8 @@ namespace Java.Interop {
 		{
 			if (package_com_quavilor_android_sdk_evvilin_v2_mappings == null) {
 				package_com_quavilor_android_sdk_evvilin_v2_mappings = new string[] {
-					"com/quavilor/android/sdk/evvilin/v2/ISPartnerAppDeathDetector$Stub:Com.Quavilor.Android.Sdk.Evvilin.V2.SPartnerAppDeathDetectorStub",
 					"com/quavilor/android/sdk/evvilin/v2/ISEvviLin$Stub:Com.Quavilor.Android.Sdk.Evvilin.V2.SEvviLinStub",
+					"com/quavilor/android/sdk/evvilin/v2/ISPartnerAppDeathDetector$Stub:Com.Quavilor.Android.Sdk.Evvilin.V2.SPartnerAppDeathDetectorStub",
 					"com/quavilor/android/sdk/evvilin/v2/ISStatusListener$Stub:Com.Quavilor.Android.Sdk.Evvilin.V2.SStatusListenerStub",
 				};
 			}
